@@ -21,14 +21,22 @@ namespace albedor {
         }
 
         public Boolean SubmitOfflineRegistration(Dictionary<string, string> regFields) {
+            JavaScriptSerializer js = new JavaScriptSerializer();
+            File.WriteAllText(GetOfflineRegistrationPath(AviataJsBridge.AppNamespace, AviataJsBridge.AppNamespace), js.Serialize(regFields));
             return true;
         }
 
         public Dictionary<string, string> ReadSavedRegistration() {
-            return null;
+            string path = GetOfflineRegistrationPath(AviataJsBridge.AppNamespace, AviataJsBridge.AppNamespace);
+            if (!File.Exists(path))
+                return null;
+
+            JavaScriptSerializer js = new JavaScriptSerializer();
+            return js.Deserialize<Dictionary<string, string>>(File.ReadAllText(path));
         }
 
         public void DeleteSavedRegistration() {
+            File.Delete(GetOfflineRegistrationPath(AviataJsBridge.AppNamespace, AviataJsBridge.AppNamespace));
         }
 
         public void UninstallApplication() {

@@ -1,0 +1,66 @@
+// Stand-in for PowerRegister's LTFrame: the window that shows the program's HTML page in a web browser and lets
+// the page's script call the JS manager's public webview_* methods. Mono's WebBrowser renders nothing and runs no
+// script, so this frame stands in for the page: it keeps the HTML it is given, creates the JS manager with
+// (frame, browser, bridge) and shows each webview_* method as a button, with a text box for the call's JSON
+// argument and a label with the value returned, as the bridge hands it to the page.
+using System;
+using System.Drawing;
+using System.Reflection;
+using System.Windows.Forms;
+
+namespace PowerRegister {
+    public class LTFrame : Form {
+        WebBrowser browser;
+        AviataJsBridge bridge;
+
+        public LTFrame(string html, Type jsManagerType) {
+            this.Html = html;
+            this.browser = new WebBrowser();
+            this.bridge = new AviataJsBridge();
+            this.JsManager = (LTJsManager)Activator.CreateInstance(jsManagerType, this, this.browser, this.bridge);
+
+            this.Text = AviataJsBridge.AppNamespace;
+            this.StartPosition = FormStartPosition.CenterScreen;
+            Label title = new Label();
+            title.Text = String.Format("{0}: calls of the page ({1} characters of HTML)", AviataJsBridge.AppNamespace, html == null ? 0 : html.Length);
+            title.SetBounds(8, 8, 700, 20);
+            this.Controls.Add(title);
+
+            int y = 36;
+            foreach (MethodInfo method in jsManagerType.GetMethods(BindingFlags.Public | BindingFlags.Instance)) {
+                if (!method.Name.StartsWith("webview_"))
+                    continue;
+                AddCall(method, y);
+                y += 32;
+            }
+            this.ClientSize = new Size(720, y + 8);
+        }
+
+        public string Html { get; private set; }
+
+        public LTJsManager JsManager { get; private set; }
+
+        void AddCall(MethodInfo method, int y) {
+            Button button = new Button();
+            button.Text = method.Name.Substring("webview_".Length);
+            button.SetBounds(8, y, 200, 26);
+            TextBox argument = new TextBox();
+            argument.SetBounds(216, y + 2, 240, 22);
+            argument.Visible = method.GetParameters().Length > 0;
+            Label result = new Label();
+            result.SetBounds(464, y + 4, 248, 22);
+            button.Click += delegate {
+                object[] args = method.GetParameters().Length > 0 ? new object[] { argument.Text } : null;
+                try {
+                    result.Text = this.bridge.ToPage(method.Invoke(this.JsManager, args));
+                }
+                catch (TargetInvocationException ex) {
+                    result.Text = "error: " + ex.InnerException.Message;
+                }
+            };
+            this.Controls.Add(button);
+            this.Controls.Add(argument);
+            this.Controls.Add(result);
+        }
+    }
+}
