@@ -23,7 +23,7 @@ namespace PowerRegister {
             this.StartPosition = FormStartPosition.CenterScreen;
             Label title = new Label();
             title.Text = String.Format("{0}: calls of the page ({1} characters of HTML)", AviataJsBridge.AppNamespace, html == null ? 0 : html.Length);
-            title.SetBounds(8, 8, 700, 20);
+            title.SetBounds(8, 8, 604, 20);
             this.Controls.Add(title);
 
             int y = 36;
@@ -31,9 +31,9 @@ namespace PowerRegister {
                 if (!method.Name.StartsWith("webview_"))
                     continue;
                 AddCall(method, y);
-                y += 32;
+                y += 50;
             }
-            this.ClientSize = new Size(720, y + 8);
+            this.ClientSize = new Size(620, y + 8);
         }
 
         public string Html { get; private set; }
@@ -43,12 +43,12 @@ namespace PowerRegister {
         void AddCall(MethodInfo method, int y) {
             Button button = new Button();
             button.Text = method.Name.Substring("webview_".Length);
-            button.SetBounds(8, y, 200, 26);
+            button.SetBounds(8, y, 188, 26);
             TextBox argument = new TextBox();
-            argument.SetBounds(216, y + 2, 240, 22);
+            argument.SetBounds(204, y + 2, 408, 22);
             argument.Visible = method.GetParameters().Length > 0;
             Label result = new Label();
-            result.SetBounds(464, y + 4, 248, 22);
+            result.SetBounds(204, y + 28, 408, 18);
             button.Click += delegate {
                 object[] args = method.GetParameters().Length > 0 ? new object[] { argument.Text } : null;
                 try {
