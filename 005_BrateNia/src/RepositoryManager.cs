@@ -284,9 +284,8 @@ namespace BrateNia
         {
         	int result = NormalOperation;
         
-            if (nServerIndex > 0 && nServerIndex <= mRepositories.Count
-                && mRepositories[nServerIndex] != null
-                && mSearchSchemas[nServerIndex] != null)
+            if (nServerIndex > 0 && nServerIndex < mRepositories.Count
+                && mRepositories[nServerIndex] != null)
             {
                 mRepositories[nServerIndex] = null;
                 // Drops the cached search schema so a reused slot does not serve the previous
@@ -320,7 +319,7 @@ namespace BrateNia
         public string GetRepositoryName(int nServerIndex)
         {
             string result = "";
-            if (nServerIndex >= 0 && nServerIndex <= mRepositories.Count
+            if (nServerIndex >= 0 && nServerIndex < mRepositories.Count
                 && mRepositories[nServerIndex] != null)
             {
                 result = mRepositories[nServerIndex].Name;
@@ -331,7 +330,7 @@ namespace BrateNia
         public string GetServerUri(int nServerIndex)
         {
             string result = "";
-            if (nServerIndex >= 0 && nServerIndex <= mRepositories.Count 
+            if (nServerIndex >= 0 && nServerIndex < mRepositories.Count 
                 && mRepositories[nServerIndex] != null )
             {
                 result = mRepositories[nServerIndex].SourceUri;
@@ -367,7 +366,7 @@ namespace BrateNia
             nRet = NormalOperation;
             try
             {
-                if (nServerIndex >= 0 && nServerIndex <= mRepositories.Count && mRepositories[nServerIndex] != null)
+                if (nServerIndex >= 0 && nServerIndex < mRepositories.Count && mRepositories[nServerIndex] != null)
                 {
                     if (mEndpoint != null && mEndpoint.IsInitialized)
                     {
@@ -423,7 +422,7 @@ namespace BrateNia
             RepositoryServiceClient client = null;
             try
             {
-                if (nServerIndex >= 0 && nServerIndex <= mRepositories.Count && mRepositories[nServerIndex] != null)
+                if (nServerIndex >= 0 && nServerIndex < mRepositories.Count && mRepositories[nServerIndex] != null)
                 {
                     if (mEndpoint != null && mEndpoint.IsInitialized)
                     {
@@ -486,7 +485,7 @@ namespace BrateNia
             RepositoryServiceClient client = null;
             try
             {
-                if (nServerIndex >= 0 && nServerIndex <= mRepositories.Count && mRepositories[nServerIndex] != null)
+                if (nServerIndex >= 0 && nServerIndex < mRepositories.Count && mRepositories[nServerIndex] != null)
                 {
                     if (mEndpoint != null && mEndpoint.IsInitialized)
                     {
@@ -539,7 +538,7 @@ namespace BrateNia
             RepositoryServiceClient client = null;
             try
             {
-                if (nServerIndex >= 0 && nServerIndex <= mRepositories.Count && mRepositories[nServerIndex] != null)
+                if (nServerIndex >= 0 && nServerIndex < mRepositories.Count && mRepositories[nServerIndex] != null)
                 {
                     if (mEndpoint != null && mEndpoint.IsInitialized)
                     {
@@ -556,7 +555,7 @@ namespace BrateNia
                         }
                         // Example: "docs/a/new" gives name "new" and parent "docs/a".
                         string name = path.Substring(index + 1);
-                        path = path.Remove(index);
+                        path = path.Remove(Math.Max(index, 0));
 
                         RepositoryContainerRequest parObj = GetContainerRequest(nServerIndex, path);
 
@@ -629,7 +628,7 @@ namespace BrateNia
         	nRet = NormalOperation;
             try
             {
-                if (nServerIndex >= 0 && nServerIndex <= mRepositories.Count && mRepositories[nServerIndex] != null)
+                if (nServerIndex >= 0 && nServerIndex < mRepositories.Count && mRepositories[nServerIndex] != null)
                 {
                     if (mEndpoint != null && mEndpoint.IsInitialized)
                     {
@@ -785,7 +784,7 @@ namespace BrateNia
             nRet = NormalOperation;
             try
             {
-                if (nServerIndex >= 0 && nServerIndex <= mRepositories.Count && mRepositories[nServerIndex] != null)
+                if (nServerIndex >= 0 && nServerIndex < mRepositories.Count && mRepositories[nServerIndex] != null)
                 {
                     if (mEndpoint != null && mEndpoint.IsInitialized)
                     {
@@ -869,7 +868,7 @@ namespace BrateNia
             RepositoryServiceClient client = null;
             try
             {
-                if (nServerIndex >= 0 && nServerIndex <= mRepositories.Count && mRepositories[nServerIndex] != null)
+                if (nServerIndex >= 0 && nServerIndex < mRepositories.Count && mRepositories[nServerIndex] != null)
                 {
                     if (mEndpoint != null && mEndpoint.IsInitialized)
                     {
@@ -939,7 +938,7 @@ namespace BrateNia
             DiscoveryServiceClient discoveryClient = null;
             try
             {
-                if (nServerIndex >= 0 && nServerIndex <= mRepositories.Count && mRepositories[nServerIndex] != null)
+                if (nServerIndex >= 0 && nServerIndex < mRepositories.Count && mRepositories[nServerIndex] != null)
                 {
                     if (mEndpoint != null && mEndpoint.IsInitialized)
                     {
@@ -1237,7 +1236,7 @@ namespace BrateNia
         	nRet = NormalOperation;
             try
             {
-                if (nServerIndex > 0 && nServerIndex <= mRepositories.Count && mRepositories[nServerIndex] != null)
+                if (nServerIndex > 0 && nServerIndex < mRepositories.Count && mRepositories[nServerIndex] != null)
                 {
                     if (mEndpoint != null && mEndpoint.IsInitialized)
                     {
@@ -1371,7 +1370,7 @@ namespace BrateNia
 			nRet = NormalOperation;
             try
             {
-                if (nServerIndex > 0 && nServerIndex <= mRepositories.Count && mRepositories[nServerIndex] != null)
+                if (nServerIndex > 0 && nServerIndex < mRepositories.Count && mRepositories[nServerIndex] != null)
                 {
                     if (mEndpoint != null && mEndpoint.IsInitialized)
                     {
@@ -1597,9 +1596,9 @@ namespace BrateNia
             RepositoryServiceClient client = null;
             try
             {
-                if (nServerIndexSrc >= 0 && nServerIndexSrc <= mRepositories.Count && mRepositories[nServerIndexSrc] != null)
+                if (nServerIndexSrc >= 0 && nServerIndexSrc < mRepositories.Count && mRepositories[nServerIndexSrc] != null)
                 {
-                    if (nServerIndexDest >= 0 && nServerIndexDest <= mRepositories.Count && mRepositories[nServerIndexDest] != null)
+                    if (nServerIndexDest >= 0 && nServerIndexDest < mRepositories.Count && mRepositories[nServerIndexDest] != null)
                     {
                         if (mEndpoint != null && mEndpoint.IsInitialized)
                         {
@@ -1711,9 +1710,9 @@ namespace BrateNia
             RepositoryResult container = null;
             try
             {
-                if (nServerIndexSrc >= 0 && nServerIndexSrc <= mRepositories.Count && mRepositories[nServerIndexSrc] != null)
+                if (nServerIndexSrc >= 0 && nServerIndexSrc < mRepositories.Count && mRepositories[nServerIndexSrc] != null)
                 {
-                    if (nServerIndexDest >= 0 && nServerIndexDest <= mRepositories.Count && mRepositories[nServerIndexDest] != null)
+                    if (nServerIndexDest >= 0 && nServerIndexDest < mRepositories.Count && mRepositories[nServerIndexDest] != null)
                     {
                         if (mEndpoint != null && mEndpoint.IsInitialized)
                         {
@@ -1822,9 +1821,9 @@ namespace BrateNia
             RepositoryServiceClient client = null;
             try
             {
-                if (nServerIndexSrc >= 0 && nServerIndexSrc <= mRepositories.Count && mRepositories[nServerIndexSrc] != null)
+                if (nServerIndexSrc >= 0 && nServerIndexSrc < mRepositories.Count && mRepositories[nServerIndexSrc] != null)
                 {
-                    if (nServerIndexDest >= 0 && nServerIndexDest <= mRepositories.Count && mRepositories[nServerIndexDest] != null)
+                    if (nServerIndexDest >= 0 && nServerIndexDest < mRepositories.Count && mRepositories[nServerIndexDest] != null)
                     {
                         if (mEndpoint != null && mEndpoint.IsInitialized)
                         {
@@ -1996,9 +1995,9 @@ namespace BrateNia
             RepositoryResult container = null;
             try
             {
-                if (nServerIndexSrc >= 0 && nServerIndexSrc <= mRepositories.Count && mRepositories[nServerIndexSrc] != null)
+                if (nServerIndexSrc >= 0 && nServerIndexSrc < mRepositories.Count && mRepositories[nServerIndexSrc] != null)
                 {
-                    if (nServerIndexDest >= 0 && nServerIndexDest <= mRepositories.Count && mRepositories[nServerIndexDest] != null)
+                    if (nServerIndexDest >= 0 && nServerIndexDest < mRepositories.Count && mRepositories[nServerIndexDest] != null)
                     {
                         if (mEndpoint != null && mEndpoint.IsInitialized)
                         {
@@ -2162,9 +2161,9 @@ namespace BrateNia
             RepositoryServiceClient client = null;
             try
             {
-                if (nServerIndexSrc >= 0 && nServerIndexSrc <= mRepositories.Count && mRepositories[nServerIndexSrc] != null)
+                if (nServerIndexSrc >= 0 && nServerIndexSrc < mRepositories.Count && mRepositories[nServerIndexSrc] != null)
                 {
-                    if (nServerIndexDest >= 0 && nServerIndexDest <= mRepositories.Count && mRepositories[nServerIndexDest] != null)
+                    if (nServerIndexDest >= 0 && nServerIndexDest < mRepositories.Count && mRepositories[nServerIndexDest] != null)
                     {
                         if (mEndpoint != null && mEndpoint.IsInitialized)
                         {
@@ -2331,9 +2330,9 @@ namespace BrateNia
             RepositoryResult container = null;
             try
             {
-                if (nServerIndexSrc >= 0 && nServerIndexSrc <= mRepositories.Count && mRepositories[nServerIndexSrc] != null)
+                if (nServerIndexSrc >= 0 && nServerIndexSrc < mRepositories.Count && mRepositories[nServerIndexSrc] != null)
                 {
-                    if (nServerIndexDest >= 0 && nServerIndexDest <= mRepositories.Count && mRepositories[nServerIndexDest] != null)
+                    if (nServerIndexDest >= 0 && nServerIndexDest < mRepositories.Count && mRepositories[nServerIndexDest] != null)
                     {
                         if (mEndpoint != null && mEndpoint.IsInitialized)
                         {
@@ -2490,7 +2489,7 @@ namespace BrateNia
             RepositoryServiceClient client = null;
             try
             {
-                if (nServerIndex >= 0 && nServerIndex <= mRepositories.Count && mRepositories[nServerIndex] != null)
+                if (nServerIndex >= 0 && nServerIndex < mRepositories.Count && mRepositories[nServerIndex] != null)
                 {
                     if (mEndpoint != null && mEndpoint.IsInitialized)
                     {
@@ -2561,7 +2560,7 @@ namespace BrateNia
             RepositoryServiceClient client = null;
             try
             {
-                if (nServerIndex >= 0 && nServerIndex <= mRepositories.Count && mRepositories[nServerIndex] != null)
+                if (nServerIndex >= 0 && nServerIndex < mRepositories.Count && mRepositories[nServerIndex] != null)
                 {
                     if (mEndpoint != null && mEndpoint.IsInitialized)
                     {
@@ -2622,7 +2621,7 @@ namespace BrateNia
             RepositoryServiceClient client = null;
             try
             {
-                if (nServerIndex >= 0 && nServerIndex <= mRepositories.Count && mRepositories[nServerIndex] != null)
+                if (nServerIndex >= 0 && nServerIndex < mRepositories.Count && mRepositories[nServerIndex] != null)
                 {
                     if (mEndpoint != null && mEndpoint.IsInitialized)
                     {
@@ -2696,7 +2695,7 @@ namespace BrateNia
             RepositoryServiceClient client = null;
             try
             {
-                if (nServerIndex >= 0 && nServerIndex <= mRepositories.Count && mRepositories[nServerIndex] != null)
+                if (nServerIndex >= 0 && nServerIndex < mRepositories.Count && mRepositories[nServerIndex] != null)
                 {
                     if (mEndpoint != null && mEndpoint.IsInitialized)
                     {
@@ -2757,7 +2756,7 @@ namespace BrateNia
             RepositoryServiceClient client = null;
             try
             {
-                if (nServerIndex >= 0 && nServerIndex <= mRepositories.Count && mRepositories[nServerIndex] != null)
+                if (nServerIndex >= 0 && nServerIndex < mRepositories.Count && mRepositories[nServerIndex] != null)
                 {
                     if (mEndpoint != null && mEndpoint.IsInitialized)
                     {
@@ -2817,7 +2816,7 @@ namespace BrateNia
             RepositoryServiceClient client = null;
             try
             {
-                if (nServerIndex >= 0 && nServerIndex <= mRepositories.Count && mRepositories[nServerIndex] != null)
+                if (nServerIndex >= 0 && nServerIndex < mRepositories.Count && mRepositories[nServerIndex] != null)
                 {
                     if (mEndpoint != null && mEndpoint.IsInitialized)
                     {
@@ -3187,7 +3186,7 @@ namespace BrateNia
                 mSearchSchemas.TryGetValue(nServerIndex, out searchschema);
                 if(searchschema == null)
                 {
-                    if (nServerIndex >= 0 && nServerIndex <= mRepositories.Count && mRepositories[nServerIndex] != null)
+                    if (nServerIndex >= 0 && nServerIndex < mRepositories.Count && mRepositories[nServerIndex] != null)
                     {
                         if (mEndpoint != null && mEndpoint.IsInitialized)
                         {
