@@ -3160,7 +3160,7 @@ namespace BrateNia
 
                 if (nServerIndex == 0) {
                     int index = path.IndexOf("\\");
-                    result.HostUri = path.Remove(index + 1);
+                    result.HostUri = path.Substring(0, index + 1);
                 } else {
                     result.HostUri = mRepositories[nServerIndex].SourceUri;
                 }
