@@ -1,6 +1,7 @@
 // Stand-in for the KnowledgeLake Unadilla hosted service, its controller/endpoint and its WCF service clients
 // (discovery, repository, search, index) that BrateNia's RepositoryManager uses. No service is hosted: each
 // client call runs in process on FileStore (the file system). Only the members RepositoryManager calls.
+using System.Collections.Generic;
 using System.ServiceModel;
 using KnowledgeLake.Unadilla.Client.Configuration;
 using KnowledgeLake.Unadilla.Communication;
@@ -15,8 +16,6 @@ namespace KnowledgeLake.Unadilla.Client.Configuration
 
 namespace KnowledgeLake.Unadilla.Client
 {
-    using System.Collections.Generic;
-
     /// <summary>Starting the service makes the endpoints usable; stopping it makes them uninitialized.</summary>
     public static class UnadillaService
     {

@@ -143,12 +143,14 @@ namespace Tests.BrateNia
             Assert.Equal(0, manager.WriteProperties(server, item, schemas[0], "Title", "T"));
             Assert.Equal(new[,] { { "Status", "Final" }, { "Reviewed", "true" }, { "Title", "T" } }, manager.ReadProperties(server, item, ref nRet));
 
-            // The property forms of update and move write properties too; a moved item gets only the given ones.
+            // The property forms of update, move and copy write properties too; a moved item gets only the given ones.
             Assert.Equal(0, manager.UpdateFile(0, Local("u.txt", "u"), server, item, schemas[0], new[,] { { "Status", "Draft" } }));
             Assert.Equal("Draft", manager.ReadProperties(server, item, ref nRet)[0, 1]);
             Assert.Equal(0, manager.CreateContainer(server, "archive"));
             Assert.Equal(0, manager.MoveFile(server, item, server, "archive", new[,] { { "Title", "Moved" } }));
             Assert.Equal(new[,] { { "Title", "Moved" } }, manager.ReadProperties(server, "archive/a.txt", ref nRet));
+            Assert.Equal(0, manager.CopyFile(0, Local("c.txt", "c"), server, "docs", schemas[0], new[,] { { "Reviewed", "0" } }));
+            Assert.Equal(new[,] { { "Reviewed", "false" } }, manager.ReadProperties(server, "docs/c.txt", ref nRet));
         }
 
         private int ReadNRet(string item)
