@@ -170,6 +170,7 @@ namespace NorbeBex
         private const int SRCH_TIME = 3;
         private const int SRCH_MAX5 = 5;
 
+#if !STUBS
         /// <summary>
         /// Every import binds by name to NorbeBexSCApi.dll, which must sit on the DLL search path.
         /// The process bitness must also match that DLL, or the first call throws at load time
@@ -412,6 +413,7 @@ namespace NorbeBex
         public static extern uint Net_WriteTrace();
         [DllImport("NorbeBexSCApi.dll")]
         public static extern void Net_Set_TriggerPort(int port);
+#endif
         /// <summary>
         /// Initializes the native USB link only when the application runs in USB mode; in any other
         /// mode no native call is made and 0 is returned. Callers therefore cannot tell
