@@ -70,20 +70,44 @@ namespace NorbeBex
 
             public static void Set(string section, string key, string value)
             {
+                if (!File.Exists(IniFile))
+                {
+                    for (int i = 0; i < SCANNER.GetLength(0); i++)
+                    {
+                        Win32Ini.WriteString("Scanner", SCANNER[i, 0], SCANNER[i, 1], IniFile);
+                    }
+                }
                 Win32Ini.WriteString(section, key, value, IniFile);
             }
             #endregion
 
             #region what the scanner is
-            public static string Model { get { return Get("Scanner", "Model", Utility.MODEL_IX100); } }
-            public static string Version { get { return Get("Scanner", "Version", "02.02"); } }
-            public static bool Attached { get { return GetInt("Scanner", "Usb", 1) == 1; } }
-            public static bool LanOn { get { return GetInt("Scanner", "Lan", 1) == 1; } }
-            public static string Ip { get { return Get("Scanner", "Ip", "127.0.0.1"); } }
-            public static string Mac { get { return Get("Scanner", "Mac", "02:00:00:00:00:01"); } }
-            public static string Name { get { return Get("Mobile", "Name", Get("Scanner", "Name", "Scanner-0001")); } }
-            public static string Password { get { return Get("Mobile", "Password", Get("Scanner", "Password", "0000")); } }
-            public static string Port { get { return Get("Mobile", "Port", Get("Scanner", "Port", DEFPORTNO)); } }
+            /// <summary>The [Scanner] keys and their defaults, written out when the file is first made.</summary>
+            private static readonly string[,] SCANNER = {
+                { "Model", Utility.MODEL_IX100 }, { "Version", "02.02" }, { "SearchVersion", "5" }, { "Usb", "1" }, { "Lan", "1" },
+                { "Ip", "127.0.0.1" }, { "Mac", "02:00:00:00:00:01" }, { "Name", "Scanner-0001" }, { "Password", "0000" }, { "Port", DEFPORTNO } };
+
+            private static string Scanner(string key)
+            {
+                for (int i = 0; i < SCANNER.GetLength(0); i++)
+                {
+                    if (SCANNER[i, 0] == key)
+                    {
+                        return Get("Scanner", key, SCANNER[i, 1]);
+                    }
+                }
+                return string.Empty;
+            }
+
+            public static string Model { get { return Scanner("Model"); } }
+            public static string Version { get { return Scanner("Version"); } }
+            public static bool Attached { get { return Scanner("Usb") == "1"; } }
+            public static bool LanOn { get { return Scanner("Lan") == "1"; } }
+            public static string Ip { get { return Scanner("Ip"); } }
+            public static string Mac { get { return Scanner("Mac"); } }
+            public static string Name { get { return Get("Mobile", "Name", Scanner("Name")); } }
+            public static string Password { get { return Get("Mobile", "Password", Scanner("Password")); } }
+            public static string Port { get { return Get("Mobile", "Port", Scanner("Port")); } }
             #endregion
 
             #region links
@@ -116,10 +140,12 @@ namespace NorbeBex
                 }
             }
 
+            /// <summary>Finding the scanner on USB: ERR07 (no scanner) while none is attached.</summary>
             public static int UsbInit()
             {
                 lock (Sync)
                 {
+                    lastUsbError = Attached ? string.Empty : "No scanner is attached by USB.";
                     return Attached ? SUCCESS : ERR07;
                 }
             }
@@ -279,10 +305,14 @@ namespace NorbeBex
                     {
                         return "0";
                     }
+                    // Con 1: it is up on the network; Status 5: ready. The ports are the request and
+                    // data ports below the default port.
+                    int version;
+                    int.TryParse(Scanner("SearchVersion"), out version);
                     return "1\t" + string.Join("\t", new string[] {
                         "56454E53",
                         1.ToString("X4"),
-                        GetInt("Scanner", "SearchVersion", 5).ToString("X4"),
+                        version.ToString("X4"),
                         (Password != string.Empty ? 1 : 0).ToString("X8"),
                         Ip,
                         (DEFPORTNOINT - 2).ToString("X8"),
