@@ -150,7 +150,7 @@ namespace NorbeBex
                 }
             }
 
-            public static uint Claim(out uint errorCode, string ip, int passwordFlg, string password, string host)
+            public static uint Claim(out uint errorCode, string ip, string password, string host)
             {
                 errorCode = 0;
                 lock (Sync)
@@ -161,7 +161,7 @@ namespace NorbeBex
                     }
                     // A wrong password is refused with ERR10 (3), the one device code ChgMessageNo has no
                     // message for: the caller shows its own (ScannerListForm, WIFI_ERR.WIFI_ERR_PASSWORD).
-                    if (Password != string.Empty && (passwordFlg == 0 || password != Password))
+                    if (Password != string.Empty && password != Password)
                     {
                         return (uint)ERR10;
                     }

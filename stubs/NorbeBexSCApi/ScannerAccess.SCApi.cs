@@ -318,7 +318,7 @@ namespace NorbeBex
         /// <summary>Claims the scanner at IpAddr; a wrong password is refused with ERR10.</summary>
         public static uint Net_Init_Possession(out uint ErrorCode, string IpAddr, int PasswordFlg, string Password, string HostId, int interval, int count, int maxSearchSec, int TimeOut)
         {
-            return Device.Claim(out ErrorCode, IpAddr, PasswordFlg, Password, HostId);
+            return Device.Claim(out ErrorCode, IpAddr, Password, HostId);
         }
 
         public static uint Net_Possession_Cancel(out uint ErrorCode)
