@@ -1,0 +1,20 @@
+// Stand-in for the kernel32 INI imports of NorbeBex's NorbeBexMain (GetPrivateProfileString,
+// GetPrivateProfileInt; declared under #if !STUBS in 004_NorbeBex/src/NorbeBexMain.cs). Same
+// static methods, served by the shared Win32Ini.
+using System.Text;
+
+namespace NorbeBex
+{
+    static partial class NorbeBexMain
+    {
+        private static uint GetPrivateProfileString(string lpAppName, string lpKeyName, string lpDefault, StringBuilder lpReturnedString, uint nSize, string lpFileName)
+        {
+            return (uint)Win32Ini.GetString(lpAppName, lpKeyName, lpDefault, lpReturnedString, (int)nSize, lpFileName);
+        }
+
+        private static uint GetPrivateProfileInt(string lpAppName, string lpKeyName, int nDefault, string lpFileName)
+        {
+            return (uint)Win32Ini.GetInt(lpAppName, lpKeyName, nDefault, lpFileName);
+        }
+    }
+}
