@@ -739,7 +739,7 @@ namespace NorbeBex
             if (ret == (int)Return.RET_OK
              && Common.LinkType == (int)LinkType.APC)
             {
-                ScannerAccess.SetWifiModeLocal((int)Pmode.Wifi_Client);
+                ScannerAccess.SetWifiModeLocal((int)Common.WifiMode.STA);
             }
         }
 
@@ -883,7 +883,7 @@ namespace NorbeBex
                     }
 
                     // The stop rule lives in CheckLinkTypeDrcExec, which also sets ConnectErr.
-                    if (CheckLinkTypeDrcExec((int)Pmode.Wifi_AP))
+                    if (CheckLinkTypeDrcExec((int)Common.WifiMode.AP))
                     {
                         lock (NorbeBexMain.syncObject)
                         {
@@ -1103,7 +1103,7 @@ namespace NorbeBex
             {
                 // On success over APC the local mode becomes Wifi_AP; TrdWpsRun sets Wifi_Client
                 // instead.
-                ScannerAccess.SetWifiModeLocal((int)Pmode.Wifi_AP);
+                ScannerAccess.SetWifiModeLocal((int)Common.WifiMode.AP);
             }
         }
 
@@ -1171,7 +1171,7 @@ namespace NorbeBex
                 {
                     // WpsDrcRecieveCnt is reset before every send outside client mode. That
                     // includes rediscovery retries and extensions.
-                    if ((int)NorbeBexMain.Pmode != (int)Pmode.Wifi_Client)
+                    if ((int)NorbeBexMain.Pmode != (int)Common.WifiMode.STA)
                     {
                         ScannerAccess.WpsDrcRecieveCnt = 0;
                     }
@@ -1192,7 +1192,7 @@ namespace NorbeBex
                         return;
                     }
 
-                    if (CheckLinkTypeDrcExec((int)Pmode.Wifi_AP))
+                    if (CheckLinkTypeDrcExec((int)Common.WifiMode.AP))
                     {
                         lock (NorbeBexMain.syncObject)
                         {
@@ -1372,7 +1372,7 @@ namespace NorbeBex
                             dtTimeout = dt.AddSeconds(Common.TIMEOUT_WPS_AP);
                             dtTimeoutExt = dt.AddSeconds(5);
                             Utility.writeTraceLog("TrdWpsApExtensionRun", string.Format("Now={0} Timeout={1} EnableTimeout{2}", dt.ToString("HH:mm:ss.fff"), dtTimeout.ToString("HH:mm:ss.fff"), dtTimeoutExt.ToString("HH:mm:ss.fff")));
-                            if ((int)NorbeBexMain.Pmode != (int)Pmode.Wifi_Client)
+                            if ((int)NorbeBexMain.Pmode != (int)Common.WifiMode.STA)
                             {
                                 ScannerAccess.WpsDrcRecieveCnt = 0;
                             }
@@ -1616,7 +1616,7 @@ namespace NorbeBex
             if (ret == (int)Return.RET_OK
              && Common.LinkType == (int)LinkType.APC)
             {
-                ScannerAccess.SetWifiModeLocal((int)Pmode.Wifi_AP);
+                ScannerAccess.SetWifiModeLocal((int)Common.WifiMode.AP);
             }
         }
 
@@ -3586,7 +3586,7 @@ namespace NorbeBex
             int ret = (int)Return.RET_OK;
 
             // APC以外の場合は何もしない
-            if ((int)NorbeBexMain.Pmode != (int)Pmode.Wifi_Client)
+            if ((int)NorbeBexMain.Pmode != (int)Common.WifiMode.STA)
             {
                 return ret;
             }
@@ -3882,7 +3882,7 @@ namespace NorbeBex
             // The Wi-Fi Direct layout needs DIRECT firmware and the scanner in Direct mode;
             // otherwise the client layout is used. tblPnl needs at least three row styles.
             if (Utility.IsNewScanVersion("DIRECT")
-                && Common.Ap_WifiMode == (int)Pmode.Wifi_Direct)
+                && Common.Ap_WifiMode == (int)Common.WifiMode.AP)
             {
                 // wifi-dir動作設定
                 grd_TerminalInfo.Rows.Add(new object[] { Resources.IDS_WIFIMODE, null, Utility.strWifiMode(Common.Ap_WifiMode)});
@@ -3938,7 +3938,7 @@ namespace NorbeBex
             grd_SettingInfo.RowTemplate.Height = 22;
 
             if (Utility.IsNewScanVersion("DIRECT")
-                && Common.Ap_WifiMode == (int)Pmode.Wifi_Direct)
+                && Common.Ap_WifiMode == (int)Common.WifiMode.AP)
             {
                 // MACアドレス
                 grd_SettingInfo.Rows.Add(new object[] { Resources.IDS_MACADDRESS, Utility.strAddress(Common.MacAddr) });
@@ -3968,7 +3968,7 @@ namespace NorbeBex
             grd_MobileInfo.RowTemplate.Height = 22;
 
             if (Utility.IsNewScanVersion("DIRECT")
-                    && Common.Ap_WifiMode == (int)Pmode.Wifi_Direct)
+                    && Common.Ap_WifiMode == (int)Common.WifiMode.AP)
             {
                 // 機器名称
                 grd_MobileInfo.Rows.Add(new object[] { Resources.IDS_SCANNAME, Common.ScanName });
@@ -4044,7 +4044,7 @@ namespace NorbeBex
 
             if (Utility.IsNewScanVersion("PROFILE")
                 && (int)NorbeBexMain.mode != (int)ToolMode.ModeNormal
-                && Common.Ap_WifiMode == (int)Pmode.Wifi_Client)
+                && Common.Ap_WifiMode == (int)Common.WifiMode.STA)
             {
                 // APCの場合に設定ツールから送信
                 Common.Tl_Auto = (int)SendMode.Direct;
@@ -4133,7 +4133,7 @@ namespace NorbeBex
                 {
                     // No question is asked when type equals LinkType.APC and the scanner is in
                     // Wi-Fi Direct mode.
-                    if (type != (int)LinkType.APC || Common.Ap_WifiMode != (int)Pmode.Wifi_Direct)
+                    if (type != (int)LinkType.APC || Common.Ap_WifiMode != (int)Common.WifiMode.AP)
                     {
                         conflg = true;
                         // 確認ダイアログ
@@ -4190,7 +4190,7 @@ namespace NorbeBex
                 {
                     // The same exemption as CheckLinkTypeDrcSet applies: no stop when type equals
                     // LinkType.APC and the scanner is in Wi-Fi Direct mode.
-                    if (type != (int)LinkType.APC || Common.Ap_WifiMode != (int)Pmode.Wifi_Direct)
+                    if (type != (int)LinkType.APC || Common.Ap_WifiMode != (int)Common.WifiMode.AP)
                     {
                         // 処理を中止する
                         Utility.writeTraceLog("CheckLinkTypeWifiExec", "DRC-DisConnect!");
@@ -4349,7 +4349,7 @@ namespace NorbeBex
 
             // Client mode is assumed. It changes to Wifi_AP when the scanner stays unconnected or
             // the reflect returns RET_4097.
-            Common.Scan_WifiMode = (int)Pmode.Wifi_Client;
+            Common.Scan_WifiMode = (int)Common.WifiMode.STA;
             retflg = Utility.ExistPcWifiConnectionWizard();
             if (retflg)
             {
@@ -4396,7 +4396,7 @@ namespace NorbeBex
                     if ((ret == (int)Return.RET_OK) && (!Common.ReConExec))
                     {
                         // 起動時切替対象 APC/DRC
-                        if (Common.Ap_Startup_WifiMode == (int)Pmode.Wifi_AP_Client)
+                        if (Common.Ap_Startup_WifiMode == (int)Common.WifiMode.AUTO)
                         {
                             // With AP_Client startup, both connection types lead to Wizard_1st.
                             if (mode == (int)ConType.WPA)
@@ -4408,7 +4408,7 @@ namespace NorbeBex
                                 kind = (int)WizardKind.Wizard_1st;
                             }
                         }
-                        else if (Common.Ap_Startup_WifiMode == (int)Pmode.Wifi_Client)
+                        else if (Common.Ap_Startup_WifiMode == (int)Common.WifiMode.STA)
                         {
                             if (mode == (int)ConType.WPA)
                             {
@@ -4420,7 +4420,7 @@ namespace NorbeBex
                                 erretc = "C0151";
                             }
                         }
-                        else if (Common.Ap_Startup_WifiMode == (int)Pmode.Wifi_AP)
+                        else if (Common.Ap_Startup_WifiMode == (int)Common.WifiMode.AP)
                         {
                             if (mode == (int)ConType.WPA)
                             {
@@ -4463,13 +4463,13 @@ namespace NorbeBex
                                         // up, so the scanner is treated as being in AP mode.
                                         if (Common.ApConn == "0")
                                         {
-                                            Common.Scan_WifiMode = (int)Pmode.Wifi_AP;
+                                            Common.Scan_WifiMode = (int)Common.WifiMode.AP;
                                         }
                                     }
 
                                     else if (ret == (int)Return.RET_4097)
                                     {
-                                        Common.Scan_WifiMode = (int)Pmode.Wifi_AP;
+                                        Common.Scan_WifiMode = (int)Common.WifiMode.AP;
                                         ret = ScannerAccess.Scn_Ap_Setting_Info();		// スキャナ情報を取得する
                                     }
                                 }
@@ -4479,7 +4479,7 @@ namespace NorbeBex
                         {
                             if (kind != (int)WizardKind.Wizard_3rd)
                             {
-                                Common.Scan_WifiMode = (int)Pmode.Wifi_AP;
+                                Common.Scan_WifiMode = (int)Common.WifiMode.AP;
                                 ret = ScannerAccess.Scn_Ap_Setting_Info();		// スキャナ情報を取得する
                             }
                         }

@@ -4,9 +4,6 @@ using System.Windows.Forms;
 using System.Drawing;
 using System.Data;
 using System.Threading;
-using WELSAVO_SW.Utilities;
-using WELSAVO_SW.Cameras;
-using WELSAVO_SW.Device;
 using NorbeBex.Properties;
 
 
@@ -14,57 +11,6 @@ namespace NorbeBex
 {
     public partial class EasySetForm : CommonForm
     {
-        private const int WM_HELP = 0x0053;
-        private Control pnlName;
-        private bool cancelBtn;
-        private int guideMode;
-        private bool lanSetFlg;
-        private bool wmClose;
-        private System.ComponentModel.IContainer components;
-        private System.Windows.Forms.Panel pnlEasy1;
-        private System.Windows.Forms.Button btn_pnl1_Next;
-        private System.Windows.Forms.DataGridView grdNetwork;
-        private System.Windows.Forms.RadioButton rdo_pnl9_DHCP;
-        private System.Windows.Forms.RadioButton rdo_pnl9_Manual;
-        private System.Windows.Forms.Label lbl_pnl9_IPTitle;
-        private System.Windows.Forms.Label lbl_pnl9_SubnetTitle;
-        private System.Windows.Forms.Label lbl_pnl9_GWTitle;
-        private System.Windows.Forms.Panel pnlEasy15;
-        private System.Windows.Forms.Panel pnl_pnl9_IP;
-        private System.Windows.Forms.TextBox txt_pnl9_IP4;
-        private System.Windows.Forms.TextBox txt_pnl9_IP3;
-        private System.Windows.Forms.TextBox txt_pnl9_IP2;
-        private System.Windows.Forms.TextBox txt_pnl9_IP1;
-        private System.Windows.Forms.Panel pnl_pnl9_SN;
-        private System.Windows.Forms.TextBox txt_pnl9_SN4;
-        private System.Windows.Forms.TextBox txt_pnl9_SN3;
-        private System.Windows.Forms.TextBox txt_pnl9_SN2;
-        private System.Windows.Forms.TextBox txt_pnl9_SN1;
-        private System.Windows.Forms.Panel pnl_pnl9_GW;
-        private System.Windows.Forms.TextBox txt_pnl9_GW4;
-        private System.Windows.Forms.TextBox txt_pnl9_GW3;
-        private System.Windows.Forms.TextBox txt_pnl9_GW2;
-        private System.Windows.Forms.TextBox txt_pnl9_GW1;
-        private System.Windows.Forms.DataGridView grd_pnl11_TerminalInfo;
-        private System.Windows.Forms.Timer tmr_pnl1_Connect;
-        private System.Windows.Forms.Panel pnlEasy17;
-        private System.Windows.Forms.Panel pnlEasy18;
-        private System.Windows.Forms.DataGridViewImageColumn Set;
-        private System.Windows.Forms.DataGridViewTextBoxColumn SSID;
-        private System.Windows.Forms.DataGridViewImageColumn StrImg;
-        private System.Windows.Forms.DataGridViewImageColumn SecImg;
-        private System.Windows.Forms.DataGridViewTextBoxColumn SeqType;
-        private System.Windows.Forms.DataGridViewTextBoxColumn EncType;
-        private System.Windows.Forms.Panel pnlEasy37;
-        private System.Windows.Forms.Button btn_pnl37_Next;
-        private string helpId;
-        private bool skipFlg = false;
-        
-				/// <summary>
-				/// Milliseconds to wait before re-reading the device info of a DHCP scanner that
-				/// still reports BADIP.
-				/// </summary>
-				public static int IPWAIT;
 
         // APリスト表示初期処理
 
@@ -524,7 +470,7 @@ namespace NorbeBex
 
         // スキャナWi-Fi状態確認
 
-        private bool CheckConnectPing(bool pflg, Panel pnl, ref int skip_pc)
+        private bool CheckConnectPing(bool pflg, Control pnl, ref int skip_pc)
         {
             int scn_ret = 0;
             bool ret = true;

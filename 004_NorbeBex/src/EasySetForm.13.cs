@@ -1,4 +1,3 @@
-using NorbeBex.Libraries;
 using NorbeBex.Properties;
 using System;
 using System.Drawing;

@@ -4,7 +4,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using System.Threading;
 using System.Net.Sockets;
-using NorbeBex.Resources;
 using System.Security.Cryptography;
 
 namespace NorbeBex
@@ -136,7 +135,7 @@ namespace NorbeBex
 				}
 				// Codes 90 and 20 set ConnectErr, so the next action takes the config-file path;
 				// any other failure leaves the flag unchanged.
-				if (iRetCd != Consts.RET_OK)
+				if (iRetCd != (int)Return.RET_OK)
 				{
 					Utility.DispMessage(this, iRetCd);
 					if (iRetCd == 90 || iRetCd == 20)
@@ -247,7 +246,7 @@ namespace NorbeBex
 				TrdWait(trdUnderExec);
 				trdUnderExec = null;
 
-				if (iRetCd != Consts.RET_OK)
+				if (iRetCd != (int)Return.RET_OK)
 				{
 					Utility.DispMessage(this, iRetCd);
 					if (iRetCd == 90 || iRetCd == 20)
@@ -353,7 +352,7 @@ namespace NorbeBex
 				TrdWait(trdUnderExec);
 				trdUnderExec = null;
 
-				if (iRetCd != Consts.RET_OK)
+				if (iRetCd != (int)Return.RET_OK)
 				{
 					Utility.DispMessage(this, iRetCd);
 					if (iRetCd == 90 || iRetCd == 20)
@@ -462,7 +461,7 @@ namespace NorbeBex
 				TrdWait(trdUnderExec);
 				trdUnderExec = null;
 
-				if (iRetCd != Consts.RET_OK)
+				if (iRetCd != (int)Return.RET_OK)
 				{
 					Utility.DispMessage(this, iRetCd);
 					if (iRetCd == 90 || iRetCd == 20)
@@ -587,7 +586,7 @@ namespace NorbeBex
 			}
 			// 20102T_WifiTool_要望48785(1.1.3) 対応 ここまで
 
-			if (iRetCd != Consts.RET_OK)
+			if (iRetCd != (int)Return.RET_OK)
 			{
 				Utility.DispMessage(this, iRetCd);
 				if (iRetCd == 90 || iRetCd == 20)
@@ -681,7 +680,7 @@ namespace NorbeBex
 			TrdWait(trdUnderExec);
 			trdUnderExec = null;
 
-			if (iRetCd != Consts.RET_OK)
+			if (iRetCd != (int)Return.RET_OK)
 			{
 				Utility.DispMessage(this, iRetCd);
 				if (iRetCd == 90 || iRetCd == 20)
@@ -801,7 +800,7 @@ namespace NorbeBex
 			TrdWait(trdUnderExec);
 			trdUnderExec = null;
 
-			if (iRetCd != Consts.RET_OK)
+			if (iRetCd != (int)Return.RET_OK)
 			{
 				Utility.DispMessage(this, iRetCd);
 				if (iRetCd == 90 || iRetCd == 20)
@@ -870,7 +869,7 @@ namespace NorbeBex
 			// If the manager cannot be stopped the wizard closes with OK rather than returning to
 			// the settings screen.
 			iRetCd = Utility.stopSSManager(this);
-			if(iRetCd != Consts.RET_OK)
+			if(iRetCd != (int)Return.RET_OK)
 			{
 				DialogResult = DialogResult.OK;
 				return;
@@ -949,7 +948,7 @@ namespace NorbeBex
 			pnlEasy16.Visible = false;
 			// On failure, Next stays disabled and the connect timer retries; ConFlg is reset under
 			// syncConnect so the timer starts from a disconnected state.
-			if (iRetCd != Consts.RET_OK)
+			if (iRetCd != (int)Return.RET_OK)
 			{
 				// 20102T_WifiTool_要望48785(1.1.3) 対応 ここから
 				btn_pnl1_Next.Enabled = false;

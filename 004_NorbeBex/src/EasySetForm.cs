@@ -17,48 +17,20 @@ namespace NorbeBex
     public partial class EasySetForm : CommonForm
     {
         #region Define
-        /// <summary>
-        /// The values are implicit and follow declaration order, with Uninitiallized fixed at 0.
-        /// Reordering or inserting members changes the numbers of every member after that point.
-        /// Wizard26 is deliberately left as declared before Wizard25_1.
-        /// </summary>
-        private enum State
-        {
-            Uninitiallized = 0,
-            Wizard4,
-            Wizard6,
-            Wizard8,
-            Wizard9,
-            Wizard10,
-            Wizard13,
-            Wizard14,
-            Wizard15,
-            Wizard16,
-            Wizard18_1,
-            Wizard18_2,
-            Wizard19,
-            Wizard21,
-            Wizard22,
-            Wizard23,
-            Wizard26,
-            Wizard25_1,
-            Wizard25_2,
-            Wizard28_1,
-            Wizard28_2,
-            Wizard29,
-            Wizard36,
-            Wizard38,
-        };
 
         private const string MSG = "Display message";
+        /// <summary>
+        /// The class name written as the first field of this form's trace log lines.
+        /// </summary>
+        private const string ClassName = "EasySetForm";
         #endregion
 
 
         #region Fields
         /// <summary>
-        /// The wizard starts at Uninitiallized, the enum's zero value, until a step is entered.
+        /// The wizard starts at Not_Set, the enum's zero value, until a step is entered.
         /// </summary>
-        private State StateFlg = State.Uninitiallized;
+        private State StateFlg = State.Not_Set;
         private System.Windows.Forms.Control pnlName = null;
         private bool cancelBtn;
         private int guideMode;
@@ -942,223 +914,6 @@ namespace NorbeBex
         private Label lbl_pnl37_Guide3;
         private Button btn_pnl27_Cancel;
         private Button btn_pnl28_Cancel;
-        #endregion
-
-
-        #region Constructor
-        /// <summary>
-        /// コンストラクタ
-        /// </summary>
-        public EasySetForm()
-        {
-            // InitializeComponent must run before anything else touches the controls. Until it
-            // runs, every control field is still null.
-            OperationLog.Log("call. EasySetForm()");
-            InitializeComponent();
-            // Disabling this button also controls WndProc, which forwards help requests only while
-            // the button is enabled.
-            btn_pnl1_Cancel.Enabled = false;
-
-            // ハッシュテーブルを初期化
-            this.InitializeHashStatus();
-        }
-        #endregion
-
-
-        #region Private Method
-        /// <summary>
-        /// 画面遷移時のステータスのハッシュテーブルを初期化する。
-        /// </summary>
-        /// <returns>成功したら「true」、失敗したら「false」を返します。</returns>
-        private bool InitializeHashStatus() {
-            // ハッシュテーブルにパネルとステータスラベルを設定
-            this.HashStatusLabel.Add(pnlStatus1, lbl_pnl1_Status1);
-            // Each status panel maps to its own label, and the panels are used as keys, so each
-            // panel can be added only once per instance. pnlStatus11 maps to its Status5 label.
-            // Panels 13, 14, 19, 20, 26, 28, 29, 37 and 38 map to LinkLabels rather than plain
-            // Labels.
-            this.HashStatusLabel.Add(pnlStatus3, lbl_pnl3_Status1);
-            this.HashStatusLabel.Add(pnlStatus4, lbl_pnl4_Status1);
-            this.HashStatusLabel.Add(pnlStatus5, lbl_pnl5_Status1);
-            this.HashStatusLabel.Add(pnlStatus6, lbl_pnl6_Status1);
-            this.HashStatusLabel.Add(pnlStatus8, lbl_pnl8_Status1);
-            this.HashStatusLabel.Add(pnlStatus9, lbl_pnl9_Status1);
-            this.HashStatusLabel.Add(pnlStatus10, lbl_pnl10_Status1);
-            this.HashStatusLabel.Add(pnlStatus11, lbl_pnl11_Status5);
-            this.HashStatusLabel.Add(pnlStatus13, lnk_pnl13_Status1);
-            this.HashStatusLabel.Add(pnlStatus14, lnk_pnl14_Status1);
-            this.HashStatusLabel.Add(pnlStatus15, lbl_pnl15_Status1);
-            this.HashStatusLabel.Add(pnlStatus17, lbl_pnl17_Status1);
-            this.HashStatusLabel.Add(pnlStatus18, lbl_pnl18_Status1);
-            this.HashStatusLabel.Add(pnlStatus19, lnk_pnl19_Status1);
-            this.HashStatusLabel.Add(pnlStatus20, lnk_pnl20_Status1);
-            this.HashStatusLabel.Add(pnlStatus26, lnk_pnl26_Status1);
-            this.HashStatusLabel.Add(pnlStatus29, lnk_pnl29_Status1);
-            this.HashStatusLabel.Add(pnlStatus28, lnk_pnl28_Status1);
-            this.HashStatusLabel.Add(pnlStatus12, lbl_pnl12_Status1);       
-            this.HashStatusLabel.Add(pnlStatus37, lnk_pnl37_Status1);
-            this.HashStatusLabel.Add(pnlStatus38, lnk_pnl38_Status1);
-
-            // This method has no failure path of its own, so it always returns true once every Add
-            // has completed.
-            return true;
-        }
-
-        #endregion
-
-
-        #region Override Method
-        /// <summary>
-        /// ウィンドウプロシージャ
-        /// </summary>
-        /// <param name="m">ウィンドウメッセージ</param>
-        protected override void WndProc(ref Message m)
-        {
-            // Windows messages are routed here before normal handling, so a message that is not
-            // passed to base.WndProc is dropped completely.
-            switch (m.Msg)
-            {
-                // WM_HELP is forwarded only while the first panel's Cancel button is enabled. The
-                // constructor disables that button, so help requests are swallowed until something
-                // enables it again.
-                case WM_HELP:
-                    if (this.btn_pnl1_Cancel.Enabled)
-                    {
-                        base.WndProc(ref m);
-                    }
-                    break;
-                // WM_DESTROY sets wmClose first, so any code that runs while the browser is
-                // closing can already see that the window is going away.
-                case WM_DESTROY:
-                    this.wmClose = true;
-                    // ウェブブラウザ終了
-                    WebBrowserHelper.closeWebBrowser();
-                    // base.WndProc runs after the browser has been closed. This keeps the default
-                    // destroy handling last.
-                    base.WndProc(ref m);
-                    break;
-                default:
-                    base.WndProc(ref m);
-                    break;
-            }
-        }
-        #endregion
-
-        #region コンボボックス
-
-        /// <summary>
-        ///  パネル10 回線選択 セレクトチェンジ
-        /// </summary>
-        /// <param name="sender">Parameter1</param>
-        /// <param name="e">Parameter2</param>
-        private void cmb_pnl8_Security_SelectedIndexChanged(object sender, EventArgs e)
-        {
-            // This handler only logs the selection and switches the sub-tabs below. Nothing is
-            // saved here.
-            this.Log.Info("[EasySeqForm], GWファーム方式(公衆無線LAN)セレクトチェンジ : " + this.cmb_pnl8_Security.SelectedIndex.ToString());
-            this.Log.Info("[EasySeqForm], GWファーム方式(公衆無線LAN) : " + this.cmb_pnl8_Security.SelectedItem.ToString());
-            // Only indices 0 and 1 change the sub-tabs. Any other index leaves tabControl2 as it
-            // is.
-            if (this.cmb_pnl8_Security.SelectedIndex == 0)
-            {
-                // The guarded Adds below append a page only if it is missing, so switching back
-                // and forth never duplicates a page. Add always places the page at the end, so the
-                // final tab order depends on which pages were already there. For example, with
-                // [21, 22] shown, choosing index 0 removes 21 and leaves [22]. Adding 23 and 24
-                // then gives [22, 23, 24].
-                this.tabControl2.TabPages.Remove(this.tabPage21);
-
-                if (!this.tabControl2.TabPages.Contains(this.tabPage23))
-                {
-                    this.tabControl2.TabPages.Add(this.tabPage23);
-                }
-                if (!this.tabControl2.TabPages.Contains(this.tabPage24))
-                {
-                    this.tabControl2.TabPages.Add(this.tabPage24);
-                }
-                if (!this.tabControl2.TabPages.Contains(this.tabPage22))
-                {
-                    this.tabControl2.TabPages.Add(this.tabPage22);
-                }
-            }
-            else if (this.cmb_pnl8_Security.SelectedIndex == 1)
-            {
-                // Going back to index 1 from [22, 23, 24] removes 23 and 24, leaving [22]. Adding
-                // 21 then gives [22, 21], so tabPage21 is not necessarily first.
-                this.tabControl2.TabPages.Remove(this.tabPage23);
-                this.tabControl2.TabPages.Remove(this.tabPage24);
-
-                if (!this.tabControl2.TabPages.Contains(this.tabPage21))
-                {
-                    this.tabControl2.TabPages.Add(this.tabPage21);
-                }
-                // tabPage22 is kept in both branches, so it stays visible whichever of the two
-                // choices is made.
-                if (!this.tabControl2.TabPages.Contains(this.tabPage22))
-                {
-                    this.tabControl2.TabPages.Add(this.tabPage22);
-                }
-            }
-        }
-
-        /// <summary>
-        /// パネル08 接続キーエンコードチェンジ
-        /// </summary>
-        /// <param name="sender">Parameter1</param>
-        /// <param name="e">Parameter2</param>
-        private void cmb_pnl8_Encryption_SelectedIndexChanged(object sender, EventArgs e)
-        {
-            // This handler only logs the encryption choice and changes no other state.
-            this.Log.Info("[EasySeqForm], 暗号化方式セレクトチェンジ : " + this.cmb_pnl8_Encryption.SelectedIndex.ToString());
-            this.Log.Info("[EasySeqForm], 暗号化方式 : " + this.cmb_pnl8_Encryption.SelectedItem.ToString());           
-        }
-
-        /// <summary>
-        /// セキュリティAuthタイプ1 セレクトチェンジ
-        /// </summary>
-        /// <param name="sender">Parameter1</param>
-        /// <param name="e">Parameter2</param>
-        private void cmb_pnl8_AuthType1_SelectedIndexChanged(object sender, EventArgs e)
-        {
-            // This handler only logs the first authentication type and changes no other state.
-            this.Log.Info("[EasySeqForm], 認証方式1セレクトチェンジ : " + this.cmb_pnl8_AuthType1.SelectedIndex.ToString());
-            this.Log.Info("[EasySeqForm], 認証方式1 : " + this.cmb_pnl8_AuthType1.SelectedItem.ToString());
-        }
-
-        /// <summary>
-        /// セキュリティAuthタイプ2 セレクトチェンジ
-        /// </summary>
-        /// <param name="sender">Parameter1</param>
-        /// <param name="e">Parameter2</param>
-        private void cmb_pnl8_AuthType2_SelectedIndexChanged(object sender, EventArgs e)
-        {
-            // This handler only logs the second authentication type and changes no other state.
-            this.Log.Info("[EasySeqForm], 認証方式2セレクトチェンジ : " + this.cmb_pnl8_AuthType2.SelectedIndex.ToString());
-            this.Log.Info("[EasySeqForm], 認証方式2 : " + this.cmb_pnl8_AuthType2.SelectedItem.ToString());
-        }
-
-        /// <summary>
-        /// セキュリティAuthタイプ3 セレクトチェンジ
-        /// </summary>
-        /// <param name="sender">Parameter1</param>
-        /// <param name="e">Parameter2</param>
-        private void cmb_pnl8_AuthType3_SelectedIndexChanged(object sender, EventArgs e)
-        {
-            // This handler only logs the third authentication type and changes no other state.
-            this.Log.Info("[EasySeqForm], 認証方式3セレクトチェンジ : " + this.cmb_pnl8_AuthType3.SelectedIndex.ToString());
-            this.Log.Info("[EasySeqForm], 認証方式3 : " + this.cmb_pnl8_AuthType3.SelectedItem.ToString());
-
-        }
-
-        /// <summary>
-        /// This handler only logs the server certificate choice and changes no other state.
-        /// </summary>
-        private void cmb_pnl8_Cert_SelectedIndexChanged(object sender, EventArgs e)
-        {
-            this.Log.Info("[EasySeqForm], LAN側サーバ証明書チェンジ : " + this.cmb_pnl8_Cert.SelectedIndex.ToString());
-            this.Log.Info("[EasySeqForm], LAN側サーバ証明書セレクトチェンジ : " + this.cmb_pnl8_Cert.SelectedItem.ToString());
-        }
-
         #endregion
     }
 }

@@ -19,7 +19,5 @@ namespace NorbeBex
             Mobile_Set,
             Complete
         }
-
-        static bool loadFlg = false;
     }
 }

@@ -269,7 +269,7 @@ namespace NorbeBex
         private void USBThreadStart()
         {
             // USBNı玖݂łȂꍇ̓XL
-            if (NorbeBexMain.Pmode == NorbeBexMain.PairingMode.PmdNone)
+            if (NorbeBexMain.Pmode == NorbeBexMain.ProtoMode.Normal)
             {
                 // No polling thread is started unless Pmode is PmdNone, and tr_usb is then left as
                 // it was.
@@ -293,7 +293,7 @@ namespace NorbeBex
         private void USBThreadStop()
         {
             // USBNı玖݂łȂꍇ̓XL
-            if (NorbeBexMain.Pmode == NorbeBexMain.PairingMode.PmdNone)
+            if (NorbeBexMain.Pmode == NorbeBexMain.ProtoMode.Normal)
             {
                 lock (NorbeBexMain.syncObject)
                 {

@@ -20,11 +20,11 @@ namespace NorbeBex
             string hostid       = String.Empty;
 
             // Test mode never touches the hardware and always reports success.
-            if( NorbeBexMain.Pmode == WorkMode.TEST_MODE ){
+            if( NorbeBexMain.Pmode != NorbeBexMain.ProtoMode.Normal ){
                 return ret;
             }
 
-            if( Common.LinkType == LinkType.USB ){
+            if( Common.LinkType == (int)Common.LinkMode.Usb ){
                 //-- USB接続
                 ret = Usb_Possession();
                 // ERR01 from the plain claim means the USB link is gone, so a full init-and-claim
@@ -53,7 +53,7 @@ namespace NorbeBex
                    Utility.writeTraceLog("Scn_Possession", String.Format("(Usb_Possession)ret={0}", ret)); 
                 }
             }
-            else if( Common.LinkType == LinkType.LAN ){
+            else if( Common.LinkType == (int)Common.LinkMode.Lan ){
                 //-- LAN接続
                 if( Common.WifiPCId != String.Empty ){
                     // The host id is the first 8 characters of WifiPCId, so a non-empty WifiPCId
@@ -102,11 +102,11 @@ namespace NorbeBex
             Int32 ret                        = 0;
             UInt32 scErrorDetailCode        = 0;
 
-            if( NorbeBexMain.Pmode == WorkMode.TEST_MODE ){
+            if( NorbeBexMain.Pmode != NorbeBexMain.ProtoMode.Normal ){
                 return ret;
             }
 
-            if( Common.LinkType == LinkType.USB ){
+            if( Common.LinkType == (int)Common.LinkMode.Usb ){
                 //-- USB接続
                 ret = Usb_Possession_Cancel();
                 if( ret != 0 ){
@@ -117,7 +117,7 @@ namespace NorbeBex
                    Utility.writeTraceLog("Scn_Possession_Cancel", String.Format("(Usb_Possession_Cancel)ret={0}", ret)); 
                 }
             }
-            else if( Common.LinkType == LinkType.LAN ){
+            else if( Common.LinkType == (int)Common.LinkMode.Lan ){
                 //-- LAN接続
                 ret = (int)Net_Possession_Cancel( out scErrorDetailCode );
                 if( ret != 0 ){
@@ -147,11 +147,11 @@ namespace NorbeBex
             Int32 ret                        = 0;
             UInt32 scErrorDetailCode        = 0;
 
-            if( NorbeBexMain.Pmode == WorkMode.TEST_MODE ){
+            if( NorbeBexMain.Pmode != NorbeBexMain.ProtoMode.Normal ){
                 return ret;
             }
 
-            if( Common.LinkType == LinkType.USB ){
+            if( Common.LinkType == (int)Common.LinkMode.Usb ){
                 //-- USB接続
                 ret = Usb_Reset_invalidation( validation, TIMEOUT );
                 if( ret != 0 ){
@@ -162,7 +162,7 @@ namespace NorbeBex
                    Utility.writeTraceLog("Scn_Reset_invalidation", String.Format("(Usb_Reset_invalidation)ret={0} validation={1}", ret, validation)); 
                 }
             }
-            else if( Common.LinkType == LinkType.LAN ){
+            else if( Common.LinkType == (int)Common.LinkMode.Lan ){
                 //-- LAN接続
                 ret = Net_Reset_invalidation( out scErrorDetailCode, validation, TIMEOUT_LAN );
                 if( ret != 0 ){
@@ -192,13 +192,13 @@ namespace NorbeBex
             Int32 ret                        = 0;
             UInt32 scErrorDetailCode        = 0;
             //-- USB接続
-            if( NorbeBexMain.Pmode == WorkMode.TEST_MODE ){
+            if( NorbeBexMain.Pmode != NorbeBexMain.ProtoMode.Normal ){
                 return ret;
             }
 
             // While the link is LAN, a successful Usb_Init means the device is also reachable over
             // USB. The LAN claim is then dropped and the USB channel unlocked, and 0 is returned.
-            if( Common.LinkType == LinkType.LAN ){
+            if( Common.LinkType == (int)Common.LinkMode.Lan ){
                 ret = Usb_Init();
                 if( ret == 0 )
                 {
@@ -243,7 +243,7 @@ namespace NorbeBex
             Int32 ret                        = 0;
             UInt32 scErrorDetailCode        = 0;
 
-            if( NorbeBexMain.Pmode == WorkMode.TEST_MODE ){
+            if( NorbeBexMain.Pmode != NorbeBexMain.ProtoMode.Normal ){
                 return;
             }
 
@@ -308,7 +308,7 @@ namespace NorbeBex
             try
             {
 
-            if( NorbeBexMain.Pmode != WorkMode.TEST_MODE ){
+            if( NorbeBexMain.Pmode == NorbeBexMain.ProtoMode.Normal ){
 
                 Utility.writeTraceLog("Scn_Possession_ConfigFile_Ex", "Start>>" );
 
@@ -329,10 +329,10 @@ namespace NorbeBex
                    // In AUTO mode, LinkType is switched to USB only for the duration of
                    // SetModelTypeUsb and then put back to AUTO, so a failed claim does not change
                    // the link mode.
-                   if( Common.LinkType == LinkType.AUTO ){
-                        Common.LinkType    = LinkType.USB;
+                   if( Common.LinkType == (int)Common.LinkMode.Else ){
+                        Common.LinkType    = (int)Common.LinkMode.Usb;
                        Utility.SetModelTypeUsb();
-                       Common.LinkType    = LinkType.AUTO;
+                       Common.LinkType    = (int)Common.LinkMode.Else;
                    }
                     // With ErrFlg other than 1, the channel is left locked for the caller to
                     // release.
@@ -345,7 +345,7 @@ namespace NorbeBex
                 Utility.writeTraceLog("Scn_Possession_ConfigFile_Ex", String.Format("(Usb_Init_Possession)ret={0}", ret));
                 
                 // From here on the link counts as USB; each failure exit below resets it to AUTO.
-                Common.LinkType        = LinkType.USB;
+                Common.LinkType        = (int)Common.LinkMode.Usb;
                 //--機能ﾊﾞｰｼﾞｮﾝを取得
                 ret    = Usb_FunctionalVersion( scanVer, TIMEOUT );
                 if( ret != 0 )
@@ -362,7 +362,7 @@ namespace NorbeBex
                         // set.
                         Usb_Unlock_Device();                    //チャネルの施錠解除
                         Utility.writeTraceLog("Scn_Possession_ConfigFile_Ex", "(Usb_Unlock_Device)" );
-                        Common.LinkType            = LinkType.AUTO;
+                        Common.LinkType            = (int)Common.LinkMode.Else;
                         return ret;
                     }
                 }
@@ -448,7 +448,7 @@ namespace NorbeBex
                         Usb_Unlock_Device();                    //チャネルの施錠解除
                         Utility.writeTraceLog("Scn_Possession_ConfigFile_Ex", "(Usb_Unlock_Device)" );
                     }
-                    Common.LinkType            = LinkType.AUTO;
+                    Common.LinkType            = (int)Common.LinkMode.Else;
                     return ret;
                 }
                 Utility.writeTraceLog("Scn_Possession_ConfigFile_Ex", String.Format("(" + logmsg + ")ret={0}", ret));
@@ -612,7 +612,7 @@ namespace NorbeBex
                 // parsing takes the same byte path as a real device.
                 scanString_d = Encoding.UTF8.GetBytes( scanString.ToString() );
                 Common.FirmVer = "0E00";
-                Common.LinkType            = LinkType.USB;
+                Common.LinkType            = (int)Common.LinkMode.Usb;
                 // The pause stands in for the time a device search takes, so the UI behaves as it
                 // would with hardware.
                 System.Threading.Thread.Sleep(SRCH_INVL);
@@ -794,7 +794,7 @@ return ret;
             string[]            conf;
             int[]               PwdAry;
 
-            if( NorbeBexMain.Pmode != WorkMode.TEST_MODE ){
+            if( NorbeBexMain.Pmode == NorbeBexMain.ProtoMode.Normal ){
                 if( Common.WifiPCId != String.Empty ){
                     // As in Scn_Possession, a non-empty WifiPCId must be at least 8 characters
                     // long.
@@ -828,7 +828,7 @@ return ret;
                 Utility.writeTraceLog("Lan_Possession_ConfigFile_Ex", String.Format("(Net_Init_Possession)ret={0} ErrorCode={1} Ip={2} Password={3} HostId={4}", ret, scErrorDetailCode.ToString(), Ip, "".PadLeft(Password.Length,'*'), hostid));
                 
                 //-- LAN接続
-                Common.LinkType        = LinkType.LAN;
+                Common.LinkType        = (int)Common.LinkMode.Lan;
                 //--機能ﾊﾞｰｼﾞｮﾝを取得
                 ret    = (int)Net_FunctionalVersion( out scErrorDetailCode, scanVer, TIMEOUT_LAN );
                 if( ret != 0 )
@@ -838,7 +838,7 @@ return ret;
                     // A failed version query always releases the LAN claim, whatever ErrFlg says.
                     Net_Possession_Cancel( out scErrorDetailCode );
                     Utility.writeTraceLog("Lan_Possession_ConfigFile_Ex", String.Format("(Net_Possession_Cancel)ErrorCode={0}", scErrorDetailCode.ToString()));
-                    Common.LinkType    = LinkType.AUTO;
+                    Common.LinkType    = (int)Common.LinkMode.Else;
                     return ret;
                 }
                 else
@@ -886,7 +886,7 @@ return ret;
                         Net_Possession_Cancel( out scErrorDetailCode );
                         Utility.writeTraceLog("Lan_Possession_ConfigFile_Ex", "(Net_Possession_Cancel)ErrorCode=" + scErrorDetailCode );
                     }
-                    Common.LinkType            = LinkType.AUTO;
+                    Common.LinkType            = (int)Common.LinkMode.Else;
                     return ret;
                 }
 
@@ -964,7 +964,7 @@ return ret;
                         "1" + "\t" +
                         "53220");
                 }
-                Common.LinkType        = LinkType.LAN;
+                Common.LinkType        = (int)Common.LinkMode.Lan;
                 // The version is set after the sample is built and always reads as a LAN-capable
                 // "02.01".
                 Common.ScanVer        = "02.01";
@@ -1038,7 +1038,7 @@ return ret;
                 {
                     string msg = ex.GetType().FullName + ":" + ex.Message;
                     Utility.writeWarningLog("Lan_Possession_ConfigFile_Ex", msg);
-                    Common.LinkType            = LinkType.AUTO;
+                    Common.LinkType            = (int)Common.LinkMode.Else;
                     return ret;
                 }
             }

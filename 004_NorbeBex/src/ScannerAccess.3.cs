@@ -43,7 +43,7 @@ namespace NorbeBex
             try
             {
 
-                if (NorbeBexMain.Pmode == NorbeBexMain.PMODE_NORMAL)
+                if (NorbeBexMain.Pmode == NorbeBexMain.ProtoMode.Normal)
                 {
                     // Cleared first so a true value left over from an earlier call is not read as
                     // a request to rescan. Only the ERR01 path or Scn_Get_WifiMode set it again.
@@ -465,7 +465,7 @@ namespace NorbeBex
             StringBuilder devName = new StringBuilder(MAXLENGTH);
 
             //処理
-            if (NorbeBexMain.Pmode == NorbeBexMain.PMODE_NORMAL)
+            if (NorbeBexMain.Pmode == NorbeBexMain.ProtoMode.Normal)
             {
                 //情報設定ファイルから有無を判定
                 if (Common.LinkType == 1)
@@ -508,7 +508,7 @@ namespace NorbeBex
             // or 0 in simulation.
             Int32 ProfileNo = -1;
             //処理
-            if (NorbeBexMain.Pmode == NorbeBexMain.PMODE_NORMAL)
+            if (NorbeBexMain.Pmode == NorbeBexMain.ProtoMode.Normal)
             {
                 if (Common.LinkType == 1)
                 {
@@ -566,7 +566,7 @@ namespace NorbeBex
             try
             {
 
-                if (NorbeBexMain.Pmode == NorbeBexMain.PMODE_NORMAL)
+                if (NorbeBexMain.Pmode == NorbeBexMain.ProtoMode.Normal)
                 {
                     // Cleared so that only the ERR01 handling below can ask the caller to rescan.
                     Common.ReConnect = false;
@@ -716,7 +716,7 @@ namespace NorbeBex
             try
             {
 
-                if (NorbeBexMain.Pmode == NorbeBexMain.PMODE_NORMAL)
+                if (NorbeBexMain.Pmode == NorbeBexMain.ProtoMode.Normal)
                 {
                     Common.ReConnect = false;
 
@@ -867,7 +867,7 @@ namespace NorbeBex
 
             string exMsg;
 
-            if (NorbeBexMain.Pmode == NorbeBexMain.PMODE_NORMAL)
+            if (NorbeBexMain.Pmode == NorbeBexMain.ProtoMode.Normal)
             {
                 // Cleared before the read so that only an ERR01 with a different MAC leaves it
                 // true.
@@ -1091,7 +1091,7 @@ namespace NorbeBex
             try
             {
 
-                if (NorbeBexMain.Pmode == NorbeBexMain.PMODE_NORMAL)
+                if (NorbeBexMain.Pmode == NorbeBexMain.ProtoMode.Normal)
                 {
 
                     // ReConnect is not cleared here, so a true value left by an earlier call stays

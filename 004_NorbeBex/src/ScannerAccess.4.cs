@@ -22,9 +22,9 @@ namespace NorbeBex
 
             #region Usb_Wifi_Status処理部分
 
-            if (NorbeBexMain.Pmode == NorbeBexMain.EnumMode.NORMAL)
+            if (NorbeBexMain.Pmode == NorbeBexMain.ProtoMode.Normal)
             {
-                if (Common.LinkType == Common.LINK_TYPE_USB)
+                if (Common.LinkType == (int)Common.LinkMode.Usb)
                 {
                     // Only the USB link has a status query here; the LAN link falls through to the
                     // early return with 0.
@@ -66,16 +66,16 @@ namespace NorbeBex
             // 802.1X calls.
             StringBuilder Ap = new StringBuilder(3600);
             byte[] ApBytes = new byte[3600];
-            if (NorbeBexMain.Pmode == NorbeBexMain.EnumMode.NORMAL)
+            if (NorbeBexMain.Pmode == NorbeBexMain.ProtoMode.Normal)
             {
                 // Cleared at the start so that a true value afterwards always means this call
                 // found a different scanner on the USB port.
                 Common.ReConnect = false;
                 Utility.writeTraceLog(MethodBase.GetCurrentMethod().Name, "Start>>");
-                if (Common.LinkType == Common.LINK_TYPE_USB)
+                if (Common.LinkType == (int)Common.LinkMode.Usb)
                 {
                     // USB
-                    if (Utility.IsNewScanVersion(Common.SCAN_8021X))
+                    if (Utility.IsNewScanVersion("8021X"))
                     {
                         // The newest variant is tried first; the checks must stay in this order so
                         // a scanner that passes several checks gets the richest format.
@@ -103,13 +103,13 @@ namespace NorbeBex
                         Common.MacAddrBk = Common.MacAddr;
                         // Any nonzero result here is returned as is, so the caller sees the
                         // config-read error rather than ERR01.
-                        ret = Scn_Possession_ConfigFile_Ex(Common.FUNC00);
+                        ret = Scn_Possession_ConfigFile_Ex(0);
                         if (ret == 0)
                         {
                             if (Common.MacAddrBk == Common.MacAddr) 
                             {
                                 // MacAddressがもとのまま（ソフトを終了するのは、画面遷移の問題で）
-                                if (Utility.IsNewScanVersion(Common.SCAN_8021X))
+                                if (Utility.IsNewScanVersion("8021X"))
                                 {
                                     ret = Usb_AP_Info_8021X(ApBytes, TIMEOUT);
                                 }
@@ -142,7 +142,7 @@ namespace NorbeBex
                     if (ret != 0)
                     {
                         Utility.writeErrorLog(MethodBase.GetCurrentMethod().Name, string.Format("(Usb_AP_Info)ret={0}", ret)); // ログ
-                        if (Utility.IsNewScanVersion(Common.SCAN_8021X))
+                        if (Utility.IsNewScanVersion("8021X"))
                         {
                             // The raw reply is logged even on failure, with trailing NUL padding
                             // removed from the fixed 3600-byte buffer.
@@ -160,7 +160,7 @@ namespace NorbeBex
                     else
                     {
                         Utility.writeTraceLog(MethodBase.GetCurrentMethod().Name, string.Format("(Usb_AP_Info)ret={0}", ret)); // ログ
-                        if (Utility.IsNewScanVersion(Common.SCAN_8021X))
+                        if (Utility.IsNewScanVersion("8021X"))
                         {
                             Utility.writeTraceLog("data:", Encoding.UTF8.GetString(ApBytes).TrimEnd('\0')); // ログ
                         }
@@ -174,7 +174,7 @@ namespace NorbeBex
                         }
                     }
                 }
-                else if (Common.LinkType == Common.LINK_TYPE_LAN)
+                else if (Common.LinkType == (int)Common.LinkMode.Lan)
                 {
                     // LAN
                     ret = (int)Net_AP_Info_8021X(out ErrorCode, ApBytes, TIMEOUT_LAN);
@@ -258,7 +258,7 @@ namespace NorbeBex
                     // This choice of buffer must match the one that was filled above; if the wrong
                     // one is read, the count parse fails and the catch below leaves the table
                     // empty.
-                    if (Utility.IsNewScanVersion(Common.SCAN_PCWIFI))
+                    if (Utility.IsNewScanVersion("PCWIFI"))
                     {
                         text = Encoding.UTF8.GetString(ApBytes).TrimEnd('\0');
                     }
@@ -314,7 +314,7 @@ namespace NorbeBex
 
                         // アクセスポイントのプロファイルを生成しない時
                         // 当該APがAP情報テーブルに含まれているかチェックしない
-                        if (Utility.IsNewScanVersion(Common.SCAN_PROFILE) == false)
+                        if (Utility.IsNewScanVersion("PROFILE") == false)
                         {
                             if (blNowAP == false)
                             {
@@ -389,7 +389,7 @@ namespace NorbeBex
                     }
 
                     // アクセスポイントのプロファイルを生成しない時
-                    if (Utility.IsNewScanVersion(Common.SCAN_PROFILE) == false)
+                    if (Utility.IsNewScanVersion("PROFILE") == false)
                     {
                         // If the configured SSID was not among the scanned APs, it is still listed
                         // and marked, with signal level "0". An empty configured SSID means
@@ -432,7 +432,7 @@ namespace NorbeBex
             {
                 // The local Wi-Fi mode is reset to WPS_NONE only after a successful search, and
                 // also in demo mode.
-                SetWifiModeLocal(Common.WPS_NONE);
+                SetWifiModeLocal((int)Common.WifiMode.STA);
             }
             #endregion
             return ret;
@@ -454,10 +454,10 @@ namespace NorbeBex
 
             #region Scn_Wps_Send処理部分
 
-            if (NorbeBexMain.Pmode == NorbeBexMain.EnumMode.NORMAL)
+            if (NorbeBexMain.Pmode == NorbeBexMain.ProtoMode.Normal)
             {
                 Common.ReConnect = false;
-                if (Common.LinkType == Common.LINK_TYPE_USB)
+                if (Common.LinkType == (int)Common.LinkMode.Usb)
                 {
                     ret = Usb_Wps_Send(Mode, PinCode); 
                     if (ret == ERR01)
@@ -465,7 +465,7 @@ namespace NorbeBex
                         // 接続スキャナの確認
                         Utility.writeErrorLog(MethodBase.GetCurrentMethod().Name, string.Format("(Usb_Wps_Send)Mode={0} PinCode={1} ret={2}", Mode, "".PadLeft(PinCode.Length, '*'), ret));
                         Common.MacAddrBk = Common.MacAddr;
-                        ret = Scn_Possession_ConfigFile_Ex(Common.FUNC00);
+                        ret = Scn_Possession_ConfigFile_Ex(0);
                         if (ret == 0)
                         {
                             if (Common.MacAddrBk == Common.MacAddr)
@@ -495,7 +495,7 @@ namespace NorbeBex
                         Utility.writeTraceLog(MethodBase.GetCurrentMethod().Name, string.Format("(Usb_Wps_Send)Mode={0} PinCode={1} ret={2}", Mode, "".PadLeft(PinCode.Length, '*'), ret)); // ログ
                     }
                 }
-                else if (Common.LinkType == Common.LINK_TYPE_LAN)
+                else if (Common.LinkType == (int)Common.LinkMode.Lan)
                 {
                     ret = (int)Net_Wps_Send(out ErrorCode, Mode, PinCode, TIMEOUT_LAN);
                     if (ret != 0)
@@ -532,10 +532,10 @@ namespace NorbeBex
 
          
             // 通常
-            if (NorbeBexMain.Pmode == NorbeBexMain.EnumMode.NORMAL)
+            if (NorbeBexMain.Pmode == NorbeBexMain.ProtoMode.Normal)
             {
                 Common.ReConnect = false;
-                if (Common.LinkType == Common.LINK_TYPE_USB)
+                if (Common.LinkType == (int)Common.LinkMode.Usb)
                 {
                      // Same single retry after ERR01 as the send, so a poll may re-read the
                      // configuration once.
@@ -545,7 +545,7 @@ namespace NorbeBex
                         // 接続スキャナの確認
                         Utility.writeErrorLog(MethodBase.GetCurrentMethod().Name, string.Format("Mode={0} ret={1}", Mode, ret));
                         Common.MacAddrBk = Common.MacAddr;
-                        ret = Scn_Possession_ConfigFile_Ex(Common.FUNC00);
+                        ret = Scn_Possession_ConfigFile_Ex(0);
                         if (ret == 0)
                         {
                             if (Common.MacAddrBk == Common.MacAddr)
@@ -597,10 +597,10 @@ namespace NorbeBex
 
             #region Scn_Ap_Wps_Send処理部分
 
-            if (NorbeBexMain.Pmode == NorbeBexMain.EnumMode.NORMAL)
+            if (NorbeBexMain.Pmode == NorbeBexMain.ProtoMode.Normal)
             {
                 Common.ReConnect = false;
-                if (Common.LinkType == Common.LINK_TYPE_USB)
+                if (Common.LinkType == (int)Common.LinkMode.Usb)
                 {
                     ret = Usb_Ap_Wps_Send(Mode, PinCode);
                     if (ret == ERR01)
@@ -608,7 +608,7 @@ namespace NorbeBex
                         // 接続スキャナの確認
                         Utility.writeErrorLog(MethodBase.GetCurrentMethod().Name, string.Format("(Usb_Ap_Wps_Send)Mode={0} PinCode={1} ret={2}", Mode, "".PadLeft(PinCode.Length, '*'), ret));
                         Common.MacAddrBk = Common.MacAddr;
-                        ret = Scn_Possession_ConfigFile_Ex(Common.FUNC00);
+                        ret = Scn_Possession_ConfigFile_Ex(0);
                         if (ret == 0)
                         {
                             if (Common.MacAddrBk == Common.MacAddr)
@@ -637,7 +637,7 @@ namespace NorbeBex
                         Utility.writeTraceLog(MethodBase.GetCurrentMethod().Name, string.Format("(Usb_Ap_Wps_Send)Mode={0} PinCode={1} ret={2}", Mode, "".PadLeft(PinCode.Length, '*'), ret)); // ログ
                     }
                 }
-                else if (Common.LinkType == Common.LINK_TYPE_LAN)
+                else if (Common.LinkType == (int)Common.LinkMode.Lan)
                 {
                     // The start is written through the error log, so this entry appears even when
                     // tracing is off.
@@ -677,10 +677,10 @@ namespace NorbeBex
             uint ErrorCode = 0;
    
             // 通常
-            if (NorbeBexMain.Pmode == NorbeBexMain.EnumMode.NORMAL)
+            if (NorbeBexMain.Pmode == NorbeBexMain.ProtoMode.Normal)
             {
                 Common.ReConnect = false;
-                if (Common.LinkType == Common.LINK_TYPE_USB)
+                if (Common.LinkType == (int)Common.LinkMode.Usb)
                 {
                     ret = Usb_Ap_Wps_Result(Mode); 
                     if (ret == ERR01)
@@ -688,7 +688,7 @@ namespace NorbeBex
                         // 接続スキャナの確認
                         Utility.writeErrorLog(MethodBase.GetCurrentMethod().Name, string.Format("(Usb_Ap_Wps_Result)Mode={0} ret={1}", Mode, ret));
                         Common.MacAddrBk = Common.MacAddr;
-                        ret = Scn_Possession_ConfigFile_Ex(Common.FUNC00);
+                        ret = Scn_Possession_ConfigFile_Ex(0);
                         if (ret == 0)
                         {
                             if (Common.MacAddrBk == Common.MacAddr)
@@ -716,7 +716,7 @@ namespace NorbeBex
                         Utility.writeTraceLog(MethodBase.GetCurrentMethod().Name, string.Format("(Usb_Ap_Wps_Result)Mode={0} ret={1}", Mode, ret)); // ログ
                     }
                 }
-                else if (Common.LinkType == Common.LINK_TYPE_LAN)
+                else if (Common.LinkType == (int)Common.LinkMode.Lan)
                 {
                     ret = (int)Net_Ap_Wps_Result(out ErrorCode, Mode, TIMEOUT_LAN);
                     if (ret != 0)
@@ -789,10 +789,10 @@ namespace NorbeBex
             uint ErrorCode = 0;
 
             // 通常
-            if (NorbeBexMain.Pmode == NorbeBexMain.EnumMode.NORMAL)
+            if (NorbeBexMain.Pmode == NorbeBexMain.ProtoMode.Normal)
             {
                 Common.ReConnect = false;
-                if (Common.LinkType == Common.LINK_TYPE_USB)
+                if (Common.LinkType == (int)Common.LinkMode.Usb)
                 {
                     ret = Usb_Change_Ap_WpsStatus(WpsStatus, TIMEOUT);
                     if (ret == ERR01)
@@ -800,7 +800,7 @@ namespace NorbeBex
                         // 接続スキャナの確認
                         Utility.writeErrorLog(MethodBase.GetCurrentMethod().Name, string.Format("(Usb_Change_Ap_WpsStatus)WpsStatus={0} ret={1}", WpsStatus, ret));
                         Common.MacAddrBk = Common.MacAddr;
-                        ret = Scn_Possession_ConfigFile_Ex(Common.FUNC00);
+                        ret = Scn_Possession_ConfigFile_Ex(0);
                         if (ret == 0)
                         {
                             if (Common.MacAddrBk == Common.MacAddr)
@@ -830,7 +830,7 @@ namespace NorbeBex
                         Utility.writeTraceLog(MethodBase.GetCurrentMethod().Name, string.Format("(Usb_Change_Ap_WpsStatus)WpsStatus={0} ret={1}", WpsStatus, ret)); // ログ
                     }
                 }
-                else if (Common.LinkType == Common.LINK_TYPE_LAN)
+                else if (Common.LinkType == (int)Common.LinkMode.Lan)
                 {
                     ret = (int)Net_Change_Ap_WpsStatus(out ErrorCode, WpsStatus, TIMEOUT_LAN);
                     if (ret != 0)
@@ -853,7 +853,7 @@ namespace NorbeBex
             // 無線LAN状態の変更
             if (ret == 0)
             {
-                SetWifiModeLocal(Common.WPS_ON);
+                SetWifiModeLocal((int)Common.WifiMode.AP);
             }
 
             return ret;
@@ -874,10 +874,10 @@ namespace NorbeBex
 
             #region Scn_Profile_Wps_Send処理部分
 
-            if (NorbeBexMain.Pmode == NorbeBexMain.EnumMode.NORMAL)
+            if (NorbeBexMain.Pmode == NorbeBexMain.ProtoMode.Normal)
             {
                 Common.ReConnect = false;
-                if (Common.LinkType == Common.LINK_TYPE_USB)
+                if (Common.LinkType == (int)Common.LinkMode.Usb)
                 {
                     ret = Usb_Profile_Wps_Send(Mode, PinCode);
                     if (ret == ERR01)
@@ -885,7 +885,7 @@ namespace NorbeBex
                         // 接続スキャナの確認
                         Utility.writeErrorLog(MethodBase.GetCurrentMethod().Name, string.Format("(Usb_Profile_Wps_Send)Mode={0} PinCode={1} ret={2}", Mode, "".PadLeft(PinCode.Length, '*'), ret));
                         Common.MacAddrBk = Common.MacAddr;
-                        ret = Scn_Possession_ConfigFile_Ex(Common.FUNC00);
+                        ret = Scn_Possession_ConfigFile_Ex(0);
                         if (ret == 0)
                         {
                             if (Common.MacAddrBk == Common.MacAddr)
@@ -914,7 +914,7 @@ namespace NorbeBex
                         Utility.writeTraceLog(MethodBase.GetCurrentMethod().Name, string.Format("(Usb_Profile_Wps_Send)Mode={0} PinCode={1} ret={2}", Mode, "".PadLeft(PinCode.Length, '*'), ret)); // ログ
                     }
                 }
-                else if (Common.LinkType == Common.LINK_TYPE_LAN)
+                else if (Common.LinkType == (int)Common.LinkMode.Lan)
                 {
                     Utility.writeTraceLog(MethodBase.GetCurrentMethod().Name, "(Net_Profile_Wps_Send)Start");
                     ret = (int)Net_Profile_Wps_Send(out ErrorCode, Mode, PinCode);
@@ -951,10 +951,10 @@ namespace NorbeBex
             int ret = 0;
 
             // 通常
-            if (NorbeBexMain.Pmode == NorbeBexMain.EnumMode.NORMAL)
+            if (NorbeBexMain.Pmode == NorbeBexMain.ProtoMode.Normal)
             {
                 Common.ReConnect = false;
-                if (Common.LinkType == Common.LINK_TYPE_USB)
+                if (Common.LinkType == (int)Common.LinkMode.Usb)
                 {
                     ret = Usb_Profile_Wps_Result(Mode); 
                     if (ret == ERR01)
@@ -962,7 +962,7 @@ namespace NorbeBex
                         // 接続スキャナの確認
                         Utility.writeErrorLog(MethodBase.GetCurrentMethod().Name, string.Format("(Usb_Profile_Wps_Result)Mode={0} ret={1}", Mode, ret));
                         Common.MacAddrBk = Common.MacAddr;
-                        ret = Scn_Possession_ConfigFile_Ex(Common.FUNC00);
+                        ret = Scn_Possession_ConfigFile_Ex(0);
                         if (ret == 0)
                         {
                             if (Common.MacAddrBk == Common.MacAddr)

@@ -30,7 +30,7 @@ namespace NorbeBex
                 SeqKeyWithNull = new byte[64];
             }
 
-            if (NorbeBexMain.Pmode == Common.AS_PMODE.DIREC)
+            if (NorbeBexMain.Pmode == NorbeBexMain.ProtoMode.Normal)
             {
                 // ReConnect is cleared on every direct-mode call, so a true value always refers to
                 // this call only.
@@ -170,7 +170,7 @@ namespace NorbeBex
                 SeqKeyWithNull = new byte[64];
             }
 
-            if (NorbeBexMain.Pmode == Common.AS_PMODE.DIREC)
+            if (NorbeBexMain.Pmode == NorbeBexMain.ProtoMode.Normal)
             {
                 Common.ReConnect = false;
                 // Over USB this 802.1X call uses TIMEOUT_802 instead of TIMEOUT, and it has no
@@ -292,7 +292,7 @@ namespace NorbeBex
                 SeqKeyWithNull = new byte[64];
             }
 
-            if (NorbeBexMain.Pmode == Common.AS_PMODE.DIREC)
+            if (NorbeBexMain.Pmode == NorbeBexMain.ProtoMode.Normal)
             {
                 Common.ReConnect = false;
                 if (Common.LinkType == 1)
@@ -394,7 +394,7 @@ namespace NorbeBex
                 SeqKeyWithNull = new byte[64];
             }
 
-            if (NorbeBexMain.Pmode == Common.AS_PMODE.DIREC)
+            if (NorbeBexMain.Pmode == NorbeBexMain.ProtoMode.Normal)
             {
                 Common.ReConnect = false;
                 if (Common.LinkType == 1)
@@ -487,7 +487,7 @@ namespace NorbeBex
 
             try
             {
-                if (NorbeBexMain.Pmode == Common.AS_PMODE.DIREC)
+                if (NorbeBexMain.Pmode == NorbeBexMain.ProtoMode.Normal)
                 {
                     Common.ReConnect = false;
 

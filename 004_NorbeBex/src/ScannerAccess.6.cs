@@ -44,13 +44,13 @@ namespace NorbeBex
                 bseckey = new Byte[64];
             }
 
-            if (NorbeBexMain.Pmode == NORBEBEX_MODE.SCANNER)
+            if (NorbeBexMain.Pmode == NorbeBexMain.ProtoMode.Normal)
             {
                 // ReConnect is cleared on every call. Callers read it after return to learn that
                 // the device changed during a reconnect.
                 Common.ReConnect = false;  
 
-                if (Common.LinkType == ScannerInterface.INTERFACE_USB)
+                if (Common.LinkType == (int)Common.LinkMode.Usb)
                 {
                     ret = Usb_Profile_Register(
                             ProfileNo,
@@ -119,7 +119,7 @@ namespace NorbeBex
                                 // When called from FORM2, the retry is skipped after a same-device
                                 // reconnect. ReConnect is set and 0 is returned, so the caller has
                                 // to repeat the operation itself.
-                                if (NorbeBexMain.CallForm == NORBEBEX_FORM.FORM2)
+                                if (NorbeBexMain.CallForm == 2)
                                 {
                                     Common.ReConnect = true;  
                                     return ret;
@@ -230,7 +230,7 @@ namespace NorbeBex
                         );
                     }
                 }
-                else if(Common.LinkType == ScannerInterface.INTERFACE_LAN)
+                else if(Common.LinkType == (int)Common.LinkMode.Lan)
                 {
                     // The LAN call returns an unsigned status plus a detail code. Both are logged
                     // before ConvNetErrorNo maps them into this class's error numbering.
@@ -359,12 +359,12 @@ namespace NorbeBex
             int ret = 0;
             UInt32 scErrorDetailCode = 0;
 
-            if (NorbeBexMain.Pmode == NORBEBEX_MODE.SCANNER)
+            if (NorbeBexMain.Pmode == NorbeBexMain.ProtoMode.Normal)
             {
                 Common.ReConnect = false; 
                 Utility.writeTraceLog("Scn_Profile_Reflect","Start>>");
 
-                if (Common.LinkType == ScannerInterface.INTERFACE_USB)
+                if (Common.LinkType == (int)Common.LinkMode.Usb)
                 {
                     ret = Usb_Profile_Reflect(TIMEOUT);
 
@@ -421,7 +421,7 @@ namespace NorbeBex
                         );
                     }
                 }
-                else if(Common.LinkType == ScannerInterface.INTERFACE_LAN)
+                else if(Common.LinkType == (int)Common.LinkMode.Lan)
                 {
                     // LAN failures are mapped with ConvNetErrorNo; the USB code-9 exception does
                     // not apply here.
@@ -482,7 +482,7 @@ namespace NorbeBex
             int ret = 0;
             UInt32 scErrorDetailCode = 0;
 
-            if (NorbeBexMain.Pmode == NORBEBEX_MODE.SCANNER)
+            if (NorbeBexMain.Pmode == NorbeBexMain.ProtoMode.Normal)
             {
                 Common.ReConnect = false; 
                 // The address strings are rewritten before either interface call, so USB and LAN
@@ -491,7 +491,7 @@ namespace NorbeBex
                 NetMask = Utility.GetZeroSuppress(NetMask);
                 Gateway = Utility.GetZeroSuppress(Gateway);
 
-                if (Common.LinkType == ScannerInterface.INTERFACE_USB)
+                if (Common.LinkType == (int)Common.LinkMode.Usb)
                 {
                     ret = Usb_Ip_Setting(	
                     		    Dhcp,				
@@ -577,7 +577,7 @@ namespace NorbeBex
                         );
                     }
                 }
-                else if(Common.LinkType == ScannerInterface.INTERFACE_LAN)
+                else if(Common.LinkType == (int)Common.LinkMode.Lan)
                 {
                     ret = (int)Net_Ip_Setting(	
                     		out scErrorDetailCode,
@@ -653,7 +653,7 @@ namespace NorbeBex
             int ret = 0;
             UInt32 scErrorDetailCode = 0;
 
-            if (NorbeBexMain.Pmode == NORBEBEX_MODE.SCANNER)
+            if (NorbeBexMain.Pmode == NorbeBexMain.ProtoMode.Normal)
             {
                 Common.ReConnect = false; 
                 IpAddr = Utility.GetZeroSuppress(IpAddr);
@@ -661,7 +661,7 @@ namespace NorbeBex
                 LeaseIPFrom = Utility.GetZeroSuppress(LeaseIPFrom);
                 LeaseIPTo = Utility.GetZeroSuppress(LeaseIPTo);
 
-                if (Common.LinkType == ScannerInterface.INTERFACE_USB)
+                if (Common.LinkType == (int)Common.LinkMode.Usb)
                 {
                     ret = Usb_Ap_Ip_Setting(
                                 IpAddr,
@@ -763,7 +763,7 @@ namespace NorbeBex
                         );
                     }
                 }
-                else if (Common.LinkType == ScannerInterface.INTERFACE_LAN)
+                else if (Common.LinkType == (int)Common.LinkMode.Lan)
                 {
                     ret = (int)Net_Ap_Ip_Setting(
                                 out scErrorDetailCode,
@@ -859,11 +859,11 @@ namespace NorbeBex
 
             for (; ; )
             {
-                if (NorbeBexMain.Pmode == NORBEBEX_MODE.SCANNER)
+                if (NorbeBexMain.Pmode == NorbeBexMain.ProtoMode.Normal)
                 {
                     Common.ReConnect = false;
 
-                    if (Common.LinkType == ScannerInterface.INTERFACE_USB)
+                    if (Common.LinkType == (int)Common.LinkMode.Usb)
                     {
                         ret = Usb_Get_WifiMode(out wifiMode,
                                         TIMEOUT);
@@ -903,7 +903,7 @@ namespace NorbeBex
                             }
                         }
                     }
-                    else if (Common.LinkType == ScannerInterface.INTERFACE_LAN)
+                    else if (Common.LinkType == (int)Common.LinkMode.Lan)
                     {
                         ret = (int)Net_Get_WifiMode(out scErrorDetailCode,
                             out wifiMode,
@@ -919,7 +919,7 @@ namespace NorbeBex
                     // waited on.
                     if (ret != 0)
                     {
-                        if (Common.LinkType == ScannerInterface.INTERFACE_USB)
+                        if (Common.LinkType == (int)Common.LinkMode.Usb)
                         {
                             Utility.writeErrorLog(
                                 "Scn_Get_WifiMode",
@@ -971,7 +971,7 @@ namespace NorbeBex
                     return ret;
                 }
 
-                if (wifiMode != (int)COM_MODE.WIFI_MODE_FAILED_ACCESS_POINT_STARTUP)
+                if (wifiMode != (int)Common.WifiMode.SWT)
                 {
                     Common.Ap_WifiMode = wifiMode;
                     break;
@@ -1004,11 +1004,11 @@ namespace NorbeBex
             int ret = 0;
             UInt32 scErrorDetailCode = 0;
 
-            if (NorbeBexMain.Pmode == NORBEBEX_MODE.SCANNER)
+            if (NorbeBexMain.Pmode == NorbeBexMain.ProtoMode.Normal)
             {
                 Common.ReConnect = false; 
 
-                if (Common.LinkType == ScannerInterface.INTERFACE_USB)
+                if (Common.LinkType == (int)Common.LinkMode.Usb)
                 {
                     ret = Usb_Change_WifiMode(WifiMode,
                                 TIMEOUT);
@@ -1065,7 +1065,7 @@ namespace NorbeBex
                         );
                     }
                 }
-                else if (Common.LinkType == ScannerInterface.INTERFACE_LAN)
+                else if (Common.LinkType == (int)Common.LinkMode.Lan)
                 {
                     ret = (int)Net_Change_WifiMode(
                                 out scErrorDetailCode,
@@ -1125,13 +1125,13 @@ namespace NorbeBex
         {
             int ret = 0;
             UInt32 scErrorDetailCode = 0;
-            int wifiMode = (int)COM_MODE.WIFI_MODE_SETTING;
+            int wifiMode = (int)Common.WifiMode.AUTO;
             string mode = string.Empty; 
  
-            if (NorbeBexMain.Pmode == NORBEBEX_MODE.SCANNER)
+            if (NorbeBexMain.Pmode == NorbeBexMain.ProtoMode.Normal)
             {
                 Common.ReConnect = false; 
-                if (Common.LinkType == ScannerInterface.INTERFACE_USB)
+                if (Common.LinkType == (int)Common.LinkMode.Usb)
                 {
                     ret = Usb_Startup_WifiMode(out wifiMode,
                                 TIMEOUT);
@@ -1167,7 +1167,7 @@ namespace NorbeBex
                         }
                     }
                 }
-                else if (Common.LinkType == ScannerInterface.INTERFACE_LAN)
+                else if (Common.LinkType == (int)Common.LinkMode.Lan)
                 {
                     // The LAN read uses TIMEOUT_LAN, as Scn_Get_WifiMode does, not TIMEOUT_LAN2.
                     ret = (int)Net_Startup_WifiMode(out scErrorDetailCode,
@@ -1181,7 +1181,7 @@ namespace NorbeBex
                 }
                 if (ret != 0)
                 {
-                    if (Common.LinkType == ScannerInterface.INTERFACE_USB)
+                    if (Common.LinkType == (int)Common.LinkMode.Usb)
                     {
                         Utility.writeErrorLog(
                             "Scn_Startup_WifiMode",
@@ -1221,7 +1221,7 @@ namespace NorbeBex
             }
             else
             {
-                wifiMode = (int)COM_MODE.WIFI_MODE_SETTING;
+                wifiMode = (int)Common.WifiMode.AUTO;
                 System.Threading.Thread.Sleep(SRCH_INVL);
             }
 
@@ -1243,11 +1243,11 @@ namespace NorbeBex
             int ret = 0;
             UInt32 scErrorDetailCode = 0;
 
-            if (NorbeBexMain.Pmode == NORBEBEX_MODE.SCANNER)
+            if (NorbeBexMain.Pmode == NorbeBexMain.ProtoMode.Normal)
             {
                 Common.ReConnect = false; 
 
-                if (Common.LinkType == ScannerInterface.INTERFACE_USB)
+                if (Common.LinkType == (int)Common.LinkMode.Usb)
                 {
                     ret = Usb_Startup_WifiMode_Setting(
                                         StartupWifiMode,
@@ -1308,7 +1308,7 @@ namespace NorbeBex
                         );
                     }
                 }
-                else if (Common.LinkType == ScannerInterface.INTERFACE_LAN)
+                else if (Common.LinkType == (int)Common.LinkMode.Lan)
                 {
                     ret = (int)Net_Startup_WifiMode_Setting(
                                     out scErrorDetailCode,
@@ -1362,7 +1362,7 @@ namespace NorbeBex
         {
             if (Utility.IsNewScanVersion("DIRECT"))
             {
-                if (NorbeBexMain.Pmode != NORBEBEX_MODE.SCANNER)
+                if (NorbeBexMain.Pmode != NorbeBexMain.ProtoMode.Normal)
                 {
                     Common.Ap_WifiMode = mode;
                 }

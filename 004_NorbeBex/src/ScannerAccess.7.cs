@@ -18,20 +18,20 @@ namespace NorbeBex
         /// <returns></returns>
         public static int Scn_Mobile_Setting(String ScanName, String Password, int PasswordDisp, int Port)
         {
-            // Returns WIFI_NORMAL unchanged when the link type is neither USB nor WIFI.
+            // Returns SUCCESS unchanged when the link type is neither USB nor WIFI.
             // SetWifiModeLocal is then skipped because the default case returns early.
-            int ret = WIFI_NORMAL;
+            int ret = SUCCESS;
             uint nResult=0;
             // Whenever Pmode is not OFF, no scanner is contacted. The method only sleeps SRCH_INVL
             // and then continues as if the call succeeded.
-            if (NorbeBexMain.Pmode == PMode.OFF)
+            if (NorbeBexMain.Pmode == NorbeBexMain.ProtoMode.Normal)
             {
                 // ReConnect is cleared first so that callers only see it true when this call
                 // changed the connection during its retries.
                 Common.ReConnect = false;
                 switch (Common.LinkType)
                 {
-                    case (int)ConnType.USB:
+                    case (int)Common.LinkMode.Usb:
                         // Password must not be null. Every log line takes Password.Length to write
                         // one '*' per character, so a six-character password is logged as
                         // "******".
@@ -44,8 +44,8 @@ namespace NorbeBex
                             // The MAC address is saved so that a re-acquire which binds a
                             // different scanner can be detected afterwards.
                             Common.MacAddrBk = Common.MacAddr;
-                            ret = Scn_Possession_ConfigFile_Ex((int)ChgMode.NO_INIT);
-                            if (ret == WIFI_NORMAL)
+                            ret = Scn_Possession_ConfigFile_Ex(0);
+                            if (ret == SUCCESS)
                             {
                                 // The command is retried only against the same scanner. If the MAC
                                 // differs, the caller is told to reconnect, and the current result
@@ -68,7 +68,7 @@ namespace NorbeBex
                             }
                         }
 
-                        if (ret != WIFI_NORMAL)
+                        if (ret != SUCCESS)
                         {
                             Utility.writeErrorLog("Scn_Mobile_Setting", string.Format("(Usb_Mobile_Setting)ScanName={0} Password={1} PasswordDisp={2} ret={3}", ScanName, "".PadLeft(Password.Length, '*'), PasswordDisp, ret));
                             return ret;
@@ -109,8 +109,8 @@ namespace NorbeBex
                                     // On this retry path the MAC is not compared. ReConnect is set
                                     // whenever the re-acquire succeeds, and the port setting is
                                     // then resent.
-                                    ret = Scn_Possession_ConfigFile_Ex((int)ChgMode.NO_INIT);
-                                    if (ret == WIFI_NORMAL)
+                                    ret = Scn_Possession_ConfigFile_Ex(0);
+                                    if (ret == SUCCESS)
                                     {
                                         Common.ReConnect = true;
                                         ret = Usb_EHInfo_Setting(Port, TIMEOUT);
@@ -121,7 +121,7 @@ namespace NorbeBex
                                     }
                             }
 
-                            if (ret != WIFI_NORMAL)
+                            if (ret != SUCCESS)
                             {
                                 Utility.writeErrorLog("Scn_Mobile_Setting", string.Format("(Usb_EHInfo_Setting)Port={0} ret={1}", Port, ret));
                                 return ret;
@@ -132,12 +132,12 @@ namespace NorbeBex
                             }
                         }
                         break;
-                    case (int)ConnType.WIFI:
+                    case (int)Common.LinkMode.Lan:
                         // Network calls also report a detailed code in nResult. ConvNetErrorNo
                         // combines it with ret into the value that callers see, so the logged ret
                         // can differ from the returned one.
                         ret = (int)Net_Mobile_Setting(out nResult, ScanName, Password, PasswordDisp, TIMEOUT_LAN);
-                        if (ret != WIFI_NORMAL)
+                        if (ret != SUCCESS)
                         {
                             Utility.writeErrorLog("Scn_Mobile_Setting", string.Format("(Net_Mobile_Setting)ScanName={0} Password={1} PasswordDisp={2} ret={3} ErrorCode={4}", ScanName, "".PadLeft(Password.Length, '*'), PasswordDisp, ret, nResult.ToString()));
                             ret = ConvNetErrorNo(ret, nResult);
@@ -150,7 +150,7 @@ namespace NorbeBex
                         // The port from the argument is sent as given. The Port == 0 fallback to
                         // the ini value applies only on the USB path.
                         ret = (int)Net_EHInfo_Setting(out nResult, Port, TIMEOUT_LAN);
-                        if (ret != WIFI_NORMAL)
+                        if (ret != SUCCESS)
                         {
                             Utility.writeErrorLog("Scn_Mobile_Setting", string.Format("(Net_EHInfo_Setting)Port={0} ret={1} ErrorCode={2}", Port, ret, nResult.ToString()));
                             ret = ConvNetErrorNo(ret, nResult);
@@ -171,9 +171,9 @@ namespace NorbeBex
             }
             // Local state moves to SETUP only after every step for the link type has succeeded.
             // Any early return leaves the mode unchanged.
-            if (ret == WIFI_NORMAL)
+            if (ret == SUCCESS)
             {
-                SetWifiModeLocal((int)SnsMode.SETUP);
+                SetWifiModeLocal((int)Common.WifiMode.STA);
             }
             return ret;
         }
@@ -193,14 +193,14 @@ namespace NorbeBex
         {
             // On success the local mode moves to SETUP. The ERR31..ERR34 outcomes are returned to
             // the caller without being converted.
-            int ret = WIFI_NORMAL;
+            int ret = SUCCESS;
             uint nResult = 0;
-            if (NorbeBexMain.Pmode == PMode.OFF)
+            if (NorbeBexMain.Pmode == NorbeBexMain.ProtoMode.Normal)
             {
                 Common.ReConnect = false;
                 switch (Common.LinkType)
                 {
-                    case (int)ConnType.USB:
+                    case (int)Common.LinkMode.Usb:
                         // Diagnostics use TIMEOUT_802 rather than TIMEOUT, which gives the scanner
                         // its own time limit for entering diagnostic mode.
                         ret = Usb_Wifi_Diagnostic(TIMEOUT_802);
@@ -208,8 +208,8 @@ namespace NorbeBex
                         {
                             Utility.writeErrorLog("Scn_Wifi_Diagnostic", string.Format("ret={0}", ret));
                             Common.MacAddrBk = Common.MacAddr;
-                            ret = Scn_Possession_ConfigFile_Ex((int)ChgMode.NO_INIT);
-                            if (ret == WIFI_NORMAL)
+                            ret = Scn_Possession_ConfigFile_Ex(0);
+                            if (ret == SUCCESS)
                             {
                                 if (Common.MacAddrBk == Common.MacAddr)
                                 {
@@ -228,7 +228,7 @@ namespace NorbeBex
                         }
 
                         // ERR31..ERR34 are documented scanner states, so they are written to the
-                        // trace log. Every other result, including WIFI_NORMAL, goes to the error
+                        // trace log. Every other result, including SUCCESS, goes to the error
                         // log.
                         if (ret == ERR31 || ret == ERR32 || ret == ERR33 || ret == ERR34)
                         {
@@ -239,7 +239,7 @@ namespace NorbeBex
                             Utility.writeErrorLog("Scn_Wifi_Diagnostic", string.Format("ret={0}", ret));
                         }
                         break;
-                    case (int)ConnType.WIFI:
+                    case (int)Common.LinkMode.Lan:
                         ret = (int)Net_Wifi_Diagnostic(out nResult, TIMEOUT_LAN);
                         // Only results outside ERR31..ERR34 go through ConvNetErrorNo. Those four
                         // codes pass through unchanged so that callers can branch on them
@@ -264,9 +264,9 @@ namespace NorbeBex
                 // When Pmode is not OFF, the method always reports ERR31 instead of success.
                 ret = ERR31;
             }
-            if (ret == WIFI_NORMAL)
+            if (ret == SUCCESS)
             {
-                SetWifiModeLocal((int)SnsMode.SETUP);
+                SetWifiModeLocal((int)Common.WifiMode.STA);
             }
             return ret;
         }
@@ -303,22 +303,22 @@ namespace NorbeBex
         /// </returns>
         public static int Scn_Profile_Check()
         {
-            // On USB, each of the DEFAULT_WIFI_NUM profile slots is checked in turn, with one row
+            // On USB, each of the MAXPROFILE profile slots is checked in turn, with one row
             // per slot added to DgTable. Over WIFI, a single network call checks all profiles and
             // DgTable is not touched.
-            int ret = WIFI_NORMAL;
+            int ret = SUCCESS;
             uint nResult = 0;
-            if (NorbeBexMain.Pmode == PMode.OFF)
+            if (NorbeBexMain.Pmode == NorbeBexMain.ProtoMode.Normal)
             {
                 Common.ReConnect = false;
                 switch (Common.LinkType)
                 {
                     // 接続方式がUSB
-                    case (int)ConnType.USB:
+                    case (int)Common.LinkMode.Usb:
                         // DgTable is cleared before the loop. If the loop returns early, the table
                         // keeps only the rows for slots checked before the failure.
                         Common.DgTable.Rows.Clear();
-                        for (int i = 0; i < DEFAULT_WIFI_NUM; i++)
+                        for (int i = 0; i < MAXPROFILE; i++)
                         {
                             // UnderExtendMsg names the SSID being diagnosed so that it can be
                             // shown while the check runs. Slots beyond PfNum set it to an empty
@@ -342,8 +342,8 @@ namespace NorbeBex
                                 {
                                     Utility.writeErrorLog("Scn_Profile_Check", string.Format("(Usb_Profile_Check)[{0}] ret={1}", i, ret));
                                     Common.MacAddrBk = Common.MacAddr;
-                                    ret = Scn_Possession_ConfigFile_Ex((int)ChgMode.NO_INIT);
-                                    if (ret == WIFI_NORMAL)
+                                    ret = Scn_Possession_ConfigFile_Ex(0);
+                                    if (ret == SUCCESS)
                                     {
                                         if (Common.MacAddrBk == Common.MacAddr)
                                         {
@@ -353,7 +353,7 @@ namespace NorbeBex
                                         {
                                             // Here the loop continues after a scanner change
                                             // instead of returning. The slot is recorded with the
-                                            // re-acquire result, which is WIFI_NORMAL, and later
+                                            // re-acquire result, which is SUCCESS, and later
                                             // slots are checked against the new connection.
                                             Common.ReConnect = true;
                                         }
@@ -431,7 +431,7 @@ namespace NorbeBex
                         break;
 
                     // 接続方式がWIFI
-                    case (int)ConnType.WIFI:
+                    case (int)Common.LinkMode.Lan:
                         // No per-slot rows are produced on the network path. DgTable keeps
                         // whatever it held before this call.
                         ret = (int)Net_Profile_Check(out nResult, TIMEOUT_LAN);
@@ -451,11 +451,11 @@ namespace NorbeBex
             }
             else
             {
-                // When Pmode is not OFF, Pflist picks one of three fixed sets of DEFAULT_WIFI_NUM
+                // When Pmode is not OFF, Pflist picks one of three fixed sets of MAXPROFILE
                 // rows. All other Pflist values leave DgTable empty. The literal indexes 0..4
-                // require DEFAULT_WIFI_NUM to be 5.
-                string[] ssid = new string[DEFAULT_WIFI_NUM];
-                int[] nStatus = new int[DEFAULT_WIFI_NUM];
+                // require MAXPROFILE to be 5.
+                string[] ssid = new string[MAXPROFILE];
+                int[] nStatus = new int[MAXPROFILE];
                 Common.DgTable.Rows.Clear();
                 if (NorbeBexMain.Pflist == 1)
                 {
@@ -469,7 +469,7 @@ namespace NorbeBex
                     nStatus[3] = ERR35;
                     ssid[4] = "";
                     nStatus[4] = ERR35;
-                    for (int i = 0; i < DEFAULT_WIFI_NUM; i++)
+                    for (int i = 0; i < MAXPROFILE; i++)
                     {
                         Common.UnderExtendMsg = ssid[i].ToString();
                         DataRow dr = Common.DgTable.NewRow();
@@ -493,7 +493,7 @@ namespace NorbeBex
                     nStatus[3] = ERR35;
                     ssid[4] = "";
                     nStatus[4] = ERR35;
-                    for (int i = 0; i < DEFAULT_WIFI_NUM; i++)
+                    for (int i = 0; i < MAXPROFILE; i++)
                     {
                         Common.UnderExtendMsg = ssid[i].ToString();
                         DataRow dr = Common.DgTable.NewRow();
@@ -515,7 +515,7 @@ namespace NorbeBex
                     nStatus[3] = ERR17;
                     ssid[4] = "AP0005FXXXXXXXY";
                     nStatus[4] = ERR59;
-                    for (int i = 0; i < DEFAULT_WIFI_NUM; i++)
+                    for (int i = 0; i < MAXPROFILE; i++)
                     {
                         Common.UnderExtendMsg = ssid[i].ToString();
                         DataRow dr = Common.DgTable.NewRow();
@@ -531,9 +531,9 @@ namespace NorbeBex
                 ret = ERR31;
             }
 
-            if (ret == WIFI_NORMAL)
+            if (ret == SUCCESS)
             {
-                SetWifiModeLocal((int)SnsMode.SETUP);
+                SetWifiModeLocal((int)Common.WifiMode.STA);
             }
             return ret;
         }
@@ -572,15 +572,15 @@ namespace NorbeBex
         /// </returns>
         public static int Scn_Profile_Check_No(int PfNo)
         {
-            // Only USB is handled. The WIFI and default cases return WIFI_NORMAL without
+            // Only USB is handled. The WIFI and default cases return SUCCESS without
             // contacting the scanner and without changing the local mode.
-            int ret = WIFI_NORMAL;
-            if (NorbeBexMain.Pmode == PMode.OFF)
+            int ret = SUCCESS;
+            if (NorbeBexMain.Pmode == NorbeBexMain.ProtoMode.Normal)
             {
                 Common.ReConnect = false;
                 switch (Common.LinkType)
                 {
-                    case (int)ConnType.USB:
+                    case (int)Common.LinkMode.Usb:
                         // PfNo is passed through unchecked. The scanner reports a missing profile
                         // as ERR28, or as ERR31..ERR34 when it fell back to other profiles.
                         ret = Usb_Profile_Check(PfNo, TIMEOUT_802);
@@ -588,8 +588,8 @@ namespace NorbeBex
                         {
                             Utility.writeErrorLog("Scn_Profile_Check_No", string.Format("ProfileNo={0} ret={1}", PfNo, ret));
                             Common.MacAddrBk = Common.MacAddr;
-                            ret = Scn_Possession_ConfigFile_Ex((int)ChgMode.NO_INIT);
-                            if (ret == WIFI_NORMAL)
+                            ret = Scn_Possession_ConfigFile_Ex(0);
+                            if (ret == SUCCESS)
                             {
                                 if (Common.MacAddrBk == Common.MacAddr)
                                 {
@@ -616,7 +616,7 @@ namespace NorbeBex
                             Utility.writeErrorLog("Scn_Profile_Check_No", string.Format("ProfileNo={0} ret={1}", PfNo, ret));
                         }
                         break;
-                    case (int)ConnType.WIFI:
+                    case (int)Common.LinkMode.Lan:
                         return ret;
                     default:
                         return ret;
@@ -628,9 +628,9 @@ namespace NorbeBex
                 // When Pmode is not OFF, the result is fixed to ERR31, matching Scn_Profile_Check.
                 ret = ERR31;
             }
-            if (ret == WIFI_NORMAL)
+            if (ret == SUCCESS)
             {
-                SetWifiModeLocal((int)SnsMode.SETUP);
+                SetWifiModeLocal((int)Common.WifiMode.STA);
             }
             return ret;
         }
@@ -648,21 +648,21 @@ namespace NorbeBex
         {
             // On success the local mode becomes READY rather than SETUP, because the scanner's
             // client settings have been reset.
-            int ret = WIFI_NORMAL;
+            int ret = SUCCESS;
             uint nResult = 0;
-            if (NorbeBexMain.Pmode == PMode.OFF)
+            if (NorbeBexMain.Pmode == NorbeBexMain.ProtoMode.Normal)
             {
                 Common.ReConnect = false;
                 switch (Common.LinkType)
                 {
-                    case (int)ConnType.USB:
+                    case (int)Common.LinkMode.Usb:
                         ret = Usb_Setting_Init(TIMEOUT);
                         if (ret == ERR01)
                         {
                             Utility.writeErrorLog("Scn_Setting_Init", string.Format("(Usb_Setting_Init)ret={0}", ret));
                             Common.MacAddrBk = Common.MacAddr;
-                            ret = Scn_Possession_ConfigFile_Ex((int)ChgMode.NO_INIT);
-                            if (ret == WIFI_NORMAL)
+                            ret = Scn_Possession_ConfigFile_Ex(0);
+                            if (ret == SUCCESS)
                             {
                                 if (Common.MacAddrBk == Common.MacAddr)
                                 {
@@ -680,7 +680,7 @@ namespace NorbeBex
                             }
                         }
 
-                        if (ret != WIFI_NORMAL)
+                        if (ret != SUCCESS)
                         {
                             Utility.writeErrorLog("Scn_Setting_Init", string.Format("(Usb_Setting_Init)ret={0}", ret));
                             return ret;
@@ -698,8 +698,8 @@ namespace NorbeBex
                             if (ret == ERR01)
                             {
                                 Utility.writeErrorLog("Scn_Setting_Init", string.Format("(Usb_WifiConnectPC_Init)ret={0}", ret));
-                                ret = Scn_Possession_ConfigFile_Ex((int)ChgMode.NO_INIT);
-                                if (ret == WIFI_NORMAL)
+                                ret = Scn_Possession_ConfigFile_Ex(0);
+                                if (ret == SUCCESS)
                                 {
                                     Common.ReConnect = true;
                                     ret = Usb_WifiConnectPC_Init(TIMEOUT);
@@ -715,9 +715,9 @@ namespace NorbeBex
                             if (ret == ERR06)
                             {
                                 Utility.writeTraceLog("Scn_Setting_Init", string.Format("(Usb_WifiConnectPC_Init)ret={0}", ret));
-                                ret = WIFI_NORMAL;
+                                ret = SUCCESS;
                             }
-                            if (ret != WIFI_NORMAL)
+                            if (ret != SUCCESS)
                             {
                                 Utility.writeErrorLog("Scn_Setting_Init", string.Format("(Usb_WifiConnectPC_Init)ret={0}", ret));
                                 return ret;
@@ -728,11 +728,11 @@ namespace NorbeBex
                             }
                         }
                         break;
-                    case (int)ConnType.WIFI:
+                    case (int)Common.LinkMode.Lan:
                         ret = (int)Net_Setting_Init(out nResult, TIMEOUT_LAN);
                         // Unlike the mobile setting, no early return happens here. The converted
                         // error reaches the end of the method, where the mode change is skipped.
-                        if (ret != WIFI_NORMAL)
+                        if (ret != SUCCESS)
                         {
                             Utility.writeErrorLog("Scn_Setting_Init", string.Format("(Net_Setting_Init)ret={0} ErrorCode={1}", ret, nResult.ToString()));
                             ret = ConvNetErrorNo(ret, nResult);
@@ -750,9 +750,9 @@ namespace NorbeBex
             {
                 System.Threading.Thread.Sleep(SRCH_INVL);
             }
-            if (ret == WIFI_NORMAL)
+            if (ret == SUCCESS)
             {
-                SetWifiModeLocal((int)SnsMode.READY);
+                SetWifiModeLocal((int)Common.WifiMode.AP);
             }
             return ret;
         }
@@ -765,14 +765,14 @@ namespace NorbeBex
         {
             // Unlock is sent only over USB and with no retry. ReConnect is left as it was, and the
             // local mode is not changed.
-            int ret = WIFI_NORMAL;
-            if (NorbeBexMain.Pmode == PMode.OFF)
+            int ret = SUCCESS;
+            if (NorbeBexMain.Pmode == NorbeBexMain.ProtoMode.Normal)
             {
                 switch (Common.LinkType)
                 {
-                    case (int)ConnType.USB:
+                    case (int)Common.LinkMode.Usb:
                         ret = Usb_Unlock_Device();
-                        if (ret != WIFI_NORMAL)
+                        if (ret != SUCCESS)
                         {
                             Utility.writeErrorLog("Scn_Unlock_Device", string.Format("(Usb_Unlock_Device)ret={0}", ret));
                         }
@@ -781,8 +781,8 @@ namespace NorbeBex
                             Utility.writeTraceLog("Scn_Unlock_Device", string.Format("(Usb_Unlock_Device)ret={0}", ret));
                         }
                         break;
-                    case (int)ConnType.WIFI:
-                        // Over WIFI, nothing is sent and WIFI_NORMAL is returned.
+                    case (int)Common.LinkMode.Lan:
+                        // Over WIFI, nothing is sent and SUCCESS is returned.
                         return ret;
                     default:
                         return ret;
@@ -799,12 +799,12 @@ namespace NorbeBex
         public static int Scn_Get_File(String file)
         {
             // The file is always fetched over USB, whatever LinkType is set to. When Pmode is not
-            // OFF, nothing is fetched and WIFI_NORMAL is returned at once.
-            int ret = WIFI_NORMAL;
-            if (NorbeBexMain.Pmode == PMode.OFF)
+            // OFF, nothing is fetched and SUCCESS is returned at once.
+            int ret = SUCCESS;
+            if (NorbeBexMain.Pmode == NorbeBexMain.ProtoMode.Normal)
             {
                 ret = Usb_Get_File(file, TIMEOUT);
-                if (ret != WIFI_NORMAL)
+                if (ret != SUCCESS)
                 {
                     Utility.writeErrorLog("Usb_Get_File", string.Format("ret={0}", ret));
                 }
@@ -829,11 +829,11 @@ namespace NorbeBex
             // are read later with Scn_GetSearchScanner.
             int ret = 0;
             String wk = ipAddr;
-            if (NorbeBexMain.Pmode == PMode.OFF)
+            if (NorbeBexMain.Pmode == NorbeBexMain.ProtoMode.Normal)
             {
                 // A broadcast search is started with a null address, so a ipAddr value given to it
                 // is ignored. Other modes send the search to ipAddr.
-                if(cast == (int)WifiSrchMode.BROADCAST)
+                if(cast == (int)CastMode.Broad)
                 {
                     wk = null;
                 }
@@ -876,7 +876,7 @@ namespace NorbeBex
             string[] strSp;
             int nScnNum, index, i;
 
-            if (NorbeBexMain.Pmode == PMode.OFF)
+            if (NorbeBexMain.Pmode == NorbeBexMain.ProtoMode.Normal)
             {
                 // The raw reply is logged on both success and failure, with trailing NUL
                 // characters removed.
@@ -1077,8 +1077,8 @@ namespace NorbeBex
         /// <returns></returns>
         public static int Scn_CancelSearchScanner()
         {
-            int ret = WIFI_NORMAL;
-            if (NorbeBexMain.Pmode == PMode.OFF)
+            int ret = SUCCESS;
+            if (NorbeBexMain.Pmode == NorbeBexMain.ProtoMode.Normal)
             {
                 Utility.writeTraceLog("Scn_CancelSearchScanner", "Start>>");
                 // Cancel is sent even if no search is running. A non-zero result is logged and

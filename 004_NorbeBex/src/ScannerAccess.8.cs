@@ -38,13 +38,13 @@ namespace NorbeBex
             // must still pass a string.
             byte[] sPassword = System.Text.Encoding.UTF8.GetBytes(Password);
 
-            if (NorbeBexMain.Pmode == PROCMODE.PROD)
+            if (NorbeBexMain.Pmode == NorbeBexMain.ProtoMode.Normal)
             {
                 // ReConnect is cleared at the start of each call. Afterwards it is true only if a
                 // reconnect reached a different scanner.
                 Common.ReConnect = false;
 
-                if (Common.LinkType == InterFace.USB)
+                if (Common.LinkType == (int)Common.LinkMode.Usb)
                 {
                     // Upload and Register run as two steps: the file goes over first, then it is
                     // registered with its kind and password. If the upload step fails,
@@ -63,7 +63,7 @@ namespace NorbeBex
                         // allowed only if the same scanner came back.
                         Common.MacAddrBk = Common.MacAddr;
                         ret = ScannerAccess.Scn_Possession_ConfigFile_Ex((int)NorbeBexMain.Pmode);
-                        if (ret == NO_ERR)
+                        if (ret == SUCCESS)
                         {
                             if (Common.MacAddrBk == Common.MacAddr)
                             {// 同一スキャナーへの再接続は成功
@@ -72,7 +72,7 @@ namespace NorbeBex
                             else
                             {// 再接続が同一スキャナーでなかったらエラー扱い
                                 // If a different scanner answered after the reconnect, the method
-                                // returns NO_ERR without uploading. Callers must check ReConnect
+                                // returns SUCCESS without uploading. Callers must check ReConnect
                                 // and not rely on ret alone.
                                 Common.ReConnect = true;
                                 return ret;
@@ -84,7 +84,7 @@ namespace NorbeBex
                         }
                     }
 
-                    if (ret != NO_ERR)
+                    if (ret != SUCCESS)
                     {
                         Utility.writeErrorLog("Scn_CertificateFile_Upload",
                             string.Format("(Usb_CertificateFile_Upload)FilePath={0} FileName={1} ret={2}", FilePath, FileName, ret));
@@ -105,7 +105,7 @@ namespace NorbeBex
 
                         Common.MacAddrBk = Common.MacAddr;
                         ret = ScannerAccess.Scn_Possession_ConfigFile_Ex((int)NorbeBexMain.Pmode);
-                        if (ret == NO_ERR)
+                        if (ret == SUCCESS)
                         {
                             if (Common.MacAddrBk == Common.MacAddr)
                             {// 同一スキャナーへの再接続は成功
@@ -114,7 +114,7 @@ namespace NorbeBex
                             else
                             {// 再接続が同一スキャナーでなかったらエラー扱い
                                 // Here, unlike the upload step, nothing returns early. ret is
-                                // still NO_ERR from the reconnect, so the method logs a trace and
+                                // still SUCCESS from the reconnect, so the method logs a trace and
                                 // returns success with the certificate not registered. Only
                                 // ReConnect shows what happened.
                                 Common.ReConnect = true;
@@ -126,7 +126,7 @@ namespace NorbeBex
                         }
                     }
 
-                    if (ret != NO_ERR)
+                    if (ret != SUCCESS)
                     {
                         Utility.writeErrorLog("Scn_CertificateFile_Upload",
                             string.Format("(Usb_CertificateFile_Register)kind={0} FileName={1} Password={2} ret={3}",
@@ -139,7 +139,7 @@ namespace NorbeBex
                         string.Format("(Usb_CertificateFile_Register)kind={0} FileName={1} Password={2} ret={3}",
                         Kind, FileName, "".PadLeft(20, '*'), ret));
                 }
-                else if (Common.LinkType == InterFace.LAN)
+                else if (Common.LinkType == (int)Common.LinkMode.Lan)
                 {
 
                     // LAN calls return a status plus a separate ErrorCode. ConvNetErrorNo folds
@@ -147,7 +147,7 @@ namespace NorbeBex
                     // or retry over LAN.
                     ret = (int)Net_CertificateFile_Upload(out ErrorCode, sFilePath, sFileName, TIMEOUT_LAN);
 
-                    if (ret != NO_ERR)
+                    if (ret != SUCCESS)
                     {
                         Utility.writeErrorLog("Scn_CertificateFile_Upload",
                             string.Format("(Net_CertificateFile_Upload)FilePath={0} FileName={1} ret={2} ErrorCode={3}", FilePath, FileName, ret, ErrorCode.ToString()));
@@ -163,7 +163,7 @@ namespace NorbeBex
                     // 秘密鍵ファイルのパスワードセット後取得
                     ret = (int)Net_CertificateFile_Register(out ErrorCode, Kind, sFileName, sPassword, TIMEOUT_LAN);
 
-                    if (ret != NO_ERR)
+                    if (ret != SUCCESS)
                     {
                         Utility.writeErrorLog("Scn_CertificateFile_Upload",
                             string.Format("(Net_CertificateFile_Register)kind={0} FileName={1} Password={2} ret={3} ErrorCode={4}",
@@ -216,11 +216,11 @@ namespace NorbeBex
 
             string exceptionMes;
 
-            if (NorbeBexMain.Pmode == PROCMODE.PROD)
+            if (NorbeBexMain.Pmode == NorbeBexMain.ProtoMode.Normal)
             {
                 Common.ReConnect = false;
 
-                if (Common.LinkType == InterFace.USB)
+                if (Common.LinkType == (int)Common.LinkMode.Usb)
                 {
                     ret = Usb_Certification_Info(CertBuf, Kind, GetInfo, sFileName, TIMEOUT);
 
@@ -231,7 +231,7 @@ namespace NorbeBex
 
                         Common.MacAddrBk = Common.MacAddr;
                         ret = ScannerAccess.Scn_Possession_ConfigFile_Ex((int)NorbeBexMain.Pmode);
-                        if (ret == NO_ERR)
+                        if (ret == SUCCESS)
                         {
                             if (Common.MacAddrBk == Common.MacAddr)
                             {// 同一スキャナーへの再接続は成功
@@ -249,7 +249,7 @@ namespace NorbeBex
                         }
                     }
 
-                    if (ret != NO_ERR)
+                    if (ret != SUCCESS)
                     {
                         Utility.writeErrorLog("Scn_Certification_Info",
                             string.Format("(Usb_Certification_Info)Kind={0} GetInfo={1} FileName={2} ret={3}", Kind, GetInfo, FileName, ret));
@@ -264,11 +264,11 @@ namespace NorbeBex
                         Utility.writeTraceLog("data:", System.Text.Encoding.UTF8.GetString(CertBuf).TrimEnd('\0'));
                     }
                 }
-                else if (Common.LinkType == InterFace.LAN)
+                else if (Common.LinkType == (int)Common.LinkMode.Lan)
                 {
                     ret = (int)Net_Certification_Info(out ErrorCode, CertBuf, Kind, GetInfo, sFileName, TIMEOUT_LAN);
 
-                    if (ret != NO_ERR)
+                    if (ret != SUCCESS)
                     {
                         Utility.writeErrorLog("Scn_Certification_Info",
                             string.Format("(Net_Certification_Info)Kind={0} GetInfo={1} FileName={2} ret={3} ErrorCode={4}",
@@ -304,7 +304,7 @@ namespace NorbeBex
 
             }
 
-            if (ret == NO_ERR)
+            if (ret == SUCCESS)
             {
                 try
                 {
@@ -313,7 +313,7 @@ namespace NorbeBex
                     // The reply must hold at least eight tab-separated fields, in the order VER,
                     // SER, SIG, ISS, STR, END, SUB, KEY. Fewer fields throw inside the try. The
                     // Cert fields assigned before that point keep their new values, the rest keep
-                    // their old ones, and ret stays NO_ERR.
+                    // their old ones, and ret stays SUCCESS.
                     stringbuf = strbuf.Split('\t');
 
                     Common.CertVer = stringbuf[0];	// VER
@@ -351,11 +351,11 @@ namespace NorbeBex
 
             byte[] sFileName = System.Text.Encoding.UTF8.GetBytes(FileName);
 
-            if (NorbeBexMain.Pmode == PROCMODE.PROD)
+            if (NorbeBexMain.Pmode == NorbeBexMain.ProtoMode.Normal)
             {
                 Common.ReConnect = false;
 
-                if (Common.LinkType == InterFace.USB)
+                if (Common.LinkType == (int)Common.LinkMode.Usb)
                 {
                     ret = Usb_Certificate_Delete(Kind, sFileName, TIMEOUT);
 
@@ -366,7 +366,7 @@ namespace NorbeBex
 
                         Common.MacAddrBk = Common.MacAddr;
                         ret = ScannerAccess.Scn_Possession_ConfigFile_Ex((int)NorbeBexMain.Pmode);
-                        if (ret == NO_ERR)
+                        if (ret == SUCCESS)
                         {
                             if (Common.MacAddrBk == Common.MacAddr)
                             {// 同一スキャナーへの再接続は成功
@@ -375,7 +375,7 @@ namespace NorbeBex
                             else
                             {// 再接続が同一スキャナーでなかったらエラー扱い
                                 // As in registration, a reconnect to a different scanner falls
-                                // through with ret NO_ERR. The delete is not retried, and only
+                                // through with ret SUCCESS. The delete is not retried, and only
                                 // ReConnect tells the caller.
                                 Common.ReConnect = true;
                             }
@@ -386,7 +386,7 @@ namespace NorbeBex
                         }
                     }
 
-                    if (ret != NO_ERR)
+                    if (ret != SUCCESS)
                     {
                         Utility.writeErrorLog("Scn_Certificate_Delete",
                             string.Format("(Scn_Certificate_Delete)Kind={0} FileName={1} ret={2}", Kind, FileName, ret));
@@ -397,11 +397,11 @@ namespace NorbeBex
                             string.Format("(Scn_Certificate_Delete)Kind={0} FileName={1} ret={2}", Kind, FileName, ret));
                     }
                 }
-                else if (Common.LinkType == InterFace.LAN)
+                else if (Common.LinkType == (int)Common.LinkMode.Lan)
                 {
                     ret = (int)Net_Certificate_Delete(out ErrorCode, Kind, sFileName, TIMEOUT_LAN);
 
-                    if (ret != NO_ERR)
+                    if (ret != SUCCESS)
                     {
                         Utility.writeErrorLog("Scn_Certificate_Delete",
                             string.Format("(Net_Certificate_Delete)Kind={0} FileName={1} ret={2} ErrorCode={3}",
@@ -465,11 +465,11 @@ namespace NorbeBex
 
             string exceptionMes;
 
-            if (NorbeBexMain.Pmode == PROCMODE.PROD)
+            if (NorbeBexMain.Pmode == NorbeBexMain.ProtoMode.Normal)
             {
                 Common.ReConnect = false;
 
-                if (Common.LinkType == InterFace.USB)
+                if (Common.LinkType == (int)Common.LinkMode.Usb)
                 {
                     // Kind 2 asks only for CA certificates, Kinds 0, 1 and 4 only for client
                     // certificates, and Kind 5 for both. Any other Kind sends nothing and returns
@@ -485,13 +485,13 @@ namespace NorbeBex
 
                             Common.MacAddrBk = Common.MacAddr;
                             ret = ScannerAccess.Scn_Possession_ConfigFile_Ex((int)NorbeBexMain.Pmode);
-                            if (ret == NO_ERR)
+                            if (ret == SUCCESS)
                             {
                                 if (Common.MacAddrBk == Common.MacAddr)
                                 {// 同一スキャナーへの再接続は成功
                                     // After a successful reconnect to the same scanner, scanners
                                     // that pass the "PROFILE" version check get no resend. The
-                                    // method returns NO_ERR at once, so the CA table is not
+                                    // method returns SUCCESS at once, so the CA table is not
                                     // refreshed and the client list for Kind 5 is never requested.
                                     if (Utility.IsNewScanVersion("PROFILE"))
                                     {
@@ -505,7 +505,7 @@ namespace NorbeBex
                                 }
                                 else
                                 {// 再接続が同一スキャナーでなかったらエラー扱い
-                                    // A reconnect to a different scanner leaves ret at NO_ERR and
+                                    // A reconnect to a different scanner leaves ret at SUCCESS and
                                     // sCaList unretried. Parsing then runs on the buffer from the
                                     // failed request.
                                     Common.ReConnect = true;
@@ -517,7 +517,7 @@ namespace NorbeBex
                             }
                         }
 
-                        if (ret != NO_ERR)
+                        if (ret != SUCCESS)
                         {
                             Utility.writeErrorLog("Scn_Certificate_List",
                                 string.Format("(Usb_Certificate_List)ret={0} kind={1}", ret, 2));
@@ -548,7 +548,7 @@ namespace NorbeBex
                             // whenever the reconnect succeeds and then sends the client list
                             // request again, even if a different scanner answered.
                             ret = ScannerAccess.Scn_Possession_ConfigFile_Ex((int)NorbeBexMain.Pmode);
-                            if (ret == NO_ERR)
+                            if (ret == SUCCESS)
                             {
                                 Common.ReConnect = true;
 
@@ -560,7 +560,7 @@ namespace NorbeBex
                             }
                         }
 
-                        if (ret != NO_ERR)
+                        if (ret != SUCCESS)
                         {
                             Utility.writeErrorLog("Scn_Certificate_List",
                                 string.Format("(Usb_Certificate_List)ret={0} kind={1}", ret, 0));
@@ -574,7 +574,7 @@ namespace NorbeBex
                         }
                     }
                 }
-                else if (Common.LinkType == InterFace.LAN)
+                else if (Common.LinkType == (int)Common.LinkMode.Lan)
                 {
                     // Same order over LAN. The CA result in ret is replaced by the client list
                     // result when Kind 5 asks for both.
@@ -584,7 +584,7 @@ namespace NorbeBex
                         // info and delete.
                         ret = (int)Net_Certificate_List(out ErrorCode, sCaList, 2, TIMEOUT_LAN3);
 
-                        if (ret != NO_ERR)
+                        if (ret != SUCCESS)
                         {
                             Utility.writeErrorLog("Scn_Certificate_List",
                                 string.Format("(Net_Certificate_List)ret={0} ErrorCode={1} kind={2}", ret, ErrorCode.ToString(), 2));
@@ -604,7 +604,7 @@ namespace NorbeBex
                     {
                         ret = (int)Net_Certificate_List(out ErrorCode, sClList, 0, TIMEOUT_LAN3);
 
-                        if (ret != NO_ERR)
+                        if (ret != SUCCESS)
                         {
                             Utility.writeErrorLog("Scn_Certificate_List",
                                 string.Format("(Net_Certificate_List)ret={0} ErrorCode={1} kind={2}", ret, ErrorCode.ToString(), 0));
@@ -658,7 +658,7 @@ namespace NorbeBex
 
             }
 
-            if (ret == NO_ERR)
+            if (ret == SUCCESS)
             {
                 try
                 {
@@ -752,11 +752,11 @@ namespace NorbeBex
 
             string exceptionMes;
 
-            if (NorbeBexMain.Pmode == PROCMODE.PROD)
+            if (NorbeBexMain.Pmode == NorbeBexMain.ProtoMode.Normal)
             {
                 Common.ReConnect = false;
 
-                if (Common.LinkType == InterFace.USB)
+                if (Common.LinkType == (int)Common.LinkMode.Usb)
                 {
                     ret = Usb_Certificate_List(sClList, 0, TIMEOUT);
 
@@ -767,7 +767,7 @@ namespace NorbeBex
 
                         Common.MacAddrBk = Common.MacAddr;
                         ret = ScannerAccess.Scn_Possession_ConfigFile_Ex((int)NorbeBexMain.Pmode);
-                        if (ret == NO_ERR)
+                        if (ret == SUCCESS)
                         {
                             if (Common.MacAddrBk == Common.MacAddr)
                             {// 同一スキャナーへの再接続は成功
@@ -775,7 +775,7 @@ namespace NorbeBex
                             }
                             else
                             {// 再接続が同一スキャナーでなかったらエラー扱い
-                                // A reconnect to a different scanner leaves ret at NO_ERR, so the
+                                // A reconnect to a different scanner leaves ret at SUCCESS, so the
                                 // parse below reads the list buffer from the failed first request.
                                 Common.ReConnect = true;
                             }
@@ -786,7 +786,7 @@ namespace NorbeBex
                         }
                     }
 
-                    if (ret != NO_ERR)
+                    if (ret != SUCCESS)
                     {
                         Utility.writeErrorLog("Scn_Certificate_Client",
                             string.Format("(Usb_Certificate_List)ret={0} kind={1}", ret, 0));
@@ -799,11 +799,11 @@ namespace NorbeBex
                         Utility.writeTraceLog("data:", System.Text.Encoding.UTF8.GetString(sClList).TrimEnd('\0'));
                     }
                 }
-                else if (Common.LinkType == InterFace.LAN)
+                else if (Common.LinkType == (int)Common.LinkMode.Lan)
                 {
                     ret = (int)Net_Certificate_List(out ErrorCode, sClList, 0, TIMEOUT_LAN3);
 
-                    if (ret != NO_ERR)
+                    if (ret != SUCCESS)
                     {
                         Utility.writeErrorLog("Scn_Certificate_Client",
                             string.Format("(Net_Certificate_List)ret={0} ErrorCode={1} kind={2}", ret, ErrorCode.ToString(), 0));
@@ -830,7 +830,7 @@ namespace NorbeBex
                 System.Threading.Thread.Sleep(SRCH_INVL);
             }
 
-            if (ret == NO_ERR)
+            if (ret == SUCCESS)
             {
                 try
                 {
@@ -876,7 +876,7 @@ namespace NorbeBex
         public static int Scn_WifiConnectPC_Register(
             string WifiPCID)
         {
-            int ret = NO_ERR;
+            int ret = SUCCESS;
 
             string HostID;
             string AddHostID;
@@ -889,7 +889,7 @@ namespace NorbeBex
             {
                 // WifiPCID is split into two equal halves whose length is the constant ERR73, so
                 // the input must hold at least 2 × ERR73 characters. A shorter string makes
-                // Substring throw, and the catch below logs a warning and returns NO_ERR without
+                // Substring throw, and the catch below logs a warning and returns SUCCESS without
                 // touching the scanner.
                 HostID = WifiPCID.Substring(0, ERR73);
                 // The second half starts right where the first ends. Any characters past 2 × ERR73
@@ -898,16 +898,16 @@ namespace NorbeBex
                 sHostID = Encoding.UTF8.GetBytes(HostID);
                 sAddHostID = Encoding.UTF8.GetBytes(AddHostID);
 
-                // Outside PROD this method only splits the ID and returns NO_ERR, without the
+                // Outside PROD this method only splits the ID and returns SUCCESS, without the
                 // pause the other methods use.
-                if (NorbeBexMain.Pmode == PROCMODE.PROD)
+                if (NorbeBexMain.Pmode == NorbeBexMain.ProtoMode.Normal)
                 {
                     Common.ReConnect = false;
 
-                    if (Common.LinkType == InterFace.USB)
+                    if (Common.LinkType == (int)Common.LinkMode.Usb)
                     {
                         // On scanners that fail the "PCWIFI" version check, nothing is sent and
-                        // NO_ERR is returned.
+                        // SUCCESS is returned.
                         if (Utility.IsNewScanVersion("PCWIFI"))
                         {
                             // 初期化処理
@@ -920,12 +920,12 @@ namespace NorbeBex
 
                                 Common.MacAddrBk = Common.MacAddr;
                                 ret = ScannerAccess.Scn_Possession_ConfigFile_Ex((int)NorbeBexMain.Pmode);
-                                if (ret == NO_ERR)
+                                if (ret == SUCCESS)
                                 {
                                     if (Common.MacAddrBk == Common.MacAddr)
                                     {// 同一スキャナーへの再接続は成功
                                         // The version is checked again after the reconnect. If
-                                        // that scanner no longer passes, ret stays NO_ERR from the
+                                        // that scanner no longer passes, ret stays SUCCESS from the
                                         // reconnect and Register still goes ahead.
                                         if (Utility.IsNewScanVersion("PCWIFI"))
                                         {
@@ -948,10 +948,10 @@ namespace NorbeBex
                             {
                                 Utility.writeTraceLog("Scn_WifiConnectPC_Register",
                                     string.Format("(Usb_WifiConnectPC_Init)ret={0}", ret));
-                                ret = NO_ERR;
+                                ret = SUCCESS;
                             }
 
-                            if (ret != NO_ERR)
+                            if (ret != SUCCESS)
                             {
                                 Utility.writeErrorLog("Scn_WifiConnectPC_Register",
                                     string.Format("(Usb_WifiConnectPC_Init)ret={0}", ret));
@@ -973,7 +973,7 @@ namespace NorbeBex
 
                                 Common.MacAddrBk = Common.MacAddr;
                                 ret = ScannerAccess.Scn_Possession_ConfigFile_Ex((int)NorbeBexMain.Pmode);
-                                if (ret == NO_ERR)
+                                if (ret == SUCCESS)
                                 {
                                     if (Common.MacAddrBk == Common.MacAddr)
                                     {// 同一スキャナーへの再接続は成功
@@ -995,10 +995,10 @@ namespace NorbeBex
                             {
                                 Utility.writeTraceLog("Scn_WifiConnectPC_Register",
                                     string.Format("(Usb_WifiConnectPC_Register)ret={0}", ret));
-                                ret = NO_ERR;
+                                ret = SUCCESS;
                             }
 
-                            if (ret != NO_ERR)
+                            if (ret != SUCCESS)
                             {
                                 Utility.writeErrorLog("Scn_WifiConnectPC_Register",
                                         string.Format("(Usb_WifiConnectPC_Register)HostID={0} AddHostID={1} ret={2}", HostID, AddHostID, ret));
@@ -1010,7 +1010,7 @@ namespace NorbeBex
                                 string.Format("(Usb_WifiConnectPC_Register)HostID={0} AddHostID={1} ret={2}", HostID, AddHostID, ret));
                         }
                     }
-                    else if (Common.LinkType == InterFace.LAN)
+                    else if (Common.LinkType == (int)Common.LinkMode.Lan)
                     {// LANインターフェースなし
                         return ret;
                     }

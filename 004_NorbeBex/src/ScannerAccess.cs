@@ -420,7 +420,7 @@ namespace NorbeBex
         public static int Scn_Init()
         {
             int num = 0;
-            if (NorbeBexMain.Pmode == NORBEBEX.MODE.CMODE_USB)
+            if (NorbeBexMain.Pmode == NorbeBexMain.ProtoMode.Normal)
             {
                 num = Usb_Init();
                 // Only a successful init (0) is traced; a failing code returns to the caller

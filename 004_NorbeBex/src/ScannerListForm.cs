@@ -93,7 +93,7 @@ namespace NorbeBex
                 NorbeBexMain.StopFlg = false;
             }
 
-            if (NorbeBexMain.Pmode == OperationMode.Search)
+            if (NorbeBexMain.Pmode == NorbeBexMain.ProtoMode.Normal)
             {
                 // The network search runs only when it was requested and no scanner is known yet.
                 if (sr_scan && Common.ScnNum == 0)

@@ -9,7 +9,7 @@ namespace NorbeBex
     /// Static helpers shared by the setup screens: message lookup, error code display, the scanner
     /// support check and key filters for text boxes.
     /// </summary>
-    class Utility
+    partial class Utility
     {
         // iX100
         public const string MODEL_IX100 = "ScanSnap iX100";

@@ -130,7 +130,7 @@ namespace NorbeBex
             // Scanners with the profile protocol get the profile completion message. Older
             // scanners get the IP address completion message. The dialog result chooses the next
             // screen.
-            if (Utility.IsNewScanVersion(Common.CHK_PROTOCOL_PROFILE))
+            if (Utility.IsNewScanVersion("PROFILE"))
             {
                 using (Message3Form frm = new Message3Form(Properties.Resources.IDS_MSG_C0109, "WST_DSP_70139"))
                 {
@@ -140,7 +140,7 @@ namespace NorbeBex
             else
             {
                 // スキャナのＩＰアドレス設定完了
-                using (Message3Form frm = new Message3Form(WST_DSP_70108))
+                using (Message3Form frm = new Message3Form("WST_DSP_70108"))
                 {
                     dlgRet = frm.ShowDialog(this);
                 }
@@ -152,7 +152,7 @@ namespace NorbeBex
             // the profile list is reloaded first.
             if (dlgRet == DialogResult.Retry)
             {
-                if (Utility.IsNewScanVersion(Common.CHK_PROTOCOL_PROFILE))
+                if (Utility.IsNewScanVersion("PROFILE"))
                 {
                     int nRetCode = SetProfileList(ProfileNo);
                     // The scanner-change check runs before nRetCode is tested. A changed scanner
@@ -182,13 +182,13 @@ namespace NorbeBex
                 CancelButton = btn_pnl6_Cancel;
                 btn_pnl6_Next.Select();
 
-                helpId = WST_DSP_70102;
+                helpId = "WST_DSP_70102";
                 pnlEasy6.Visible = true;
                 pnlEasy4.Visible = false;
             }
             else
             {
-                if (Utility.IsNewScanVersion(Common.CHK_PROTOCOL_PROFILE))
+                if (Utility.IsNewScanVersion("PROFILE"))
                 {
                     // The cursor position is set to the current row count before the list is
                     // redisplayed. This presumably points at the entry after the existing rows,
@@ -209,7 +209,7 @@ namespace NorbeBex
                     AcceptButton = null;
                     CancelButton = null;
 
-                    helpId = WST_DSP_70132;
+                    helpId = "WST_DSP_70132";
                     pnlEasy10.Visible = true;
                     pnlEasy4.Visible = false;
                     grdProfile.Select();
@@ -252,7 +252,7 @@ namespace NorbeBex
             }
 
             // 画面表示
-            helpId = WST_DSP_70103;
+            helpId = "WST_DSP_70103";
             // Pending messages are handled before the panels are swapped.
             DoEvents();
             pnlEasy3.Visible = true;
@@ -399,7 +399,7 @@ namespace NorbeBex
             }
             DialogResult dlgRet;
 
-            if (Utility.IsNewScanVersion(Common.CHK_PROTOCOL_PROFILE))
+            if (Utility.IsNewScanVersion("PROFILE"))
             {
                 using (Message3Form frm = new Message3Form(Properties.Resources.IDS_MSG_C0109, "WST_DSP_70139"))
                 {
@@ -409,7 +409,7 @@ namespace NorbeBex
             else
             {
                 // スキャナのＩＰアドレス設定完了
-                using (Message3Form frm = new Message3Form(WST_DSP_70108))
+                using (Message3Form frm = new Message3Form("WST_DSP_70108"))
                 {
                     dlgRet = frm.ShowDialog(this);
                 }
@@ -419,7 +419,7 @@ namespace NorbeBex
 
             if (dlgRet == DialogResult.Retry)
             {
-                if (Utility.IsNewScanVersion(Common.CHK_PROTOCOL_PROFILE))
+                if (Utility.IsNewScanVersion("PROFILE"))
                 {
                     int nRetCode = SetProfileList(ProfileNo);
                     if (CheckChangeScanner(pnlEasy5, false))
@@ -444,13 +444,13 @@ namespace NorbeBex
                 AcceptButton = btn_pnl6_Next;
                 CancelButton = btn_pnl6_Cancel;
                 btn_pnl6_Next.Select();
-                helpId = WST_DSP_70102;
+                helpId = "WST_DSP_70102";
                 pnlEasy6.Visible = true;
                 pnlEasy5.Visible = false;
             }
             else
             {
-                if (Utility.IsNewScanVersion(Common.CHK_PROTOCOL_PROFILE))
+                if (Utility.IsNewScanVersion("PROFILE"))
                 {
                     // The cursor is set to the row count before the list is redisplayed, as on
                     // panel 4.
@@ -468,7 +468,7 @@ namespace NorbeBex
                     AcceptButton = null;
                     CancelButton = null;
 
-                    helpId = WST_DSP_70132;
+                    helpId = "WST_DSP_70132";
                     pnlEasy10.Visible = true;
                     pnlEasy5.Visible = false;
                     
@@ -510,7 +510,7 @@ namespace NorbeBex
             }
 
             // 画面表示
-            helpId = WST_DSP_70103;
+            helpId = "WST_DSP_70103";
             DoEvents();
             pnlEasy3.Visible = true;
             pnlEasy5.Visible = false;
@@ -711,7 +711,7 @@ namespace NorbeBex
                         // With profile support, result 4097 is not treated as a failure. It goes
                         // on to the warning dialog below. Any other nonzero result shows its
                         // error.
-                        if (!Utility.IsNewScanVersion(Common.CHK_PROTOCOL_PROFILE) || ret != 4097)
+                        if (!Utility.IsNewScanVersion("PROFILE") || ret != 4097)
                         {
                             // エラーメッセージ
                             Utility.DispMessage(this, ret);
@@ -741,7 +741,7 @@ namespace NorbeBex
                     }
 
                     // スキャナのＩＰアドレス設定完了
-                    if (Utility.IsNewScanVersion(Common.CHK_PROTOCOL_PROFILE) && ret == 4097)
+                    if (Utility.IsNewScanVersion("PROFILE") && ret == 4097)
                     {
                         using (Message3Form frm = new Message3Form(SystemIcons.Warning, Properties.Resources.IDS_MSG_C0140, "WST_DSP_70140"))
                         {
@@ -751,7 +751,7 @@ namespace NorbeBex
                             dlgRet = frm.ShowDialog(this);
                         }
                     }
-                    else if (Utility.IsNewScanVersion(Common.CHK_PROTOCOL_PROFILE))
+                    else if (Utility.IsNewScanVersion("PROFILE"))
                     {
                         using (Message3Form frm = new Message3Form(Properties.Resources.IDS_MSG_C0109, "WST_DSP_70139"))
                         {
@@ -760,7 +760,7 @@ namespace NorbeBex
                     }
                     else
                     {
-                        using (Message3Form frm = new Message3Form(WST_DSP_70108))
+                        using (Message3Form frm = new Message3Form("WST_DSP_70108"))
                         {
                             dlgRet = frm.ShowDialog(this);
                         }
@@ -769,7 +769,7 @@ namespace NorbeBex
 
                     if (dlgRet == DialogResult.Retry)
                     {
-                        if (Utility.IsNewScanVersion(Common.CHK_PROTOCOL_PROFILE))
+                        if (Utility.IsNewScanVersion("PROFILE"))
                         {
                             // Retry restores ProfileNo from its backup before reloading the
                             // profiles with -1.
@@ -796,13 +796,13 @@ namespace NorbeBex
                         AcceptButton = btn_pnl6_Next;
                         CancelButton = btn_pnl6_Cancel;
                         btn_pnl6_Next.Select();
-                        helpId = WST_DSP_70102;
+                        helpId = "WST_DSP_70102";
                         // Panel 6 is already the current panel here, so no other panel is hidden.
                         pnlEasy6.Visible = true;
                         return;
                     }
 
-                    if (Utility.IsNewScanVersion(Common.CHK_PROTOCOL_PROFILE))
+                    if (Utility.IsNewScanVersion("PROFILE"))
                     {
                         // The cursor is set to the row count before the profile list is
                         // redisplayed, as in the WPS handlers.
@@ -817,7 +817,7 @@ namespace NorbeBex
                         }
                         AcceptButton = null;
                         CancelButton = null;
-                        helpId = WST_DSP_70132;
+                        helpId = "WST_DSP_70132";
                         pnlEasy10.Visible = true;
                         pnlEasy6.Visible = false;
                         grdProfile.Select();
@@ -850,7 +850,7 @@ namespace NorbeBex
                 }
 
                 // 画面表示
-                helpId = WST_DSP_70103;
+                helpId = "WST_DSP_70103";
                 pnlEasy3.Visible = true;
                 pnlEasy6.Visible = false;
             }
@@ -954,7 +954,7 @@ namespace NorbeBex
 
             // From version 0E00, the SSID is only checked for a byte length of 32 or less. Older
             // versions use the stricter IsSsid check. Both report E0307.
-            if (Utility.IsNewVersion(Common.VERSION_0E00))
+            if (Utility.IsNewVersion("0E00"))
             {
                 if (Utility.IsByteOver(txt_pnl8_SSID.Text, 32))
                 {
@@ -1013,7 +1013,7 @@ namespace NorbeBex
 
                 // When editing a profile that was not opened from panel 6, with the password left
                 // unchanged, the stored bk_Pwd is validated and sent, not the text box contents.
-                if (Utility.IsNewScanVersion(Common.CHK_PROTOCOL_PROFILE) &&
+                if (Utility.IsNewScanVersion("PROFILE") &&
                     !bfPanel6 &&
                     !upd_Pwd)
                 {
@@ -1130,7 +1130,7 @@ namespace NorbeBex
 
                 // The same stored-password rule as panel 2 applies: bk_Pwd is used when editing an
                 // existing profile with the password left unchanged.
-                if (Utility.IsNewScanVersion(Common.CHK_PROTOCOL_PROFILE) &&
+                if (Utility.IsNewScanVersion("PROFILE") &&
                     !bfPanel6 &&
                     !upd_Pwd)
                 {
@@ -1181,7 +1181,7 @@ namespace NorbeBex
                 // Result 4097 means success with a warning on profile-capable scanners. On older
                 // scanners, it shows C0121 and closes the wizard with OK.
                 case 4097:
-                    if (Utility.IsNewScanVersion(Common.CHK_PROTOCOL_PROFILE))
+                    if (Utility.IsNewScanVersion("PROFILE"))
                     {
                         //プロファイル登録成功(AP、認証、暗号のWPS情報取得エラー)
                         break;
@@ -1221,7 +1221,7 @@ namespace NorbeBex
             }
             DialogResult dlgRet;
 
-            if (Utility.IsNewScanVersion(Common.CHK_PROTOCOL_PROFILE) &&
+            if (Utility.IsNewScanVersion("PROFILE") &&
                 ret == 4097)
             {
                 using (Message3Form frm = new Message3Form(SystemIcons.Warning, Properties.Resources.IDS_MSG_C0140, "WST_DSP_70140"))
@@ -1234,7 +1234,7 @@ namespace NorbeBex
                     dlgRet = frm.ShowDialog(this);
                 }
             }
-            else if (Utility.IsNewScanVersion(Common.CHK_PROTOCOL_PROFILE))
+            else if (Utility.IsNewScanVersion("PROFILE"))
             {
                 using (Message3Form frm = new Message3Form(Properties.Resources.IDS_MSG_C0109, "WST_DSP_70139"))
                 {
@@ -1244,7 +1244,7 @@ namespace NorbeBex
             else
             {
                 // スキャナのＩＰアドレス設定完了
-                using (Message3Form frm = new Message3Form(WST_DSP_70108))
+                using (Message3Form frm = new Message3Form("WST_DSP_70108"))
                 {
                     dlgRet = frm.ShowDialog(this);
                 }
@@ -1255,7 +1255,7 @@ namespace NorbeBex
             if (dlgRet == DialogResult.Retry)
             {
                 // 戻る処理
-                if (Utility.IsNewScanVersion(Common.CHK_PROTOCOL_PROFILE))
+                if (Utility.IsNewScanVersion("PROFILE"))
                 {
                     ProfileNo = ProfileNoBk;
                     // bfPanel6 tells whether panel 8 was reached from the access point list. If
@@ -1284,7 +1284,7 @@ namespace NorbeBex
                         AcceptButton = btn_pnl6_Next;
                         CancelButton = btn_pnl6_Cancel;
                         btn_pnl6_Next.Select();
-                        helpId = WST_DSP_70102;
+                        helpId = "WST_DSP_70102";
                         pnlEasy6.Visible = true;
                         pnlEasy8.Visible = false;
                         return;
@@ -1320,14 +1320,14 @@ namespace NorbeBex
                     AcceptButton = btn_pnl6_Next;
                     CancelButton = btn_pnl6_Cancel;
                     btn_pnl6_Next.Select();
-                    helpId = WST_DSP_70102;
+                    helpId = "WST_DSP_70102";
                     pnlEasy6.Visible = true;
                     pnlEasy8.Visible = false;
                 }
             }
             else
             {
-                if (Utility.IsNewScanVersion(Common.CHK_PROTOCOL_PROFILE))
+                if (Utility.IsNewScanVersion("PROFILE"))
                 {
                     // Only when entering from panel 6 is the cursor moved to the end of the
                     // profile list. When editing a profile, the current position is kept.
@@ -1350,7 +1350,7 @@ namespace NorbeBex
                     {
                         AcceptButton = null;
                         CancelButton = null;
-                        helpId = WST_DSP_70132;
+                        helpId = "WST_DSP_70132";
                         pnlEasy10.Visible = true;
                         pnlEasy8.Visible = false;
                         grdProfile.Select();
@@ -1364,7 +1364,7 @@ namespace NorbeBex
                     AcceptButton = null;
                     AcceptButton = btn_pnl11_Ok;
                     CancelButton = null;
-                    helpId = WST_DSP_70133;
+                    helpId = "WST_DSP_70133";
                     pnlEasy11.Visible = true;
                     pnlEasy8.Visible = false;
                 }
@@ -1397,7 +1397,7 @@ namespace NorbeBex
             AcceptButton = btn_pnl6_Next;
             CancelButton = btn_pnl6_Cancel;
             btn_pnl6_Next.Select();
-            helpId = WST_DSP_70102;
+            helpId = "WST_DSP_70102";
             pnlEasy6.Visible = true;
             pnlEasy8.Visible = false;
         }

@@ -3,10 +3,6 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 using System.Drawing;
 
-using TeldanexLib;
-using ProductData;
-using ProductData.Common;
-using ProductData.ScanSnap;
 
 namespace NorbeBex
 {

@@ -207,12 +207,12 @@ namespace NorbeBex
             if (Common.ConnectErr == true)
             {
                 ret = ScannerAccess.Scn_Possession_ConfigFile();
-                if (ret == ScannerAccess.E_NORMAL)
+                if (ret == ScannerAccess.SUCCESS)
                 {
                     Common.ConnectErr = false;
                 }
             }
-            if (ret == ScannerAccess.E_NORMAL)
+            if (ret == ScannerAccess.SUCCESS)
             {
                 //Get device info
                 ret = ScannerAccess.Scn_Device_Info();
@@ -226,7 +226,7 @@ namespace NorbeBex
 
             // On failure the child screen is not opened, and the monitor is restarted before
             // returning because it was stopped above.
-            if (ret != ScannerAccess.E_NORMAL)
+            if (ret != ScannerAccess.SUCCESS)
             {
                 Utility.DispMessage(this, ret);
                 this.Refresh();
@@ -302,12 +302,12 @@ namespace NorbeBex
             if (Common.ConnectErr == true)
             {
                 ret = ScannerAccess.Scn_Possession_ConfigFile();
-                if (ret == ScannerAccess.E_NORMAL)
+                if (ret == ScannerAccess.SUCCESS)
                 {
                     Common.ConnectErr = false;
                 }
             }
-            if (ret == ScannerAccess.E_NORMAL)
+            if (ret == ScannerAccess.SUCCESS)
             {
                 //Get device info
                 ret = ScannerAccess.Scn_Device_Info();
@@ -319,7 +319,7 @@ namespace NorbeBex
             TrdWait(tr);
             tr = null;
 
-            if (ret != ScannerAccess.E_NORMAL)
+            if (ret != ScannerAccess.SUCCESS)
             {
                 Utility.DispMessage(this, ret);
                 this.Refresh();
@@ -447,7 +447,7 @@ namespace NorbeBex
                 if (Common.ConnectErr == true)
                 {
                     ret = ScannerAccess.Scn_Possession_ConfigFile();
-                    if (ret == ScannerAccess.E_NORMAL)
+                    if (ret == ScannerAccess.SUCCESS)
                     {
                         Common.ConnectErr = false;
                     }
@@ -455,15 +455,15 @@ namespace NorbeBex
                 // Profile, then device, then client certificate, each only after the one before
                 // returned E_NORMAL, so ret holds the first failure. SetReconnection runs right
                 // after the profile read, whatever its result.
-                if (ret == ScannerAccess.E_NORMAL)
+                if (ret == ScannerAccess.SUCCESS)
                 {
                     ret = ScannerAccess.Scn_Profile_Info();
                     Utility.SetReconnection();
-                    if (ret == ScannerAccess.E_NORMAL)
+                    if (ret == ScannerAccess.SUCCESS)
                     {
                         //Get device info
                         ret = ScannerAccess.Scn_Device_Info();
-                        if (ret == ScannerAccess.E_NORMAL)
+                        if (ret == ScannerAccess.SUCCESS)
                         {
                             //Get certificate info
                             ret = ScannerAccess.Scn_Certificate_Client();
@@ -477,7 +477,7 @@ namespace NorbeBex
                 TrdWait(tr);
                 tr = null;
 
-                if (ret != ScannerAccess.E_NORMAL)
+                if (ret != ScannerAccess.SUCCESS)
                 {
                     Utility.DispMessage(this, ret);
                     this.Refresh();
@@ -530,12 +530,12 @@ namespace NorbeBex
                 if (Common.ConnectErr == true)
                 {
                     ret = ScannerAccess.Scn_Possession_ConfigFile();
-                    if (ret == ScannerAccess.E_NORMAL)
+                    if (ret == ScannerAccess.SUCCESS)
                     {
                         Common.ConnectErr = false;
                     }
                 }
-                if (ret == ScannerAccess.E_NORMAL)
+                if (ret == ScannerAccess.SUCCESS)
                 {
                     //Get AP information
                     ret = ScannerAccess.Scn_AP_Info();
@@ -548,7 +548,7 @@ namespace NorbeBex
                 TrdWait(tr);
                 tr = null;
 
-                if (ret != ScannerAccess.E_NORMAL)
+                if (ret != ScannerAccess.SUCCESS)
                 {
                     Utility.DispMessage(this, ret);
                     this.Refresh();
@@ -684,7 +684,7 @@ namespace NorbeBex
                 {
                     ret = ScannerAccess.Scn_Possession_ConfigFile();
                 }
-                if (ret == ScannerAccess.E_NORMAL)
+                if (ret == ScannerAccess.SUCCESS)
                 {
                     //Get device info
                     ret = ScannerAccess.Scn_Device_Info();
@@ -697,7 +697,7 @@ namespace NorbeBex
                 TrdWait(tr);
                 tr = null;
 
-                if (ret != ScannerAccess.E_NORMAL)
+                if (ret != ScannerAccess.SUCCESS)
                 {
                     Utility.DispMessage(this, ret);
                     this.Refresh();
@@ -798,7 +798,7 @@ namespace NorbeBex
                 {
                     ret = ScannerAccess.Scn_Possession_ConfigFile();
                 }
-                if (ret == ScannerAccess.E_NORMAL)
+                if (ret == ScannerAccess.SUCCESS)
                 {
                     //Get startup Wi-Fi mode
                     ret = ScannerAccess.Scn_Startup_WifiMode();
@@ -811,7 +811,7 @@ namespace NorbeBex
                 TrdWait(tr);
                 tr = null;
 
-                if (ret != ScannerAccess.E_NORMAL)
+                if (ret != ScannerAccess.SUCCESS)
                 {
                     Utility.DispMessage(this, ret);
                     this.Refresh();
@@ -863,7 +863,7 @@ namespace NorbeBex
                 {
                     ret = ScannerAccess.Scn_Possession_ConfigFile();
                 }
-                if (ret == ScannerAccess.E_NORMAL)
+                if (ret == ScannerAccess.SUCCESS)
                 {
                     //Get device info
                     ret = ScannerAccess.Scn_Device_Info();
@@ -876,7 +876,7 @@ namespace NorbeBex
                 TrdWait(tr);
                 tr = null;
 
-                if (ret != ScannerAccess.E_NORMAL)
+                if (ret != ScannerAccess.SUCCESS)
                 {
                     Utility.DispMessage(this, ret);
                     this.Refresh();
@@ -997,7 +997,7 @@ namespace NorbeBex
             tr = null;
             ret = initRet;
 
-            if (ret == ScannerAccess.E_NORMAL)
+            if (ret == ScannerAccess.SUCCESS)
             {
                 Common.ConnectErr = false;
 
@@ -1090,7 +1090,7 @@ namespace NorbeBex
                 // EndFlg is set before the early return.
                 Common.MacAddrBk = Common.MacAddr;
                 ret = ScannerAccess.Scn_Possession_ConfigFile();
-                if (ret == ScannerAccess.E_NORMAL)
+                if (ret == ScannerAccess.SUCCESS)
                 {
                     Common.ConnectErr = false;
                     if (Common.MacAddrBk == Common.MacAddr)
@@ -1112,7 +1112,7 @@ namespace NorbeBex
                     }
                 }
             }
-            if (ret == ScannerAccess.E_NORMAL)
+            if (ret == ScannerAccess.SUCCESS)
             {
                 //Execute setting info
                 ret = ScannerAccess.Scn_Setting_Init();
@@ -1123,20 +1123,20 @@ namespace NorbeBex
                 // PCWIFI supported but not PROFILE, the reset, device info and monitoring-PC info
                 // run, and the profile read does not.
                 if (Common.ReConExec == false &&
-                    ret == ScannerAccess.E_NORMAL)
+                    ret == ScannerAccess.SUCCESS)
                 {
                     Utility.InitCommonWifi();
 
-                    if (ret == ScannerAccess.E_NORMAL)
+                    if (ret == ScannerAccess.SUCCESS)
                     {
                         ret = ScannerAccess.Scn_Device_Info();
 
-                        if (ret == ScannerAccess.E_NORMAL &&
+                        if (ret == ScannerAccess.SUCCESS &&
                             Utility.IsNewScanVersion("PCWIFI") == true)
                         {
                             ret = ScannerAccess.Scn_WifiConnectPC_Info();
 
-                            if (ret == ScannerAccess.E_NORMAL &&
+                            if (ret == ScannerAccess.SUCCESS &&
                                 Utility.IsNewScanVersion("PROFILE") == true)
                             {
                                 ret = ScannerAccess.Scn_Profile_Info();
@@ -1243,7 +1243,7 @@ namespace NorbeBex
             if (Common.ConnectErr == true)
             {
                 ret = ScannerAccess.Scn_Possession_ConfigFile();
-                if (ret == ScannerAccess.E_NORMAL)
+                if (ret == ScannerAccess.SUCCESS)
                 {
                     Common.ConnectErr = false;
                     // A changed MAC leads to a reconnection instead of registration. That path
@@ -1286,19 +1286,19 @@ namespace NorbeBex
                     }
                 }
             }
-            if (ret == ScannerAccess.E_NORMAL)
+            if (ret == ScannerAccess.SUCCESS)
             {
                 ret = ScannerAccess.Scn_Device_Info();
                 Utility.SetReconnection();
                 if (Common.ReConExec == false &&
-                    ret == ScannerAccess.E_NORMAL &&
+                    ret == ScannerAccess.SUCCESS &&
                     Utility.IsNewScanVersion("PCWIFI") == true)
                 {
                     // Register WI-FI monitor PC information
                     ret = ScannerAccess.Scn_WifiConnectPC_Register(Common.WifiPCId);
                     // The monitoring-PC info is read back only after a successful registration,
                     // and ret then carries the result of that read.
-                    if(ret == ScannerAccess.E_NORMAL)
+                    if(ret == ScannerAccess.SUCCESS)
                     {
                         wifiPc = 1;
                         ret = ScannerAccess.Scn_WifiConnectPC_Info();
@@ -1315,7 +1315,7 @@ namespace NorbeBex
 
             // With ReConExec set, the change is reported instead of updating the controls. The
             // PCWIFI branch shows IDS_WIFIID01 and then a two-part message.
-            if (ret == ScannerAccess.E_NORMAL)
+            if (ret == ScannerAccess.SUCCESS)
             {
                 Common.ConnectErr = false;
                 if (Common.ReConExec == true)
@@ -1412,7 +1412,7 @@ namespace NorbeBex
                 }
                 else
                 {
-                    if (ret == ScannerAccess.E_NORMAL)
+                    if (ret == ScannerAccess.SUCCESS)
                     {
                         //List form display
                         form.ShowDialog(this);
@@ -1549,7 +1549,7 @@ namespace NorbeBex
 
             // DispScannerName draws the link black for USB so it does not look clickable, and this
             // check keeps it from acting.
-            if (Common.LinkType == Common.SCN_CONNECT_USB)
+            if (Common.LinkType == (int)Common.LinkMode.Usb)
             {
                 // USB link cannot be changed
                 return;
@@ -1587,7 +1587,7 @@ namespace NorbeBex
                 Common.UnderExtendMode = 0;
                 Common.UnderExtendMsg = string.Empty;
 
-                if (ret != ScannerAccess.E_NORMAL)
+                if (ret != ScannerAccess.SUCCESS)
                 {
                     Utility.DispMessage(this, ret);
                     this.Refresh();
@@ -1714,7 +1714,7 @@ namespace NorbeBex
                 lnk_Scanner.Text = Common.ScanName;
                 tip_menu.SetToolTip(lnk_Scanner, lnk_Scanner.Text);
 
-                if (Common.LinkType == Common.SCN_CONNECT_USB)
+                if (Common.LinkType == (int)Common.LinkMode.Usb)
                 {
                     lnk_Scanner.LinkColor = System.Drawing.Color.Black;
                     lnk_Scanner.ActiveLinkColor = System.Drawing.Color.Black;
@@ -1977,12 +1977,12 @@ namespace NorbeBex
                 // control update goes through Invoke because this runs on a worker thread; Invoke
                 // blocks until the UI thread has run the delegate.
                 retval = ScannerAccess.Scn_Possession_CheckUSB();
-                if (retval == ScannerAccess.E_NORMAL)
+                if (retval == ScannerAccess.SUCCESS)
                 {
                     // Show the in-progress popup.
                     this.Invoke(new DlgUnderExecStart(UnderExecStart));
                     retval = ScannerAccess.Scn_Possession_ConfigFile();
-                    if (retval == ScannerAccess.E_NORMAL)
+                    if (retval == ScannerAccess.SUCCESS)
                     {
                         Common.ConnectErr = false;
                         if (Utility.IsNewScanVersion("8021X") == true)
@@ -1992,14 +1992,14 @@ namespace NorbeBex
                         // Each read runs only if the one before returned E_NORMAL, so retval
                         // carries the first failing code. The certificate read applies only with
                         // 8021X support and the profile read only with PROFILE support.
-                        if (retval == ScannerAccess.E_NORMAL &&
+                        if (retval == ScannerAccess.SUCCESS &&
                             Utility.IsNewScanVersion("PROFILE") == true)
                         {
                             retval = ScannerAccess.Scn_Profile_Info();
                         }
                         this.Invoke(new DlgUnderExecEnd(UnderExecEnd));
 
-                        if (retval == ScannerAccess.E_NORMAL)
+                        if (retval == ScannerAccess.SUCCESS)
                         {
                             Utility.writeTraceLog("WifiToolTopForm", "USB-Thread Connect");
                             Common.ConnectErr = false;
@@ -2009,7 +2009,7 @@ namespace NorbeBex
                         }
 
                         // I could not get the setting information.
-                        if (retval != ScannerAccess.E_NORMAL)
+                        if (retval != ScannerAccess.SUCCESS)
                         {
                             // Cancel the exclusion with the scanner.
                             ScannerAccess.Scn_Possession_Cancel();
@@ -2092,7 +2092,7 @@ namespace NorbeBex
         {
             // Nothing is started outside ProcessMode.Normal. StopFlg is cleared before the start;
             // otherwise the new loop would exit on its first check.
-            if (NorbeBexMain.Pmode == ProcessMode.Normal)
+            if (NorbeBexMain.Pmode == NorbeBexMain.ProtoMode.Normal)
             {
                 lock (NorbeBexMain.syncObject)
                 {
@@ -2125,7 +2125,7 @@ namespace NorbeBex
             // Abort then breaks it out of a scanner call or Sleep, and Join waits until it has
             // really ended before tr_usb is cleared, so a later USBThreadStart never runs two
             // monitors at once.
-            if (NorbeBexMain.Pmode == ProcessMode.Normal)
+            if (NorbeBexMain.Pmode == NorbeBexMain.ProtoMode.Normal)
             {
                 lock (NorbeBexMain.syncObject)
                 {
