@@ -68,17 +68,6 @@ namespace NorbeBex
     }
 
     /// <summary>
-    /// Wi-Fi動作モード (Common.WifiMode numbering: 0 client, 1 AP, 2 AP and client)
-    /// </summary>
-    public enum Pmode
-    {
-        Wifi_Client = 0,
-        Wifi_AP = 1,
-        Wifi_Direct = 1,
-        Wifi_AP_Client = 2,
-    }
-
-    /// <summary>
     /// 呼び出し元画面 (NorbeBexMain.CallForm: 1 EasySetForm, 2 WifiSetForm)
     /// </summary>
     public enum CallForm
