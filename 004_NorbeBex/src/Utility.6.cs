@@ -812,8 +812,9 @@ namespace NorbeBex
             {
                 ret = (int)Common.ReConnection.Another;
             }
-            else if (Common.LinkType != linkTypeBk)
+            else if (linkTypeBk != (int)Common.LinkMode.Else && Common.LinkType != linkTypeBk)
             {
+                // Else means no exchange was recorded before the reconnection, so nothing to compare.
                 ret = (int)Common.ReConnection.NotSupport;
             }
             else
