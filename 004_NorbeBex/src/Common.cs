@@ -219,6 +219,11 @@ namespace NorbeBex
             /// </summary>
             AUTO = 2,
             SWT = 10,
+            /// <summary>
+            /// Not a mode the scanner reports: NorbeBexMain.Wmode holds it when the tool was
+            /// launched from the scanner rather than from the PC.
+            /// </summary>
+            Scanner = 11,
         }
 
         public enum LinkMode

@@ -930,8 +930,8 @@ namespace NorbeBex
                     Utility.DispMessage(this, ret);
 
                     // 接続エラー発生
-                    if ((ret == (int)ScannerAccess.API_RET_CD.S_SEQ_ERR)
-                         || (ret == (int)ScannerAccess.API_RET_CD.S_SET_SND_ERR))
+                    if ((ret == ScannerAccess.ERR01)
+                         || (ret == ScannerAccess.ERR02))
                     {
                         Common.ConnectErr = true;
                     }

@@ -150,7 +150,7 @@ namespace NorbeBex
             Thread thr = null;  // スレッド
 
             // If all four boxes are blank after trimming, the address is an empty string.
-            // Otherwise the four untrimmed texts are joined with Common.CHA_COLON, e.g.
+            // Otherwise the four untrimmed texts are joined with CHA_COLON, e.g.
             // "192","168","1","20" gives "192" + CHA_COLON + "168" + CHA_COLON + "1" + CHA_COLON +
             // "20".
             if (txt_pnl9_IP1.Text.Trim().Length == 0 && 
@@ -162,7 +162,7 @@ namespace NorbeBex
             }
             else
             {
-                ipAddress = txt_pnl9_IP1.Text + Common.CHA_COLON + txt_pnl9_IP2.Text + Common.CHA_COLON + txt_pnl9_IP3.Text + Common.CHA_COLON + txt_pnl9_IP4.Text;
+                ipAddress = txt_pnl9_IP1.Text + CHA_COLON + txt_pnl9_IP2.Text + CHA_COLON + txt_pnl9_IP3.Text + CHA_COLON + txt_pnl9_IP4.Text;
             }
 
             if (txt_pnl9_SN1.Text.Trim().Length == 0 && 
@@ -174,7 +174,7 @@ namespace NorbeBex
             }
             else
             {
-                subnetMask = txt_pnl9_SN1.Text + Common.CHA_COLON + txt_pnl9_SN2.Text + Common.CHA_COLON + txt_pnl9_SN3.Text +   Common.CHA_COLON + txt_pnl9_SN4.Text;
+                subnetMask = txt_pnl9_SN1.Text + CHA_COLON + txt_pnl9_SN2.Text + CHA_COLON + txt_pnl9_SN3.Text +   CHA_COLON + txt_pnl9_SN4.Text;
             }
 
             if (txt_pnl9_GW1.Text.Trim().Length == 0 && 
@@ -186,7 +186,7 @@ namespace NorbeBex
             }
             else
             {
-                gateway = txt_pnl9_GW1.Text + Common.CHA_COLON + txt_pnl9_GW2.Text + Common.CHA_COLON + txt_pnl9_GW3.Text + Common.CHA_COLON + txt_pnl9_GW4.Text;
+                gateway = txt_pnl9_GW1.Text + CHA_COLON + txt_pnl9_GW2.Text + CHA_COLON + txt_pnl9_GW3.Text + CHA_COLON + txt_pnl9_GW4.Text;
             }
 
             // The range and topology checks run only in manual mode and only after the octet
@@ -209,7 +209,7 @@ namespace NorbeBex
                 }
                 // ゲートウェイの有効範囲チェック。
                 gateway = Utility.GetZeroSuppress(gateway);
-                if (gateway != Common.BADIP)
+                if (gateway != BADIP)
                 {
                     if (Utility.CheckIPAddressRange(gateway) == false)
                     {
@@ -237,7 +237,7 @@ namespace NorbeBex
 
                 // The same network/broadcast rules apply to the gateway, but only when one was
                 // given, i.e. it is not BADIP.
-                if (gateway != Common.BADIP)
+                if (gateway != BADIP)
                 {
                     // 入力したゲートウェイがネットワークアドレスか
                     if (Utility.CheckNetworkAddress(gateway, subnetMask) == false)
@@ -531,7 +531,7 @@ namespace NorbeBex
         {
             // A period is swallowed (Handled) and moves focus to the next octet box, so users can
             // type dotted addresses across boxes. IsNumChar then filters the remaining keys.
-            if (e.KeyChar == Common.CHA_PERIOD)
+            if (e.KeyChar == PERIOD)
             {
                 e.Handled = true;
                 txt_pnl9_IP2.Focus();
@@ -546,7 +546,7 @@ namespace NorbeBex
         /// <param name="e">イベントパラメータ</param>
         private void txt_pnl9_IP2_KeyPress(object sender, KeyPressEventArgs e)
         {
-            if (e.KeyChar == Common.CHA_PERIOD)
+            if (e.KeyChar == PERIOD)
             {
                 e.Handled = true;
                 txt_pnl9_IP3.Focus();
@@ -561,7 +561,7 @@ namespace NorbeBex
         /// <param name="e">イベントパラメータ</param>
         private void txt_pnl9_IP3_KeyPress(object sender, KeyPressEventArgs e)
         {
-            if (e.KeyChar == Common.CHA_PERIOD)
+            if (e.KeyChar == PERIOD)
             {
                 e.Handled = true;
                 txt_pnl9_IP4.Focus();
@@ -576,7 +576,7 @@ namespace NorbeBex
         /// <param name="e">イベントパラメータ</param>
         private void txt_pnl9_IP4_KeyPress(object sender, KeyPressEventArgs e)
         {
-            if (e.KeyChar == Common.CHA_PERIOD)
+            if (e.KeyChar == PERIOD)
             {
                 e.Handled = true;
                 // The last IP octet passes focus on to the first subnet box, and the last subnet
@@ -594,7 +594,7 @@ namespace NorbeBex
         /// <param name="e">イベントパラメータ</param>
         private void txt_pnl9_SN1_KeyPress(object sender, KeyPressEventArgs e)
         {
-            if (e.KeyChar == Common.CHA_PERIOD)
+            if (e.KeyChar == PERIOD)
             {
                 e.Handled = true;
                 txt_pnl9_SN2.Focus();
@@ -609,7 +609,7 @@ namespace NorbeBex
         /// <param name="e">イベントパラメータ</param>
         private void txt_pnl9_SN2_KeyPress(object sender, KeyPressEventArgs e)
         {
-            if (e.KeyChar == Common.CHA_PERIOD)
+            if (e.KeyChar == PERIOD)
             {
                 e.Handled = true;
                 txt_pnl9_SN3.Focus();
@@ -624,7 +624,7 @@ namespace NorbeBex
         /// <param name="e">イベントパラメータ</param>
         private void txt_pnl9_SN3_KeyPress(object sender, KeyPressEventArgs e)
         {
-            if (e.KeyChar == Common.CHA_PERIOD)
+            if (e.KeyChar == PERIOD)
             {
                 e.Handled = true;
                 txt_pnl9_SN4.Focus();
@@ -639,7 +639,7 @@ namespace NorbeBex
         /// <param name="e">イベントパラメータ</param>
         private void txt_pnl9_SN4_KeyPress(object sender, KeyPressEventArgs e)
         {
-            if (e.KeyChar == Common.CHA_PERIOD)
+            if (e.KeyChar == PERIOD)
             {
                 e.Handled = true;
                 txt_pnl9_GW1.Focus();
@@ -655,7 +655,7 @@ namespace NorbeBex
         /// <param name="e">イベントパラメータ</param>
         private void txt_pnl9_GW1_KeyPress(object sender, KeyPressEventArgs e)
         {
-            if (e.KeyChar == Common.CHA_PERIOD)
+            if (e.KeyChar == PERIOD)
             {
                 e.Handled = true;
                 txt_pnl9_GW2.Focus();
@@ -670,7 +670,7 @@ namespace NorbeBex
         /// <param name="e">イベントパラメータ</param>
         private void txt_pnl9_GW2_KeyPress(object sender, KeyPressEventArgs e)
         {
-            if (e.KeyChar == Common.CHA_PERIOD)
+            if (e.KeyChar == PERIOD)
             {
                 e.Handled = true;
                 txt_pnl9_GW3.Focus();
@@ -685,7 +685,7 @@ namespace NorbeBex
         /// <param name="e">イベントパラメータ</param>
         private void txt_pnl9_GW3_KeyPress(object sender, KeyPressEventArgs e)
         {
-            if (e.KeyChar == Common.CHA_PERIOD)
+            if (e.KeyChar == PERIOD)
             {
                 e.Handled = true;
                 txt_pnl9_GW4.Focus();
@@ -700,7 +700,7 @@ namespace NorbeBex
         /// <param name="e">イベントパラメータ</param>
         private void txt_pnl9_GW4_KeyPress(object sender, KeyPressEventArgs e)
         {
-            if (e.KeyChar == Common.CHA_PERIOD)
+            if (e.KeyChar == PERIOD)
             {
                 // The last gateway box has no next box, so a period is simply dropped.
                 e.Handled = true;

@@ -69,7 +69,7 @@ namespace NorbeBex
 			if (Common.ConnectErr)
 			{
 				rt = ScannerAccess.Scn_Possession_ConfigFile();
-				if (rt == Common.C_OK )
+				if (rt == ScannerAccess.SUCCESS )
 				{
 					Common.ReConExec = true;
 					Common.ConnectErr = false;
@@ -90,7 +90,7 @@ namespace NorbeBex
 					}
 				}
 			}
-			if (rt == Common.C_OK )
+			if (rt == ScannerAccess.SUCCESS )
 			{
 				// Checked means the password is shown in plain text, sent as 1; unchecked is sent
 				// as 0.
@@ -105,7 +105,7 @@ namespace NorbeBex
 					
 				// SetReconnection runs whether Scn_Mobile_Setting succeeded or failed.
 				Utility.SetReconnection();
-				if (rt == Common.C_OK ) {
+				if (rt == ScannerAccess.SUCCESS ) {
 					// Device info is fetched again only when no reconnection to a different
 					// scanner was made.
 					if (!Common.ReConExec) {
@@ -122,11 +122,11 @@ namespace NorbeBex
 			thr = null;
 			
 			// 設定に失敗した場合はEXITする
-			if( rt != Common.C_OK )	{
+			if( rt != ScannerAccess.SUCCESS )	{
 				Utility.DispMessage(this, rt );
-				// Only C_ERR_90 and C_ERR_20 mark the connection as broken, which makes the next
+				// Only ERR01 (90) and ERR02 (20) mark the connection as broken, which makes the next
 				// action reload the config file first. Other errors leave ConnectErr as it was.
-				if( rt == Common.C_ERR_90 || rt == Common.C_ERR_20 ){
+				if( rt == ScannerAccess.ERR01 || rt == ScannerAccess.ERR02 ){
 					Common.ConnectErr = true;
 				}
 				DoEvents();
@@ -238,7 +238,7 @@ namespace NorbeBex
 				if (Common.ConnectErr)
 				{
 					rt = ScannerAccess.Scn_Possession_ConfigFile();
-					if (rt == Common.C_OK )
+					if (rt == ScannerAccess.SUCCESS )
 					{
 						Common.ReConExec = true;
 						Common.ConnectErr = false;
@@ -269,7 +269,7 @@ namespace NorbeBex
 				thr = null;
 				
 				// 設定に失敗した場合はEXITする
-				if (rt == Common.C_OK ) {
+				if (rt == ScannerAccess.SUCCESS ) {
 					Common.ConnectErr = false;
 					if( CheckChangeScanner(pnlEasy19) ) return;
 					// DispItemInit resets screen 1 before it is shown.
@@ -284,7 +284,7 @@ namespace NorbeBex
 					this.pnlEasy19.Visible = false;  //19(シリアル番号入力)						
 				} else {
 					Utility.DispMessage(this, rt);
-					if( rt == Common.C_ERR_90 || rt == Common.C_ERR_20 ){
+					if( rt == ScannerAccess.ERR01 || rt == ScannerAccess.ERR02 ){
 						Common.ConnectErr = true;
 					}
 				}
@@ -341,7 +341,7 @@ namespace NorbeBex
 				if (Common.ConnectErr)
 				{
 					rt = ScannerAccess.Scn_Possession_ConfigFile();
-					if (rt == Common.C_OK )
+					if (rt == ScannerAccess.SUCCESS )
 					{
 						Common.ReConExec = true;
 						Common.ConnectErr = false;
@@ -370,7 +370,7 @@ namespace NorbeBex
 				thr = null;
 				
 				// 設定に失敗した場合はEXITする
-				if (rt == Common.C_OK )	{
+				if (rt == ScannerAccess.SUCCESS )	{
 					Common.ConnectErr = false;
 					if( CheckChangeScanner(pnlEasy19) ) return;
 					DispIpAddress();
@@ -391,7 +391,7 @@ namespace NorbeBex
 					this.pnlEasy19.Visible = false;  //19(シリアル番号入力)					
 				} else {
 					Utility.DispMessage(this, rt);
-					if( rt == Common.C_ERR_90 || rt == Common.C_ERR_20 ){
+					if( rt == ScannerAccess.ERR01 || rt == ScannerAccess.ERR02 ){
 						Common.ConnectErr = true;
 					}
 				}
@@ -418,11 +418,11 @@ namespace NorbeBex
 
 			System.Threading.Thread thr = TrdStart();
 			// Same reconnection check as on screen 19. Here device info is read whenever rt is
-			// still C_OK, because no settings are sent.
+			// still SUCCESS, because no settings are sent.
 			if (Common.ConnectErr)
 			{
 				rt = ScannerAccess.Scn_Possession_ConfigFile();
-				if (rt == Common.C_OK )
+				if (rt == ScannerAccess.SUCCESS )
 				{
 					Common.ReConExec = true;
 					Common.ConnectErr = false;
@@ -440,7 +440,7 @@ namespace NorbeBex
 					}
 				}
 			}
-			if (rt == Common.C_OK ) {
+			if (rt == ScannerAccess.SUCCESS ) {
 				rt = ScannerAccess.Scn_Device_Info();
 				Utility.SetReconnection();
 			}
@@ -452,9 +452,9 @@ namespace NorbeBex
 			TrdWait(thr);
 			thr = null;
 			
-			if( rt != Common.C_OK )	{
+			if( rt != ScannerAccess.SUCCESS )	{
 				Utility.DispMessage(this, rt );
-				if( rt == Common.C_ERR_90 || rt == Common.C_ERR_20 ){
+				if( rt == ScannerAccess.ERR01 || rt == ScannerAccess.ERR02 ){
 					Common.ConnectErr = true;
 				}
 				DoEvents();
@@ -583,7 +583,7 @@ namespace NorbeBex
 				if (Common.ConnectErr)
 				{
 					rt = ScannerAccess.Scn_Possession_ConfigFile();
-					if (rt == Common.C_OK ) {
+					if (rt == ScannerAccess.SUCCESS ) {
 						Common.ReConExec = true;
 						Common.ConnectErr = false;
 						if (Common.MacAddr == Common.MacAddrBk){
@@ -611,7 +611,7 @@ namespace NorbeBex
 				thr = null;
 				
 				// 設定に失敗した場合はEXITする
-				if (rt == Common.C_OK )	{
+				if (rt == ScannerAccess.SUCCESS )	{
 					Common.ConnectErr = false;
 					if( CheckChangeScanner(pnlEasy20) ) return;
 					DispItemInit();
@@ -625,7 +625,7 @@ namespace NorbeBex
 					this.pnlEasy20.Visible = false;  //20(Wi-Fi設定確認)
 				} else {
 					Utility.DispMessage(this, rt);
-					if( rt == Common.C_ERR_90 || rt == Common.C_ERR_20 ){
+					if( rt == ScannerAccess.ERR01 || rt == ScannerAccess.ERR02 ){
 						Common.ConnectErr = true;
 					}
 				}
@@ -681,7 +681,7 @@ namespace NorbeBex
 				if (Common.ConnectErr)
 				{
 					rt = ScannerAccess.Scn_Possession_ConfigFile();
-					if (rt == Common.C_OK )
+					if (rt == ScannerAccess.SUCCESS )
 					{
 						Common.ReConExec = true;
 						Common.ConnectErr = false;
@@ -711,7 +711,7 @@ namespace NorbeBex
 				thr = null;
 				
 				// 設定に失敗した場合はEXITする
-				if (rt == Common.C_OK )	{
+				if (rt == ScannerAccess.SUCCESS )	{
 					Common.ConnectErr = false;
 					if( CheckChangeScanner(pnlEasy20) ) return;
 					DispIpAddress();
@@ -730,7 +730,7 @@ namespace NorbeBex
 					this.pnlEasy20.Visible = false;  //20(Wi-Fi設定確認)
 				} else {
 					Utility.DispMessage(this, rt);
-					if( rt == Common.C_ERR_90 || rt == Common.C_ERR_20 ){
+					if( rt == ScannerAccess.ERR01 || rt == ScannerAccess.ERR02 ){
 						Common.ConnectErr = true;
 					}
 				}
@@ -760,7 +760,7 @@ namespace NorbeBex
 				
 				if (Common.ConnectErr){
 					rt = ScannerAccess.Scn_Possession_ConfigFile();
-					if (rt == Common.C_OK ){
+					if (rt == ScannerAccess.SUCCESS ){
 						Common.ReConExec = true;
 						Common.ConnectErr = false;
 						if (Common.MacAddr == Common.MacAddrBk){
@@ -788,7 +788,7 @@ namespace NorbeBex
 				thr = null;
 				
 				// 設定に失敗した場合はEXITする
-				if (rt == Common.C_OK )	{
+				if (rt == ScannerAccess.SUCCESS )	{
 					Common.ConnectErr = false;
 					if( CheckChangeScanner(pnlEasy20) ) return;
 					// Setting the password text fires TextChanged, which enables the confirmation
@@ -819,7 +819,7 @@ namespace NorbeBex
 					this.txt_pnl19_Scannar.Select();
 				} else {
 					Utility.DispMessage(this, rt);
-					if( rt == Common.C_ERR_90 || rt == Common.C_ERR_20 ){
+					if( rt == ScannerAccess.ERR01 || rt == ScannerAccess.ERR02 ){
 						Common.ConnectErr = true;
 					}
 				}
