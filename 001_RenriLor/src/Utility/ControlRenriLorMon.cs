@@ -6,7 +6,6 @@ namespace RenriLor.Utility
     using System.Diagnostics;
     using System.Runtime.InteropServices;
     using System.Threading;
-    using RenriLor.ConnectionWizard;
 
     /// <summary>
     /// ControlRenriLorMon class
@@ -56,7 +55,7 @@ namespace RenriLor.Utility
         /// <summary>
         /// ScanSnap Manager Recognize Event Object Name
         /// </summary>
-        private const string EventObj_SSMonRecognize = "Global\\ScanSnap_DeviceOnline";
+        public const string EventObj_SSMonRecognize = "Global\\ScanSnap_DeviceOnline";
             
         /// <summary>
         /// Wizard and SSM Event Object Name
@@ -85,7 +84,7 @@ namespace RenriLor.Utility
         /// all-ones error value.
         /// </summary>
         private const UInt32 WAIT_ABANDONED = 0x00000080;
-        private const UInt32 WAIT_OBJECT_0 = 0x00000000;
+        public const UInt32 WAIT_OBJECT_0 = 0x00000000;
         private const UInt32 WAIT_TIMEOUT = 0x00000102;
         private const UInt32 WAIT_FAILED = 0xFFFFFFFF;
 
@@ -95,7 +94,7 @@ namespace RenriLor.Utility
         /// 0xF0000 | 0x100000 | 0x3 = 0x1F0003. This includes SYNCHRONIZE for waiting and
         /// EVENT_MODIFY_STATE for ResetEvent.
         /// </summary>
-        private const uint EVENT_ALL_ACCESS = STANDARD_RIGHTS_REQUIRED | SYNCHRONIZE | 0x3;
+        public const uint EVENT_ALL_ACCESS = STANDARD_RIGHTS_REQUIRED | SYNCHRONIZE | 0x3;
         private const uint EVENT_MODIFY_STATE = 0x00000002;
 
         private const UInt32 QS_KEY = 0x0001;
@@ -170,7 +169,7 @@ namespace RenriLor.Utility
         /// <param name="lpName">string型[in]:イベントオブジェクトの名前</param>
         /// <returns>IntPtr型:n ハンドル</returns>
         [DllImport("kernel32.dll", SetLastError = false)]
-        private static extern IntPtr OpenEvent(uint dwDesiredAccess, bool bInheritHandle, string lpName);
+        public static extern IntPtr OpenEvent(uint dwDesiredAccess, bool bInheritHandle, string lpName);
 
         /// <summary>
         /// 指定されたオブジェクトがシグナル状態かタイムアウト時間が経過するまで待機します。
@@ -179,13 +178,13 @@ namespace RenriLor.Utility
         /// <param name="dwMilliseconds">DWORD型[in]:タイムアウト時間</param>
         /// <returns>DWORD型:n 戻り値</returns>
         [DllImport("kernel32.dll", SetLastError = false)]
-        private static extern UInt32 WaitForSingleObject(IntPtr hHandle, UInt32 dwMilliseconds);
+        public static extern UInt32 WaitForSingleObject(IntPtr hHandle, UInt32 dwMilliseconds);
 
         /// <param name="hObject">HANDLE型[in]:オブジェクトのハンドル</param>
         /// <returns>Bool型:n 戻り値</returns>
         [DllImport("kernel32.dll", SetLastError = false)]
         [return: MarshalAs(UnmanagedType.Bool)]
-        private static extern Boolean CloseHandle(IntPtr hObject);
+        public static extern Boolean CloseHandle(IntPtr hObject);
 
         /// <summary>
         /// 指定された1つまたは複数のオブジェクトが待機状態またはメッセージキュー内でイベントが発生するかタイムアウト時間が経過するまで待機します。
@@ -963,90 +962,6 @@ namespace RenriLor.Utility
             return SSManagerIconStatus.Recognize;
         }
 
-        /// <summary>
-        /// アイコン判定情報の取得
-        /// </summary>
-        /// <param name="value">iconState</param>
-        /// <param name="targetSsType">接続指示のSSType</param>
-        /// <returns>ErrorCode</returns>
-        public static MainForm.ErrorCode AnalyzeManagerIcon(RecognizedScanSnap value, SSType targetSsType)
-        {
-            LogManager.WriteLog(System.Reflection.MethodBase.GetCurrentMethod().DeclaringType.Name, System.Reflection.MethodBase.GetCurrentMethod().Name, LogManager.KindLogLevel.TRACE, string.Empty);
-            try
-            {
-                // These casts are unchecked, so any integer passes. Values outside the enums, a
-                // status of 0 and the default method 0 all end in NoDevice.
-                RecognizedScanSnap_ConnectedStatus connectedStatus = (RecognizedScanSnap_ConnectedStatus)value.ConnectedStatus;
-                RecognizedScanSnap_ConnectMethod connectedMethod = (RecognizedScanSnap_ConnectMethod)value.ConnectedMethod;
-                // SSType is taken straight from the record's integer, with no range check.
-                SSType sstype = (SSType)value.SSType;
-                LogManager.WriteLog(System.Reflection.MethodBase.GetCurrentMethod().DeclaringType.Name, System.Reflection.MethodBase.GetCurrentMethod().Name, LogManager.KindLogLevel.TRACE, "connectedStatus:" + connectedStatus.ToString() + " connectedMethod:" + connectedMethod.ToString() + " sstype:" + sstype.ToString());
-
-                switch (connectedStatus)
-                {
-                    case RecognizedScanSnap_ConnectedStatus.NoDevice:
-                        return MainForm.ErrorCode.NoDevice;
-                    case RecognizedScanSnap_ConnectedStatus.Unsupport:
-                        return MainForm.ErrorCode.Unsupport;
-                    case RecognizedScanSnap_ConnectedStatus.Connect_Single:
-                    case RecognizedScanSnap_ConnectedStatus.Connect_Multi:
-                        switch (connectedMethod)
-                        {
-                            case RecognizedScanSnap_ConnectMethod.WiFi:
-                                // Wi-Fi is only reported as connected when the recorded SSType
-                                // equals the one the wizard was asked to connect; any other type
-                                // gives Connect_WiFi_NotTartget.
-                                if (sstype == targetSsType)
-                                {
-                                    return MainForm.ErrorCode.Connect_WiFi;
-                                }
-                                else
-                                {
-                                    return MainForm.ErrorCode.Connect_WiFi_NotTartget;
-                                }
-                            case RecognizedScanSnap_ConnectMethod.Mobile:
-                                return MainForm.ErrorCode.Connect_Mobile;
-                            // A USB record alone is not enough: the online event must still be
-                            // signalled. It is polled with a zero timeout, and if it is not
-                            // signalled the result is ManagerUnexpectedErr rather than a
-                            // connection.
-                            case RecognizedScanSnap_ConnectMethod.USB:
-                                // Check Event Again
-                                IntPtr hHandle = OpenEvent(EVENT_ALL_ACCESS, false, ControlRenriLorMon.EventObj_SSMonRecognize);
-                                if (hHandle != IntPtr.Zero)
-                                {
-                                    if (WaitForSingleObject(hHandle, 0) == WAIT_OBJECT_0)
-                                    {
-                                        CloseHandle(hHandle);
-                                        return MainForm.ErrorCode.Connect_USB;
-                                    }
-                                    CloseHandle(hHandle);
-                                }
-
-                                return MainForm.ErrorCode.ManagerUnexpectedErr;
-                            // Both reserved Wi-Fi methods mean the scanner is claimed by another
-                            // PC, whatever its type.
-                            case RecognizedScanSnap_ConnectMethod.ReservedWiFi:
-                            case RecognizedScanSnap_ConnectMethod.ReservedWiFiTool:
-                                return MainForm.ErrorCode.Used_NotTargetPC;
-                            default:
-                                break;
-                        }
-                        break;
-                    default:
-                        break;
-                }
-
-                // Connected states with Defalut or an unlisted method also reach this line.
-                return MainForm.ErrorCode.NoDevice;
-            }
-            catch (Exception e)
-            {
-                LogManager.WriteLog(System.Reflection.MethodBase.GetCurrentMethod().DeclaringType.Name, System.Reflection.MethodBase.GetCurrentMethod().Name, LogManager.KindLogLevel.ERROR, "[" + "Exception:" + e.GetType().FullName + "]");
-                // Any exception is reported as NoDevice, the same as an unknown state.
-                return MainForm.ErrorCode.NoDevice;
-            }
-        }
         #endregion ScanSnap manager icon
 
         #region Public Control Property

@@ -9,7 +9,7 @@ namespace RenriLor.Utility
   /// ファイル名: FormMenuManager.cs<br />
   /// ソース概要: フォームメニュー管理クラス 
   /// </summary>
-  internal class FormMenuManager
+  public class FormMenuManager
   {
     /// <summary>
     /// Passed as bRevert. Zero asks for the window menu currently in use rather than restoring the

@@ -31,7 +31,7 @@ namespace RenriLor.FirmwareUpdate
         private readonly string FirmUpdateModulePath = string.Empty;
 
         /// <summary>ScanSnapタイプ</summary>
-        private readonly RenriLor.Utility.SSType connectScanSnapType;
+        private readonly RenriLor.SSType connectScanSnapType;
 
         #endregion Field
 
@@ -40,7 +40,7 @@ namespace RenriLor.FirmwareUpdate
         /// <summary>
 		/// コンストラクタ
 		/// </summary>
-        public PageAboutUpdate(string updateFirmVer, string firmUpdateModulePath, RenriLor.Utility.SSType ssType)
+        public PageAboutUpdate(string updateFirmVer, string firmUpdateModulePath, RenriLor.SSType ssType)
         {
 			InitializeComponent();
 
@@ -104,7 +104,7 @@ namespace RenriLor.FirmwareUpdate
         /// <summary>
 		/// 当該ページで表示する文字列を設定します。
 		/// </summary>
-		private void SetLiteral(RenriLor.Utility.SSType ssType)
+		private void SetLiteral(RenriLor.SSType ssType)
 		{
             //2013-12-12 BK-2146 Font Update
             FontManager.SetAllFont(this);
@@ -125,17 +125,17 @@ namespace RenriLor.FirmwareUpdate
 			switch(ssType)
 			{
 				// ScanSnap SV600専用
-				case RenriLor.Utility.SSType.SV600:
+				case RenriLor.SSType.SV600:
 					picBox.Image = RenriLor.Properties.Resources.Img_SV600;
 					break;
 				// ScanSnap iX100専用
-				case RenriLor.Utility.SSType.iX100:
+				case RenriLor.SSType.iX100:
 					picBox.Image = RenriLor.Properties.Resources.Img_iX100;
 					break;
-                case RenriLor.Utility.SSType.iX500EE: // ScanSnap iX500専用 普通電源オフ時
+                case RenriLor.SSType.iX500EE: // ScanSnap iX500専用 普通電源オフ時
                     picBox.Image = RenriLor.Properties.Resources.Img_iX500EE;
                     break;
-                case RenriLor.Utility.SSType.iX500:   // ScanSnap iX500専用
+                case RenriLor.SSType.iX500:   // ScanSnap iX500専用
 				// Unlisted types show the iX500 image, which is also the designer default.
 				default:
                     picBox.Image = RenriLor.Properties.Resources.Img_iX500;
@@ -152,7 +152,7 @@ namespace RenriLor.FirmwareUpdate
 		/// <remarks>
 		/// ページを離脱する時点で弾くメソッドです。
 		/// </remarks>
-		public override RenriLor.MainForm.KindShowPage EndPage()
+		public override RenriLor.FirmwareUpdate.MainForm.KindShowPage EndPage()
 		{
             LogManager.WriteLog(System.Reflection.MethodBase.GetCurrentMethod().DeclaringType.Name,
                 System.Reflection.MethodBase.GetCurrentMethod().Name,
@@ -164,11 +164,11 @@ namespace RenriLor.FirmwareUpdate
                 case MainProgram.LunchedStatus.DefaultSetting:
                     // The shutdown result is stored before Init runs for the connected scanner
                     // type.
-                    RenriLor.MainForm.SsMonStatus = ControlRenriLorMon.EndSSManager();
+                    RenriLor.FirmwareUpdate.MainForm.SsMonStatus = ControlRenriLorMon.EndSSManager();
                     break;
                 case MainProgram.LunchedStatus.IniSetting:
                 default:
-                    RenriLor.MainForm.SsMonStatus = ControlRenriLorMon.EndApp(MainProgram.ExitWndClass, MainProgram.ExitWndTitle);
+                    RenriLor.FirmwareUpdate.MainForm.SsMonStatus = ControlRenriLorMon.EndApp(MainProgram.ExitWndClass, MainProgram.ExitWndTitle);
 
                     // The 1.5 s pause runs only on this launch path, between EndApp and
                     // SSFUManager.Init. The DefaultSetting path goes on at once.

@@ -20,7 +20,7 @@ namespace RenriLor.FirmwareUpdate
         /// <summary>ファームウェアアップデートモジュールパス</summary>
         private readonly string FirmUpdateModulePath = string.Empty;
         /// <summary>ScanSnapタイプ</summary>
-        private readonly RenriLor.Utility.SSType connectScanSnapType;
+        private readonly RenriLor.SSType connectScanSnapType;
         #endregion Field
 
         #region Publicメソッド
@@ -28,7 +28,7 @@ namespace RenriLor.FirmwareUpdate
         /// コンストラクタ
         /// </summary>
         /// <param name="firmUpdateModulePath"></param>
-        public PageFailedUpdate(string firmUpdateModulePath, RenriLor.Utility.SSType ssType)
+        public PageFailedUpdate(string firmUpdateModulePath, RenriLor.SSType ssType)
         {
 			InitializeComponent();
 
@@ -63,7 +63,7 @@ namespace RenriLor.FirmwareUpdate
         /// <summary>
 		/// 当該ページで表示する文字列を設定します。
 		/// </summary>
-        private void SetLiteral(RenriLor.Utility.SSType ssType)
+        private void SetLiteral(RenriLor.SSType ssType)
         {
             //2013-12-12 BK-2146 Font Update
             FontManager.SetAllFont(this);
@@ -99,17 +99,17 @@ namespace RenriLor.FirmwareUpdate
 			// share the default branch.
 			switch(ssType)
             {
-				case RenriLor.Utility.SSType.SV600:
+				case RenriLor.SSType.SV600:
 
                     label_HWT1.Text = RenriLor.Properties.Resources.Str_PageFailedUpdateHwt001_SV600;
                     break;
 
-                case RenriLor.Utility.SSType.iX500EE:// ScanSnap iX500普通電源オフ時
+                case RenriLor.SSType.iX500EE:// ScanSnap iX500普通電源オフ時
                     label_HWT1.Text = RenriLor.Properties.Resources.Str_PageFailedUpdateHwt001;
                     break;
 
-                case RenriLor.Utility.SSType.iX500:    // ScanSnap iX500
-                case RenriLor.Utility.SSType.S1100i:   // ScanSnap S1100i
+                case RenriLor.SSType.iX500:    // ScanSnap iX500
+                case RenriLor.SSType.S1100i:   // ScanSnap S1100i
 				default:
                     label_HWT1.Text = RenriLor.Properties.Resources.Str_PageFailedUpdateHwt001;
                     break;
@@ -127,7 +127,7 @@ namespace RenriLor.FirmwareUpdate
 		/// <remarks>
 		/// ページを離脱する時点で弾くメソッドです。
 		/// </remarks>
-		public override RenriLor.MainForm.KindShowPage EndPage()
+		public override RenriLor.FirmwareUpdate.MainForm.KindShowPage EndPage()
 		{
             LogManager.WriteLog(System.Reflection.MethodBase.GetCurrentMethod().DeclaringType.Name,
                 System.Reflection.MethodBase.GetCurrentMethod().Name,
@@ -140,11 +140,11 @@ namespace RenriLor.FirmwareUpdate
                     // Which shutdown runs depends on how the program was launched, and its result
                     // is kept in MainForm.SsMonStatus. This happens before SSFUManager.Init is
                     // called with the module path and scanner type.
-                    RenriLor.MainForm.SsMonStatus = ControlRenriLorMon.EndSSManager();
+                    RenriLor.FirmwareUpdate.MainForm.SsMonStatus = ControlRenriLorMon.EndSSManager();
                     break;
                 case MainProgram.LunchedStatus.IniSetting:
                 default:
-                    RenriLor.MainForm.SsMonStatus = ControlRenriLorMon.EndApp(MainProgram.ExitWndClass, MainProgram.ExitWndTitle);
+                    RenriLor.FirmwareUpdate.MainForm.SsMonStatus = ControlRenriLorMon.EndApp(MainProgram.ExitWndClass, MainProgram.ExitWndTitle);
                     break;
             }
 			SSFUManager.ErrorCode ecode = SSFUManager.Init(FirmUpdateModulePath, this.connectScanSnapType);

@@ -1,6 +1,5 @@
 #region Using
 using System.Windows.Forms;
-using RenriLor.FirmwareUpdate;
 using System;
 using System.Reflection;//BK-2146 Using
 using System.Globalization;
@@ -14,7 +13,7 @@ namespace RenriLor.Utility
 	/// フォント管理クラス
 	/// </summary>
 
-    internal static class FontManager
+    public static class FontManager
     {
 
         #region メンバ
@@ -248,6 +247,14 @@ namespace RenriLor.Utility
 
             //フォント設定
             hControl.Font = new System.Drawing.Font(mainFont.Name, size, sty);
+        }
+
+        ///<summary>文字列とそのプロパティ変更（標準の大きさ・太字なし）</summary>
+        ///<param name="hControl">変更対象Controlオブジェクト</param>
+        ///<param name="literal">表示させる文字列</param>
+        public static void SetLiteralAndFont(System.Windows.Forms.Control hControl, string literal)
+        {
+            SetLiteralAndFont(hControl, literal, false, false);
         }
 
         ///<summary>画面内の文字列のフォントを変更する</summary>
