@@ -77,6 +77,15 @@ namespace RenriLor.ConnectionWizard
         // v01.11 end
         #endregion
 
+        /// <summary>
+        /// InstallLocation の値（RenriLorMon.ini [CONFIG_C] Location）
+        /// </summary>
+        public class KindInstallLocation
+        {
+            public const int JP = 0;
+            public const int WW = 1;
+        }
+
         private static Mutex hMutex;
         /// <summary>
         /// Only a Location value of exactly "0" sets 0. A missing key, an empty value or anything
@@ -284,7 +293,7 @@ namespace RenriLor.ConnectionWizard
                 // Any model and mode pair that CheckedTargetSsType rejects is reset here.
                 // SelectLater then ends the run with no wizard unless AllPage is set.
                 startMode = ConnectMode.SelectLater;
-                targetSSType = ConnectionWizard.SSType.ScanSnapMax;
+                targetSSType = SSType.ScanSnapMax;
             }
             // end v01.11 changed
             #endregion
