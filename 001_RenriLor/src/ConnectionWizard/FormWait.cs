@@ -100,6 +100,15 @@ namespace RenriLor.ConnectionWizard
 		/// </summary>
 		protected override void Dispose(bool disposing)
 		{
+			// Disposed while its ShowDialog is still running (by the check's callback or the cancel
+			// handler): end the dialog first so the owner is enabled again; ShowDialog's caller
+			// disposes it once more after it returns.
+			if (disposing && this.Modal && this.Visible)
+			{
+				this.timerTimeOut.Stop();
+				this.DialogResult = DialogResult.OK;
+				return;
+			}
 			if (disposing)
 			{
 				this.timerTimeOut.Dispose();

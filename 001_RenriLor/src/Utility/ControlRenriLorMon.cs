@@ -10,7 +10,7 @@ namespace RenriLor.Utility
     /// <summary>
     /// ControlRenriLorMon class
     /// </summary>
-    public class ControlRenriLorMon
+    public partial class ControlRenriLorMon
     {
         /// <summary>
         /// ScanSnap Manager Window Class Name
@@ -135,6 +135,7 @@ namespace RenriLor.Utility
 
         #endregion
 
+#if !STUBS
         /// <summary>
         /// Windowについて指定された文字列を含むクラス名、ウィンドウ名のタイトルバーテキストを取得
         /// </summary>
@@ -226,6 +227,7 @@ namespace RenriLor.Utility
         [DllImport("kernel32.dll", SetLastError = false)]
         private static extern IntPtr MapViewOfFile(IntPtr hFileMappingObject,
             UInt32 dwDesiredAccess, UInt32 dwFileOffsetHigh, UInt32 dwFileOffsetLow, UInt32 dwNumberOfBytesToMap);
+#endif
 
         #region Application status define
         /// <summary>

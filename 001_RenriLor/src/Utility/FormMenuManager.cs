@@ -9,7 +9,7 @@ namespace RenriLor.Utility
   /// ファイル名: FormMenuManager.cs<br />
   /// ソース概要: フォームメニュー管理クラス 
   /// </summary>
-  public class FormMenuManager
+  public partial class FormMenuManager
   {
     /// <summary>
     /// Passed as bRevert. Zero asks for the window menu currently in use rather than restoring the
@@ -28,6 +28,7 @@ namespace RenriLor.Utility
     /// </summary>
     private const int MF_ENABLED = 0x0;   
 
+#if !STUBS
     /// <summary>
     /// メインウィンドウのシステムメニューのハンドルを取得します。
     /// </summary>
@@ -46,6 +47,7 @@ namespace RenriLor.Utility
     /// <returns></returns>
     [DllImport("user32.dll")]
     private static extern int EnableMenuItem(IntPtr hMenu, uint uIDEnableItem, uint uEnable);
+#endif
 
     /// <summary>
     /// Disable of CloseButton for main window

@@ -11,8 +11,9 @@ namespace RenriLor.Utility
   /// ファイル名: IniManager.cs<br />
   /// ソース概要: INIファイルのAPIアクセスクラス
   /// </summary>
-  public class IniManager
+  public partial class IniManager
   {
+#if !STUBS
     /// <summary>
     /// Access to INI file.
     /// </summary>
@@ -47,6 +48,7 @@ namespace RenriLor.Utility
     /// <returns></returns>
     [DllImport("kernel32.dll")]
     private static extern Int32 GetPrivateProfileInt(String lpApplicationName, String lpKeyName, Int32 nDefault, String lpFileName);
+#endif
 
     /// <summary>
     /// Flag of existing target INI file

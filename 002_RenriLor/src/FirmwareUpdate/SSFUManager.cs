@@ -8,7 +8,7 @@ using RenriLor.Utility;
 namespace RenriLor.FirmwareUpdate
 {
     // Firmware update manager
-    public class SSFUManager
+    public partial class SSFUManager
     {
         /// <summary>
         /// Values are cast straight from the native return, so 0 to 19 must keep the library's
@@ -69,6 +69,7 @@ namespace RenriLor.FirmwareUpdate
         [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
         public delegate bool UpdCallback(Progress progress);
 
+#if !STUBS
         /// <summary>
         /// String parameters are marshalled as ANSI, since no CharSet is given.
         /// </summary>
@@ -80,6 +81,7 @@ namespace RenriLor.FirmwareUpdate
 
         [DllImport("RenriLorFirmUp.dll")]
         private static extern ErrorCode SSFU_Exit();
+#endif
 
         /// <summary>
         /// Holds the last code returned by SSFU_Init or SSFU_UpdateFirm. Exit and thrown exceptions

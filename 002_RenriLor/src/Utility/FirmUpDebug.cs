@@ -6,14 +6,16 @@ namespace RenriLor.Utility
     /// Declares kernel32 GetCurrentThreadId, which returns the native thread ID, distinct from the
     /// managed one.
     /// </summary>
-    public class FirmUpDebug
+    public partial class FirmUpDebug
     {
         //*************************************************
         //API処理
         //*************************************************
 
         //表示用
+#if !STUBS
         [DllImport("kernel32.dll")]
         public static extern uint GetCurrentThreadId();
+#endif
     }
 }

@@ -1,0 +1,75 @@
+// Stand-in for the scanner manager program RenriLorMon.exe, which the wizards start ("/skip"), look for by
+// its window class and close with WM_CLOSE. It keeps its state in its own folder, where the Win32 stand-ins
+// (stubs/Win32/ControlRenriLorMon.cs) read it:
+//   RenriLorMon.exe /install           records itself as installed: HKLM SOFTWARE\Microsoft\Windows\CurrentVersion\
+//                                      App Paths\RenriLorMon.exe Path = its folder; creates RenriLorMon.ini
+//                                      ([CONFIG_C] Location, SSInstall) and RenriLorMonStandIn.ini if absent
+//   RenriLorMon.exe /set Key=Value ... sets what it reports ([Device] Online, SSType, Method in RenriLorMonStandIn.ini)
+//   RenriLorMon.exe [/skip|...]        runs: RenriLorMon.pid (its "window") exists until RenriLorMon.close appears
+using System;
+using System.Diagnostics;
+using System.IO;
+using System.Threading;
+using Microsoft.Win32;
+
+internal static class Program
+{
+    private const string AppPathsKey = @"SOFTWARE\Microsoft\Windows\CurrentVersion\App Paths\RenriLorMon.exe";
+
+    private static int Main(string[] args)
+    {
+        string folder = AppDomain.CurrentDomain.BaseDirectory;
+        string standIn = Path.Combine(folder, "RenriLorMonStandIn.ini");
+        if (args.Length > 0 && args[0] == "/install")
+        {
+            using (RegistryKey key = Registry.LocalMachine.CreateSubKey(AppPathsKey))
+            {
+                key.SetValue("Path", folder);
+            }
+            string monIni = Path.Combine(folder, "RenriLorMon.ini");
+            if (!File.Exists(monIni))
+            {
+                Win32Ini.WriteString("CONFIG_C", "Location", "1", monIni);
+                Win32Ini.WriteString("CONFIG_C", "SSInstall", "9", monIni);
+            }
+            if (!File.Exists(standIn))
+            {
+                Win32Ini.WriteString("Device", "Online", "1", standIn);
+                Win32Ini.WriteString("Device", "SSType", "9", standIn);
+                Win32Ini.WriteString("Device", "Method", "1", standIn);
+            }
+            Console.WriteLine("RenriLorMon stand-in installed: " + folder);
+            return 0;
+        }
+        if (args.Length > 0 && args[0] == "/set")
+        {
+            for (int i = 1; i < args.Length; i++)
+            {
+                int eq = args[i].IndexOf('=');
+                if (eq > 0)
+                {
+                    Win32Ini.WriteString("Device", args[i].Substring(0, eq), args[i].Substring(eq + 1), standIn);
+                }
+            }
+            return 0;
+        }
+
+        string pidFile = Path.Combine(folder, "RenriLorMon.pid");
+        string closeFile = Path.Combine(folder, "RenriLorMon.close");
+        File.Delete(closeFile);
+        File.WriteAllText(pidFile, Process.GetCurrentProcess().Id.ToString());
+        try
+        {
+            while (!File.Exists(closeFile))
+            {
+                Thread.Sleep(100);
+            }
+        }
+        finally
+        {
+            File.Delete(pidFile);
+            File.Delete(closeFile);
+        }
+        return 0;
+    }
+}
