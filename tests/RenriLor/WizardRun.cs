@@ -138,7 +138,8 @@ namespace Tests.RenriLor
                 if (top.GetType().Name == "FormWait") return;
                 Texts.Add(string.Join("|", AllControls(top).Select(c => c.Text).Where(t => !string.IsNullOrEmpty(t)).ToArray()));
                 Button first = AllControls(top).OfType<Button>().OrderBy(b => b.Left).FirstOrDefault(b => b.Visible);
-                if (first != null) first.PerformClick(); else top.Close();
+                // Pressed after this tick returns, since a press may open another modal loop.
+                top.BeginInvoke(new MethodInvoker(() => { if (first != null) first.PerformClick(); else top.Close(); }));
                 return;
             }
             if (main == null) return;
@@ -157,6 +158,11 @@ namespace Tests.RenriLor
             if (pending.Count == 0) return;
             string step = pending.Dequeue();
             Control root = (Control)page;
+            main.BeginInvoke(new MethodInvoker(() => Do(main, root, step)));
+        }
+
+        private static void Do(Form main, Control root, string step)
+        {
             switch (step.Split(':')[0])
             {
                 case "next": Press(main, "Btn_Next", "btn_Next"); break;

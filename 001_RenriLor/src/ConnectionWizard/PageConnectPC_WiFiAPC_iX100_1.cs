@@ -278,10 +278,12 @@ namespace RenriLor.ConnectionWizard
 			base.PreEndPage();
 
 			// Wait for the SS-Manager's Wi-Fi icon. A user cancel of the wait gives tokubetu,
-			// which MainForm confirms before moving on.
-			if (ControlRenriLorMon.CheckedStartManager())
+			// which MainForm confirms before moving on; otherwise the page moves on as the USB
+			// pages do.
+			if (ControlRenriLorMon.CheckedStartManager()
+				&& this.CheckedSSManagerWiFiIcon(Resources.Str_Message_CheckConnect, DefalutWaitTime, TargetSsType) == MainForm.KindShowPage.tokubetu)
 			{
-				return this.CheckedSSManagerWiFiIcon(Resources.Str_Message_CheckConnect, DefalutWaitTime, TargetSsType);
+				return MainForm.KindShowPage.tokubetu;
 			}
 
 			return MainForm.KindShowPage.NextPage;
