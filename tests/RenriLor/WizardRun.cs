@@ -33,7 +33,7 @@ namespace Tests.RenriLor
                 File.Copy(Path.Combine(Bin, "RenriLorMon.exe"), Path.Combine(Folder, "RenriLorMon.exe"));
                 File.WriteAllText(MonIni, "[CONFIG_C]\nLocation=1\nSSInstall=9\n");
                 File.WriteAllText(Path.Combine(Folder, "RenriLorMonStandIn.ini"), "[Device]\n" + device + "\n");
-                File.WriteAllText(FirmUpIni, "[Device]\nStepMs=5\n" + firmUp + "\n");
+                File.WriteAllText(FirmUpIni, "[Device]\n" + firmUp + "\nStepMs=5\n");
                 Environment.SetEnvironmentVariable("RENRILORFIRMUP_INI", FirmUpIni);
                 using (RegistryKey key = Registry.LocalMachine.CreateSubKey(AppPaths))
                 {
@@ -95,6 +95,60 @@ namespace Tests.RenriLor
             {
                 AppDomain.Unload(domain);
             }
+        }
+
+        /// <summary>
+        /// Runs exe as its own process, as the program is started, for code that finds its files next to the running
+        /// program (Application.ExecutablePath): a small host named like the program, in folder, runs bin/exe's Main
+        /// with this driver. folder holds what the program keeps beside it (its .config is copied there).
+        /// </summary>
+        public static Result RunAsProgram(string exe, string[] args, Dictionary<string, string> steps, string folder)
+        {
+            string host = Path.Combine(folder, exe);
+            // Compiled as WizardHost (its own assembly name), then named like the program.
+            var options = new System.CodeDom.Compiler.CompilerParameters { GenerateExecutable = true, OutputAssembly = Path.Combine(folder, "WizardHost.exe") };
+            var compiled = new Microsoft.CSharp.CSharpCodeProvider().CompileAssemblyFromSource(options,
+                "class Host { static int Main(string[] a) { return (int)System.Reflection.Assembly.LoadFrom(System.Environment.GetEnvironmentVariable(\"WIZARD_TESTS\"))"
+                + ".GetType(\"Tests.RenriLor.WizardRun\").GetMethod(\"Host\").Invoke(null, new object[] { a }); } }");
+            Assert(compiled.Errors.Count == 0, "host: " + (compiled.Errors.Count > 0 ? compiled.Errors[0].ToString() : ""));
+            File.Move(options.OutputAssembly, host);
+            File.Copy(Path.Combine(Bin, exe + ".config"), host + ".config", true);
+            string resultFile = Path.Combine(folder, "result.txt");
+            var start = new ProcessStartInfo("mono", "\"" + host + "\" " + string.Join(" ", args.Select(a => "\"" + a + "\"").ToArray())) { UseShellExecute = false };
+            start.EnvironmentVariables["WIZARD_TESTS"] = typeof(WizardRun).Assembly.Location;
+            start.EnvironmentVariables["WIZARD_RESULT"] = resultFile;
+            start.EnvironmentVariables["WIZARD_STEPS"] = string.Join("\n", steps.Select(k => k.Key + "=" + k.Value).ToArray());
+            using (Process p = Process.Start(start))
+            {
+                Assert(p.WaitForExit(120000), "program did not end");
+            }
+            string[] lines = File.ReadAllLines(resultFile);
+            var result = new Result { ExitCode = int.Parse(lines[0]) };
+            result.Pages.AddRange(lines[1].Split(new[] { '\t' }, StringSplitOptions.RemoveEmptyEntries));
+            result.Texts.AddRange(lines.Skip(2));
+            return result;
+        }
+
+        /// <summary>The host's side of RunAsProgram: runs bin/<its own name> with the driver and writes the result.</summary>
+        public static int Host(string[] args)
+        {
+            var steps = Environment.GetEnvironmentVariable("WIZARD_STEPS").Split('\n').ToDictionary(l => l.Substring(0, l.IndexOf('=')), l => l.Substring(l.IndexOf('=') + 1));
+            string exe = Path.GetFileName(Environment.GetCommandLineArgs()[0]);
+            // The program's libraries stay in bin/.
+            AppDomain.CurrentDomain.AssemblyResolve += (sender, e) =>
+            {
+                string dll = Path.Combine(Bin, new AssemblyName(e.Name).Name + ".dll");
+                return File.Exists(dll) ? Assembly.LoadFrom(dll) : null;
+            };
+            Result result = new WizardRun().Start(Path.Combine(Bin, exe), args, steps);
+            File.WriteAllLines(Environment.GetEnvironmentVariable("WIZARD_RESULT"), new[] { result.ExitCode.ToString(), string.Join("\t", result.Pages.ToArray()) }
+                .Concat(result.Texts.Select(t => t.Replace("\n", " ").Replace("\r", " "))).ToArray());
+            return result.ExitCode;
+        }
+
+        private static void Assert(bool condition, string message)
+        {
+            if (!condition) throw new InvalidOperationException(message);
         }
 
         private Dictionary<string, string> stepsOf;
