@@ -14,7 +14,7 @@ namespace Tests.RenriLor
     /// Runs a wizard program's Main (bin/ConnectionWizard.exe or bin/FirmwareUpdate.exe) with arguments in its
     /// own AppDomain, as the program is started, and presses its buttons in code: each page type is given the
     /// steps to take on it ("next", "finish", "back", "skip", "check:control", "click:control", "close", "env:K=V").
-    /// Records the pages reached. The manager stand-in is installed into a temp folder (registry App Paths).
+    /// Records the pages reached. The manager stand-in is installed into a temp folder (App Paths in the test run's own registry).
     /// </summary>
     public sealed class WizardRun : MarshalByRefObject
     {
@@ -25,7 +25,12 @@ namespace Tests.RenriLor
         public sealed class Install : IDisposable
         {
             public readonly string Folder = Path.Combine(Path.GetTempPath(), "renrilor-" + Guid.NewGuid().ToString("N")) + Path.DirectorySeparatorChar;
-            private readonly object saved;
+
+            static Install()
+            {
+                // Mono's registry of this test run (and of the programs it starts) is its own, not the machine's.
+                Environment.SetEnvironmentVariable("MONO_REGISTRY_PATH", Path.Combine(Path.GetTempPath(), "renrilor-registry-" + Process.GetCurrentProcess().Id));
+            }
 
             public Install(string device = "Online=1\nSSType=9\nMethod=1", string firmUp = "Connected=1\nSSType=10\nVersion=0100")
             {
@@ -37,7 +42,6 @@ namespace Tests.RenriLor
                 Environment.SetEnvironmentVariable("RENRILORFIRMUP_INI", FirmUpIni);
                 using (RegistryKey key = Registry.LocalMachine.CreateSubKey(AppPaths))
                 {
-                    saved = key.GetValue("Path");
                     key.SetValue("Path", Folder);
                 }
             }
@@ -60,10 +64,7 @@ namespace Tests.RenriLor
                     File.WriteAllText(Path.Combine(Folder, "RenriLorMon.close"), "");
                     for (int i = 0; i < 50 && ManagerRunning; i++) Thread.Sleep(100);
                 }
-                using (RegistryKey key = Registry.LocalMachine.CreateSubKey(AppPaths))
-                {
-                    if (saved != null) key.SetValue("Path", saved); else key.DeleteValue("Path", false);
-                }
+                Registry.LocalMachine.DeleteSubKeyTree(AppPaths, false);
                 Environment.SetEnvironmentVariable("RENRILORFIRMUP_INI", null);
                 try { Directory.Delete(Folder, true); } catch (IOException) { }
             }
