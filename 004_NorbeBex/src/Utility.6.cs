@@ -1288,8 +1288,9 @@ namespace NorbeBex
         /// <returns>true:あり</returns>
         public static bool ExistPcWifiConnectionWizard()
         {
-            // The wizard is installed in the same folder as this tool.
-            Common.WifiWizPath = Path.Combine(Application.StartupPath, WIZ_EXE);
+            // The wizard is installed in the same folder as this tool (this assembly's folder, which
+            // Mono's StartupPath is not when another program hosts the tool).
+            Common.WifiWizPath = Path.Combine(Path.GetDirectoryName(typeof(Utility).Assembly.Location), WIZ_EXE);
             if (!File.Exists(Common.WifiWizPath))
             {
                 writeErrorLog("ExistPcWifiConnectionWizard", "Not Exist:" + Common.WifiWizPath);

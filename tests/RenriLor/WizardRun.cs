@@ -163,7 +163,7 @@ namespace Tests.RenriLor
                 case "finish": Press(main, "Btn_End", "btn_Finish"); break;
                 case "back": Press(main, "Btn_Return", "btnBack"); break;
                 case "skip": Press(main, "Btn_Skip", null); break;
-                case "close": main.Close(); break;
+                case "close": main.BeginInvoke(new MethodInvoker(main.Close)); break;
                 case "check": ((RadioButton)AllControls(root).First(c => c.Name == step.Substring(6))).Checked = true; break;
                 case "click": ((Button)AllControls(root).First(c => c.Name == step.Substring(6))).PerformClick(); break;
                 case "env":

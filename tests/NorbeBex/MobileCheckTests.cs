@@ -1,0 +1,124 @@
+using System;
+using System.Collections.Generic;
+using System.Diagnostics;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Text;
+using System.Windows.Forms;
+using NorbeBex;
+using Tests.RenriLor;
+using Xunit;
+
+namespace Tests.NorbeBexTests
+{
+    /// <summary>
+    /// The mobile connection check (top menu, Mobile Device Check): MobileCheckForm's buttons pressed in code
+    /// against the scanner stand-in, then ConnectionWizard (001) run on the PriviTro.ini it wrote.
+    /// </summary>
+    public class MobileCheckTests
+    {
+        [Fact]
+        public void DirectConnectionCheckWritesPriviTroIniAndTheWizardOpensOnTheScannerNetworkPage()
+        {
+            string scanner = Path.Combine(Path.GetTempPath(), "nb-mobile-" + Guid.NewGuid().ToString("N") + ".ini");
+            // The scanner starts as its own access point; the tool reads its network name and key from it.
+            File.WriteAllText(scanner, "[Wifi]\nStartupMode=1\n[Ap]\nSsid=ScannerAP-01\nSeqKey=pass!word12\n");
+            string file = Path.Combine(Path.GetTempPath(), "PriviTro.ini");
+            Environment.SetEnvironmentVariable("NORBEBEX_SCANNER_INI", scanner);
+            try
+            {
+                Assert.Equal(0, ScannerAccess.Scn_Possession_ConfigFile());
+                ScannerAccess.Scn_FunctionalVersion();
+                Utility.SetModelTypeUsb();
+                Assert.Equal(0, ScannerAccess.Scn_Device_Info());
+                Common.ConnectErr = false;
+
+                using (MobileCheckForm form = new MobileCheckForm())
+                using (Timer guard = CloseDialogsAfter(form, 20000))
+                {
+                    form.Show();
+                    // "No" on the PC check question: the direct (DRC) guide; then "Next" runs the wizard.
+                    Press(form, "btn_pnl37_Cancel_Click");
+                    Assert.True(Visible(form, "pnlEasy38"));
+                    Press(form, "btn_pnl38_Next_Click");
+                    KillWizard();
+                    Assert.True(guard.Enabled, "a dialog was left open");
+                    Assert.Equal(DialogResult.OK, form.DialogResult);
+                    Assert.True(Common.TopMenuClose);
+                }
+
+                Assert.Equal("1", Ini(file, "WifiTool_WizardMode"));
+                Assert.Equal("0", Ini(file, "Skip_ConnectCheckPC"));
+                using (new WizardRun.Install())
+                {
+                    var run = WizardRun.Run("ConnectionWizard.exe", new[] { "/ini=" + file }, new Dictionary<string, string> { { "*", "close" } });
+                    Assert.Equal("PageConnectPC_WiFiDRC_iX100_1", run.Pages[0]);
+                    Assert.Contains("ScannerAP-01", run.Texts[0].Split('|'));
+                    Assert.Contains("pass!word12", run.Texts[0].Split('|'));
+                }
+            }
+            finally
+            {
+                Environment.SetEnvironmentVariable("NORBEBEX_SCANNER_INI", null);
+                Common.TopMenuClose = false;
+                Common.SSManagerStop = false;
+                Common.ConnectErr = true;
+                File.Delete(scanner);
+                File.Delete(file);
+            }
+        }
+
+        private static void Press(Form form, string handler)
+        {
+            form.GetType().GetMethod(handler, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, new object[] { null, EventArgs.Empty });
+        }
+
+        private static bool Visible(Form form, string panel)
+        {
+            return ((Control)form.GetType().GetField(panel, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form)).Visible;
+        }
+
+        private static string Ini(string file, string key)
+        {
+            var sb = new StringBuilder(256);
+            Win32Ini.GetString("Config", key, "", sb, 256, file);
+            return sb.ToString();
+        }
+
+        /// <summary>Closes every other form (a message the handler showed) after ms, and stops itself.</summary>
+        private static Timer CloseDialogsAfter(Form form, int ms)
+        {
+            Timer timer = new Timer { Interval = ms };
+            timer.Tick += (s, e) =>
+            {
+                timer.Stop();
+                foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f != form).ToArray()) f.Close();
+            };
+            timer.Start();
+            return timer;
+        }
+
+        /// <summary>Ends the ConnectionWizard this process started (found by parent id in /proc).</summary>
+        private static void KillWizard()
+        {
+            string self = Process.GetCurrentProcess().Id.ToString();
+            foreach (string dir in Directory.GetDirectories("/proc"))
+            {
+                int pid;
+                if (!int.TryParse(Path.GetFileName(dir), out pid)) continue;
+                try
+                {
+                    string stat = File.ReadAllText(Path.Combine(dir, "stat"));
+                    string[] fields = stat.Substring(stat.LastIndexOf(')') + 2).Split(' ');
+                    if (fields[1] == self && File.ReadAllText(Path.Combine(dir, "cmdline")).Contains("ConnectionWizard.exe"))
+                    {
+                        Process.GetProcessById(pid).Kill();
+                    }
+                }
+                catch (IOException) { }
+                catch (ArgumentException) { }
+            }
+        }
+    }
+}
