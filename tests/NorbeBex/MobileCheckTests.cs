@@ -18,12 +18,16 @@ namespace Tests.NorbeBexTests
     /// </summary>
     public class MobileCheckTests
     {
-        [Fact]
-        public void DirectConnectionCheckWritesPriviTroIniAndTheWizardOpensOnTheScannerNetworkPage()
+        // Yes (Next): through an access point; the scanner joins its profile's network, so its address answers the
+        // ping and the wizard starts on the computer page. No (Cancel): directly to the scanner's own access point,
+        // whose name and key the wizard shows.
+        [Theory]
+        [InlineData("btn_pnl37_Next_Click", "[Profiles]\nCount=1\n[Profile1]\nSsid=Network-1\nSecType=WPA2\nEncType=AES\nSecKey=password1\nIpType=1\n", "0", "PageConnectPC_WiFiAPC_iX100_1", "")]
+        [InlineData("btn_pnl37_Cancel_Click", "[Wifi]\nStartupMode=1\n[Ap]\nSsid=ScannerAP-01\nSeqKey=pass!word12\n", "1", "PageConnectPC_WiFiDRC_iX100_1", "ScannerAP-01|pass!word12")]
+        public void ConnectionCheckRunsTheWizardOnTheComputerPageOfItsMode(string answer, string state, string mode, string page, string shown)
         {
             string scanner = Path.Combine(Path.GetTempPath(), "nb-mobile-" + Guid.NewGuid().ToString("N") + ".ini");
-            // The scanner starts as its own access point; the tool reads its network name and key from it.
-            File.WriteAllText(scanner, "[Wifi]\nStartupMode=1\n[Ap]\nSsid=ScannerAP-01\nSeqKey=pass!word12\n");
+            File.WriteAllText(scanner, state);
             string file = Path.Combine(Path.GetTempPath(), "PriviTro.ini");
             Environment.SetEnvironmentVariable("NORBEBEX_SCANNER_INI", scanner);
             try
@@ -38,8 +42,7 @@ namespace Tests.NorbeBexTests
                 using (Timer guard = CloseDialogsAfter(form, 20000))
                 {
                     form.Show();
-                    // "No" on the PC check question: the direct (DRC) guide; then "Next" runs the wizard.
-                    Press(form, "btn_pnl37_Cancel_Click");
+                    Press(form, answer);
                     Assert.True(Visible(form, "pnlEasy38"));
                     Press(form, "btn_pnl38_Next_Click");
                     KillWizard();
@@ -48,14 +51,13 @@ namespace Tests.NorbeBexTests
                     Assert.True(Common.TopMenuClose);
                 }
 
-                Assert.Equal("1", Ini(file, "WifiTool_WizardMode"));
+                Assert.Equal(mode, Ini(file, "WifiTool_WizardMode"));
                 Assert.Equal("0", Ini(file, "Skip_ConnectCheckPC"));
                 using (new WizardRun.Install())
                 {
                     var run = WizardRun.Run("ConnectionWizard.exe", new[] { "/ini=" + file }, new Dictionary<string, string> { { "*", "close" } });
-                    Assert.Equal("PageConnectPC_WiFiDRC_iX100_1", run.Pages[0]);
-                    Assert.Contains("ScannerAP-01", run.Texts[0].Split('|'));
-                    Assert.Contains("pass!word12", run.Texts[0].Split('|'));
+                    Assert.Equal(page, run.Pages[0]);
+                    Assert.Empty(shown.Split(new[] { '|' }, StringSplitOptions.RemoveEmptyEntries).Except(run.Texts[0].Split('|')));
                 }
             }
             finally

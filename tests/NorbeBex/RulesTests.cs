@@ -115,6 +115,38 @@ namespace Tests.NorbeBexTests
             Assert.Equal(set, Utility.IsNetworkSet(ip, mask, gw));
         }
 
+        // Mobile settings (scanner name, password, port) and the scanner's access point (lease term and range).
+        [Theory]
+        [InlineData("name", "Scanner-01", "", true)]
+        [InlineData("name", "Scanner_01", "", false)]
+        [InlineData("name", "", "", false)]
+        [InlineData("password", "p@ss~", "", true)]
+        [InlineData("password", "p ss", "", false)]
+        [InlineData("password", "", "", false)]
+        [InlineData("repassword", "p@ss", "p@sS", false)]
+        [InlineData("repassword", "p@ss", "p@ss", true)]
+        [InlineData("port", "53220", "02.02", true)]
+        [InlineData("port", "65536", "02.02", false)]
+        [InlineData("port", "port", "02.02", false)]
+        [InlineData("port", "1", "01.01", true)]
+        [InlineData("lease", "240", "", true)]
+        [InlineData("lease", "0", "", false)]
+        [InlineData("lease", "1d", "", false)]
+        [InlineData("leaseorder", "192.168.0.9", "192.168.0.10", true)]
+        [InlineData("leaseorder", "192.168.0.10", "192.168.0.9", false)]
+        public void MobileAndAccessPointSettingChecks(string check, string value, string other, bool ok)
+        {
+            Common.ScanVer = other;
+            int number;
+            bool result = check == "name" ? Utility.IsScannerName(value)
+                : check == "password" ? Utility.IsPassword(value)
+                : check == "repassword" ? Utility.IsRePassword(value, other)
+                : check == "port" ? Utility.IsPort(value, out number)
+                : check == "lease" ? Utility.IsLeaseTerm(value, out number)
+                : Utility.CheckLeaseIpOrder(value, other);
+            Assert.Equal(ok, result);
+        }
+
         [Theory]
         [InlineData("PCWIFI", "01.01", false)]
         [InlineData("PCWIFI", "01.02", true)]
