@@ -237,6 +237,35 @@ namespace Tests.NorbeBexTests
             }
         }
 
+        // A check left before the wizard ran marks the manager's own PriviTro.ini (<manager folder>\SsWifiTool) so
+        // that the wizard the manager starts with a bare /ini only starts the manager and shows no page.
+        [Fact]
+        public void SkippedWizardIsMarkedInTheManagersPriviTroIni()
+        {
+            const string appPaths = @"SOFTWARE\Microsoft\Windows\CurrentVersion\App Paths\RenriLorMon.exe";
+            using (var install = new Tests.RenriLor.WizardRun.Install())
+            using (var key = Microsoft.Win32.Registry.LocalMachine.CreateSubKey(appPaths))
+            {
+                object saved = key.GetValue("");
+                try
+                {
+                    key.SetValue("", System.IO.Path.Combine(install.Folder, "RenriLorMon.exe"));
+                    System.IO.Directory.CreateDirectory(System.IO.Path.Combine(install.Folder, "SsWifiTool"));
+
+                    Utility.SetConnectionWizardSkip();
+
+                    Assert.Equal("1", Ini(System.IO.Path.Combine(install.Folder, "SsWifiTool", "PriviTro.ini"), "Skip_SSWizard"));
+                    var run = Tests.RenriLor.WizardRun.Run("ConnectionWizard.exe", new[] { "/ini" }, new System.Collections.Generic.Dictionary<string, string>());
+                    Assert.Empty(run.Pages);
+                    Assert.True(install.ManagerRunning);
+                }
+                finally
+                {
+                    if (saved != null) key.SetValue("", saved); else key.DeleteValue("", false);
+                }
+            }
+        }
+
         // USB/LAN errors of the driver become the tool's message numbers.
         [Theory]
         [InlineData("ConvNetErrorNo", ScannerAccess.ERR04, 0u, ScannerAccess.ERR44)]
