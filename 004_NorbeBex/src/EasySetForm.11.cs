@@ -669,7 +669,23 @@ namespace NorbeBex
 
         private void EasySetForm_FormClosing(object sender, FormClosingEventArgs e)
         {
-            switch (e.CloseReason)
+            CloseReason reason = e.CloseReason;
+            // Mono raises FormClosing (as UserClosing) inside the DialogResult setter, before the
+            // Click handler of the button that set it has run; .NET closes after it, as None.
+            if (Type.GetType("Mono.Runtime") != null && reason == CloseReason.UserClosing && DialogResult != DialogResult.None)
+            {
+                if (!resultClose)
+                {
+                    DialogResult result = DialogResult;
+                    resultClose = true;
+                    e.Cancel = true;
+                    BeginInvoke((MethodInvoker)delegate { DialogResult = result; });
+                    return;
+                }
+                resultClose = false;
+                reason = CloseReason.None;
+            }
+            switch (reason)
             {
                 // Closes driven by the system or the owner skip both the confirmation and the end
                 // processing.
@@ -687,7 +703,7 @@ namespace NorbeBex
                         pnlEasy15.Visible == true ||									// 設定ツールアプリ起動中
                         pnlEasy17.Visible == true ||									// 設定情報取得中
                         pnlEasy18.Visible == true ||									// 設定情報取得中
-                        (e.CloseReason == CloseReason.None && cancelBtn == false) ||	// キャンセルボタン以外
+                        (reason == CloseReason.None && cancelBtn == false) ||	// キャンセルボタン以外
                         wmClose == true)
                     {
                         if (NorbeBexMain.mode == NorbeBexMain.FuncMode.Wizard ||

@@ -485,6 +485,19 @@ namespace NorbeBex
         }
 
         //----------------------------------------------------------
+        // スキャンリスト：画像セルの空値(DBNull)は画像なしで表示する
+        // (Mono converts DBNull to Image and throws on paint; .NET shows the NullValue)
+        //----------------------------------------------------------
+        private void grdNetwork_CellFormatting(object sender, DataGridViewCellFormattingEventArgs e)
+        {
+            if (e.Value == DBNull.Value && grdNetwork.Columns[e.ColumnIndex] is DataGridViewImageColumn)
+            {
+                e.Value = null;
+                e.FormattingApplied = true;
+            }
+        }
+
+        //----------------------------------------------------------
         // 接続先選択画面：前へボタン処理
         //----------------------------------------------------------
         private void btn_pnl6_Prev_Click(object sender, EventArgs e)

@@ -608,6 +608,7 @@ namespace NorbeBex
             this.grdNetwork.StandardTab = true;
             this.grdNetwork.CellDoubleClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.grdNetwork_CellDoubleClick);
             this.grdNetwork.SortCompare += new System.Windows.Forms.DataGridViewSortCompareEventHandler(this.grdNetwork_SortCompare);
+            this.grdNetwork.CellFormatting += new System.Windows.Forms.DataGridViewCellFormattingEventHandler(this.grdNetwork_CellFormatting);
             // 
             // Set
             // 

@@ -53,6 +53,10 @@ namespace NorbeBex
         /// This flag becomes true only in WndProc, when WM_DESTROY arrives.
         /// </summary>
         private bool wmClose;
+        /// <summary>
+        /// A close by DialogResult put off until the Click handlers have run (Mono, FormClosing).
+        /// </summary>
+        private bool resultClose;
 
         #endregion
 
