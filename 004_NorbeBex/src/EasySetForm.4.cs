@@ -486,13 +486,16 @@ namespace NorbeBex
 
         //----------------------------------------------------------
         // スキャンリスト：画像セルの空値(DBNull)は画像なしで表示する
-        // (Mono converts DBNull to Image and throws on paint; .NET shows the NullValue)
+        // (Mono converts DBNull to Image and throws on paint, and draws a null image as a cross;
+        // .NET shows the NullValue, nothing)
         //----------------------------------------------------------
+        private static readonly Image NO_IMAGE = new Bitmap(1, 1);
+
         private void grdNetwork_CellFormatting(object sender, DataGridViewCellFormattingEventArgs e)
         {
             if (e.Value == DBNull.Value && grdNetwork.Columns[e.ColumnIndex] is DataGridViewImageColumn)
             {
-                e.Value = null;
+                e.Value = NO_IMAGE;
                 e.FormattingApplied = true;
             }
         }
