@@ -672,6 +672,7 @@ namespace NorbeBex
             CloseReason reason = e.CloseReason;
             // Mono raises FormClosing (as UserClosing) inside the DialogResult setter, before the
             // Click handler of the button that set it has run; .NET closes after it, as None.
+            // The close is put off until then (unless the handler closes first).
             if (Type.GetType("Mono.Runtime") != null && reason == CloseReason.UserClosing && DialogResult != DialogResult.None)
             {
                 if (!resultClose)
@@ -679,7 +680,7 @@ namespace NorbeBex
                     DialogResult result = DialogResult;
                     resultClose = true;
                     e.Cancel = true;
-                    BeginInvoke((MethodInvoker)delegate { DialogResult = result; });
+                    BeginInvoke((MethodInvoker)delegate { if (resultClose) DialogResult = result; });
                     return;
                 }
                 resultClose = false;
