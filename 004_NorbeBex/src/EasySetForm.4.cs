@@ -485,6 +485,22 @@ namespace NorbeBex
         }
 
         //----------------------------------------------------------
+        // スキャンリスト：画像セルの空値(DBNull)は画像なしで表示する
+        // (Mono converts DBNull to Image and throws on paint, and draws a null image as a cross;
+        // .NET shows the NullValue, nothing)
+        //----------------------------------------------------------
+        private static readonly Image NO_IMAGE = new Bitmap(1, 1);
+
+        private void grdNetwork_CellFormatting(object sender, DataGridViewCellFormattingEventArgs e)
+        {
+            if (e.Value == DBNull.Value && grdNetwork.Columns[e.ColumnIndex] is DataGridViewImageColumn)
+            {
+                e.Value = NO_IMAGE;
+                e.FormattingApplied = true;
+            }
+        }
+
+        //----------------------------------------------------------
         // 接続先選択画面：前へボタン処理
         //----------------------------------------------------------
         private void btn_pnl6_Prev_Click(object sender, EventArgs e)
