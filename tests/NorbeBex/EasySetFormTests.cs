@@ -6,7 +6,7 @@ using System.Windows.Forms;
 using NorbeBex;
 using Xunit;
 
-namespace Tests.NorbeBex
+namespace Tests.NorbeBexTests
 {
     /// <summary>
     /// The easy-setup wizard (EasySetForm) as the top menu opens it, in Normal mode, with the scanner stand-in on USB
