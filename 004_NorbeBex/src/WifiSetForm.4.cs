@@ -1406,7 +1406,7 @@ namespace NorbeBex
         {
             // ヘッダ設定
             grdProfile.Columns["Pf_Set"].HeaderText = string.Empty;
-            grdProfile.Columns["Pf_SSID"].HeaderText = Resources.IDS_DISTINATION;
+            grdProfile.Columns["Pf_Ssid"].HeaderText = Resources.IDS_DISTINATION;
             grdProfile.Columns["Diag"].HeaderText = string.Empty;
             grdProfile.Columns["Detail"].HeaderText = string.Empty;
             grdProfile.Columns["Delete"].HeaderText = string.Empty;
@@ -1425,7 +1425,7 @@ namespace NorbeBex
             img.DefaultCellStyle.NullValue = null;
 
             // スキャナ名ヘッダーの折り返し禁止
-            this.grdProfile.Columns["Pf_SSID"].HeaderCell.Style.WrapMode = DataGridViewTriState.False;
+            this.grdProfile.Columns["Pf_Ssid"].HeaderCell.Style.WrapMode = DataGridViewTriState.False;
 
             // アイコンボタン初期化
             DispIconButtonInit();

@@ -393,6 +393,8 @@ namespace NorbeBex
             this.pnlSub3.Visible = false;
             this.pnlSub4.Visible = false;
             this.StartPosition = FormStartPosition.CenterParent;
+            // The "other network" row holds DBNull images; Mono cannot format them, so they show empty as on Windows.
+            this.grdNetwork.CellFormatting += delegate(object s, DataGridViewCellFormattingEventArgs ev) { if (ev.Value == DBNull.Value) { ev.Value = null; ev.FormattingApplied = true; } };
             //未処理例外処理
             Application.ThreadException +=
                 new ThreadExceptionEventHandler(Application_ThreadException);
