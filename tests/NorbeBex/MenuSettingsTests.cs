@@ -339,6 +339,26 @@ namespace Tests.NorbeBex
             Assert.Equal("1", Held("Profiles", "Count"));
             Assert.Equal("Home", Held("Profile1", "Ssid"));
         }
+
+        [Fact]
+        public void DiagnosisFromTheMenuShowsEachProfile()
+        {
+            Connect("02.02", TwoProfiles.Replace("Count=2\n[AccessPoint1]", "Count=1\n[AccessPoint1]"));
+            List<string> shown = new List<string>();
+            Run(() => Call(top, "btn_Mainte4_Click"), f =>
+            {
+                if (f is DiagnosticProfileForm)
+                {
+                    foreach (string label in new[] { "lbl_Connect1", "lbl_Message1", "lbl_Connect2", "lbl_Message2" })
+                    {
+                        shown.Add(Get<Label>(f, label).Text);
+                    }
+                }
+                return Reply(f, DialogResult.OK);
+            });
+            Call(top, "USBThreadStop");
+            Assert.Equal(new[] { "Home", global::NorbeBex.Properties.Resources.IDS_MSG_D0100, "Office", global::NorbeBex.Properties.Resources.IDS_MSG_D0103 }, shown);
+        }
         #endregion
 
         #region IP settings
