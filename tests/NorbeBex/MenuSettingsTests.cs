@@ -75,16 +75,10 @@ namespace Tests.NorbeBex
             top = new WifiToolTopForm();
         }
 
+        /// <summary>What the scanner holds: a key of the stand-in's ini file, empty when absent.</summary>
         private string Held(string section, string key)
         {
-            StringBuilder sb = new StringBuilder(1024);
-            Win32IniRead(section, key, sb);
-            return sb.ToString();
-        }
-
-        private void Win32IniRead(string section, string key, StringBuilder sb)
-        {
-            sb.Length = 0;
+            string value = string.Empty;
             bool inSection = false;
             foreach (string line in File.ReadAllLines(ini))
             {
@@ -95,9 +89,10 @@ namespace Tests.NorbeBex
                 }
                 else if (inSection && l.StartsWith(key + "="))
                 {
-                    sb.Append(l.Substring(key.Length + 1));
+                    value = l.Substring(key.Length + 1);
                 }
             }
+            return value;
         }
 
         /// <summary>Runs a private method; with no arguments, a click handler gets (null, EventArgs.Empty).</summary>
@@ -265,6 +260,26 @@ namespace Tests.NorbeBex
             Assert.Equal("2", Held("Profiles", "Count"));
             Assert.Equal("Office", Held("Profile2", "Ssid"));
             Assert.Equal("officekey", Held("Profile2", "SecKey"));
+        }
+
+        [Fact]
+        public void NoSixthProfileIsAdded()
+        {
+            StringBuilder five = new StringBuilder(TwoNetworks + "[Profiles]\nCount=5\n");
+            for (int i = 1; i <= 5; i++)
+            {
+                five.Append("[Profile" + i + "]\nSsid=Net" + i + "\nSecType=WPA2\nEncType=AES\nIpType=1\n");
+            }
+            Connect("02.02", five.ToString());
+            OnProfileScreen(w =>
+            {
+                Call(w, "btn_pnl10_Add_Click");
+                Assert.True(Get<Panel>(w, "pnlEasy10").Visible);
+                Call(w, "btn_pnl10_Cancel_Click");
+                return true;
+            }, f => Reply(f, DialogResult.OK));
+            Assert.Equal(new[] { "WifiSetForm", "MessageForm" }, dialogs);
+            Assert.Equal("5", Held("Profiles", "Count"));
         }
 
         [Fact]
