@@ -10,10 +10,12 @@ if ! dotnet build Suite.sln -nologo -v quiet -clp:ErrorsOnly; then
 fi
 runner="${NUGET_PACKAGES:-$HOME/.nuget/packages}/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe"
 log=$(mktemp)
+# The tests (and the programs they start) use a Mono registry of their own, not the machine's.
+export MONO_REGISTRY_PATH=$(mktemp -d)
 xvfb-run -a mono "$runner" bin/Tests.dll -noshadow -parallel none 2>&1 | tee "$log"
 status=${PIPESTATUS[0]}
 summary=$(grep -E 'Total: [0-9]+' "$log" | tail -n 1)
-rm -f "$log"
+rm -rf "$log" "$MONO_REGISTRY_PATH"
 total=$(echo "$summary" | sed -nE 's/.*Total: ([0-9]+).*/\1/p')
 failed=$(echo "$summary" | sed -nE 's/.*Failed: ([0-9]+).*/\1/p')
 errors=$(echo "$summary" | sed -nE 's/.*Errors: ([0-9]+).*/\1/p')

@@ -7,7 +7,7 @@ using System.Windows.Forms;
 using NorbeBex;
 using Xunit;
 
-namespace Tests.NorbeBex
+namespace Tests.NorbeBexTests
 {
     /// <summary>
     /// The top menu's settings jobs (Wi-Fi/profile, IP, P2P, mobile, monitoring PC, certificates), run through the

@@ -26,12 +26,6 @@ namespace Tests.RenriLor
         {
             public readonly string Folder = Path.Combine(Path.GetTempPath(), "renrilor-" + Guid.NewGuid().ToString("N")) + Path.DirectorySeparatorChar;
 
-            static Install()
-            {
-                // Mono's registry of this test run (and of the programs it starts) is its own, not the machine's.
-                Environment.SetEnvironmentVariable("MONO_REGISTRY_PATH", Path.Combine(Path.GetTempPath(), "renrilor-registry-" + Process.GetCurrentProcess().Id));
-            }
-
             public Install(string device = "Online=1\nSSType=9\nMethod=1", string firmUp = "Connected=1\nSSType=10\nVersion=0100")
             {
                 Directory.CreateDirectory(Folder);
