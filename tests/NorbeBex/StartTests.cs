@@ -89,16 +89,19 @@ namespace Tests.NorbeBexTests
         {
             Scanner("Usb=0");
             string refused = null;
+            string[] columns = null;
             DialogResult result = DialogResult.None;
             Assert.Null(Answering(() => result = (DialogResult)Call(typeof(NorbeBexMain), "ConnectScanner"),
                 // "Connect the scanner by USB": the Wi-Fi link leads to the scanner list.
                 On<Message8Form>(f => Call(f, "lbl_WiFi_LinkClicked", null, null)),
-                On<ScannerListForm>(f => Call(f, "ClickBtnCell"), f => Grid(f).Rows.Count == 2),
+                On<ScannerListForm>(f => { columns = Grid(f).Columns.Cast<DataGridViewColumn>().Where(c => c.Visible).Select(c => c.Name).ToArray(); Call(f, "ClickBtnCell"); }, f => Grid(f).Rows.Count == 2),
                 On<PasswordInputForm>(f => Password(f, "9999")),
                 On<MessageForm>(f => { refused = Find(f, "lbl_Message").Text; Click(f, "btn_Ok"); }),
                 On<ScannerListForm>(f => Call(f, "ClickBtnCell")),
                 On<PasswordInputForm>(f => Password(f, "0000"))));
 
+            // The list shows each scanner's name and its Connect button; the rest of the row is data.
+            Assert.Equal(new[] { "Set", "SSID", "Connect" }, columns);
             Assert.False(string.IsNullOrEmpty(refused));
             Assert.Equal(DialogResult.OK, result);
             Assert.Equal((int)Common.LinkMode.Lan, Common.LinkType);
