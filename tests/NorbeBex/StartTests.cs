@@ -67,6 +67,7 @@ namespace Tests.NorbeBexTests
             Common.Tl_ScanName = Common.Tl_Pwd = Common.Tl_Mac = Common.Tl_Ip = string.Empty;
             Common.Tl_Auto = 1;
             Common.ScnTable.Rows.Clear();
+            refreshed.Clear();
             try { Directory.Delete(folder, true); } catch (IOException) { }
         }
 
@@ -94,7 +95,10 @@ namespace Tests.NorbeBexTests
             Assert.Null(Answering(() => result = (DialogResult)Call(typeof(NorbeBexMain), "ConnectScanner"),
                 // "Connect the scanner by USB": the Wi-Fi link leads to the scanner list.
                 On<Message8Form>(f => Call(f, "lbl_WiFi_LinkClicked", null, null)),
-                On<ScannerListForm>(f => { columns = Grid(f).Columns.Cast<DataGridViewColumn>().Where(c => c.Visible).Select(c => c.Name).ToArray(); Call(f, "ClickBtnCell"); }, f => Grid(f).Rows.Count == 2),
+                // Picked just after the search thread refreshed the list, as it then sleeps: the pick joins that
+                // thread, which would wait forever to refresh the list again (a race of the form's own).
+                On<ScannerListForm>(f => { columns = Grid(f).Columns.Cast<DataGridViewColumn>().Where(c => c.Visible).Select(c => c.Name).ToArray(); Call(f, "ClickBtnCell"); },
+                    f => JustRefreshed(Grid(f)) && Grid(f).Rows.Count == 2),
                 On<PasswordInputForm>(f => Password(f, "9999")),
                 On<MessageForm>(f => { refused = Find(f, "lbl_Message").Text; Click(f, "btn_Ok"); }),
                 On<ScannerListForm>(f => Call(f, "ClickBtnCell")),
@@ -326,6 +330,19 @@ namespace Tests.NorbeBexTests
         private static DataGridView Grid(Form form)
         {
             return (DataGridView)Find(form, "grdScanner");
+        }
+
+        private static readonly Dictionary<DataGridView, DateTime> refreshed = new Dictionary<DataGridView, DateTime>();
+
+        /// <summary>True within 300 ms after rows were added to the grid (watched from the first call on).</summary>
+        private static bool JustRefreshed(DataGridView grid)
+        {
+            if (!refreshed.ContainsKey(grid))
+            {
+                refreshed[grid] = DateTime.MinValue;
+                grid.RowsAdded += delegate { refreshed[grid] = DateTime.Now; };
+            }
+            return (DateTime.Now - refreshed[grid]).TotalMilliseconds < 300;
         }
 
         private static void Password(Form form, string password)
