@@ -15,7 +15,7 @@ namespace Tests.NorbeBexTests
     /// <summary>
     /// Start and connect (USB, LAN search and list, password, unicast search, change scanner), the install,
     /// update and wizard start modes with the status they leave in RenriLorMon.ini, and the top menu's Wi-Fi
-    /// mode, reset, diagnosis and information. The screens are run as Main joins them (NorbeBexMain's
+    /// mode, reset and information (the menu's diagnosis is tested with the settings screens). The screens are run as Main joins them (NorbeBexMain's
     /// ConnectScanner, RunMenu, RunSetup; the menu's handlers) against the scanner stand-in, and a timer
     /// answers the dialogs they open, as a user would.
     /// </summary>
@@ -223,22 +223,6 @@ namespace Tests.NorbeBexTests
             Assert.Equal("", Ini(ini, "Wifi", "Ssid"));
             Assert.Equal("", Ini(ini, "Mobile", "Name"));
             Assert.Equal("Scanner-0001", Common.ScanName);
-        }
-
-        [Fact]
-        public void Menu_Diagnosis_ShowsEachProfilesResult()
-        {
-            Scanner("Usb=1\n[Profiles]\nCount=2\n[Profile1]\nSsid=Network-1\nSecType=WPA2\nEncType=AES\nIpType=1\n[Profile2]\nSsid=Away\nSecType=WPA2\nEncType=AES\nIpType=1");
-            string[] shown = null;
-            Menu(On<WifiToolTopForm>(f => Call(f, "btn_Mainte4_Click", null, EventArgs.Empty)),
-                On<DiagnosticProfileForm>(f =>
-                {
-                    shown = new[] { "lbl_Connect1", "lbl_Message1", "lbl_Connect2", "lbl_Message2", "lbl_Connect3" }.Select(n => Find(f, n).Text).ToArray();
-                    Click(f, "btn_Ok");
-                }),
-                On<WifiToolTopForm>(f => Click(f, "btn_End")));
-
-            Assert.Equal(new[] { "Network-1", NorbeBex.Properties.Resources.IDS_MSG_D0100, "Away", NorbeBex.Properties.Resources.IDS_MSG_D0103, "" }, shown);
         }
 
         [Fact]
