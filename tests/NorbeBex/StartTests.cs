@@ -15,9 +15,9 @@ namespace Tests.NorbeBexTests
     /// <summary>
     /// Start and connect (USB, LAN search and list, password, unicast search, change scanner), the install,
     /// update and wizard start modes with the status they leave in RenriLorMon.ini, and the top menu's Wi-Fi
-    /// mode, reset and information (the menu's diagnosis is tested with the settings screens). The screens are run as Main joins them (NorbeBexMain's
-    /// ConnectScanner, RunMenu, RunSetup; the menu's handlers) against the scanner stand-in, and a timer
-    /// answers the dialogs they open, as a user would.
+    /// mode, reset and information (its diagnosis is tested with the settings screens). The screens run as Main
+    /// joins them (NorbeBexMain's ConnectScanner, RunMenu, RunSetup; the menu's handlers) against the scanner
+    /// stand-in, and a timer answers the dialogs they open, as a user would.
     /// </summary>
     public class StartTests : IDisposable
     {
