@@ -24,6 +24,7 @@ internal static class Program
         {
             using (RegistryKey key = Registry.LocalMachine.CreateSubKey(AppPathsKey))
             {
+                key.SetValue("", Path.Combine(folder, "RenriLorMon.exe"));
                 key.SetValue("Path", folder);
             }
             string monIni = Path.Combine(folder, "RenriLorMon.ini");
