@@ -375,36 +375,6 @@ namespace NorbeBex
         }
 
         /// <summary>
-        /// Mono closes a modal form as soon as DialogResult is set, so a button with a
-        /// DialogResult (every CancelButton) closes it before its Click handler has run; .NET
-        /// closes once the handler has returned. The close is put off until then, with the last
-        /// result set.
-        /// </summary>
-        private DialogResult monoCloseResult = DialogResult.None;
-        private bool monoCloseNow = false;
-
-        protected override void OnFormClosing(FormClosingEventArgs e)
-        {
-            if (Modal && DialogResult != DialogResult.None && !monoCloseNow && Type.GetType("Mono.Runtime") != null)
-            {
-                if (monoCloseResult == DialogResult.None)
-                {
-                    BeginInvoke((MethodInvoker)delegate
-                    {
-                        monoCloseNow = true;
-                        DialogResult = monoCloseResult;
-                        monoCloseNow = false;
-                        monoCloseResult = DialogResult.None;
-                    });
-                }
-                monoCloseResult = DialogResult;
-                e.Cancel = true;
-                return;
-            }
-            base.OnFormClosing(e);
-        }
-
-        /// <summary>
         /// 実行中スレッド処理
         /// </summary>
         protected void TrdRun()
