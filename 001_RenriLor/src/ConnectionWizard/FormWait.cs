@@ -6,7 +6,7 @@ using RenriLor.Utility;
 namespace RenriLor.ConnectionWizard
 {
 	/// <summary>
-	/// ScanSnap Managerのアイコン確認中に表示する待機ダイアログです。
+	/// スキャナ管理プログラムのアイコン確認中に表示する待機ダイアログです。
 	/// 確認が終わると呼び出し元（PageBaseのコールバック）が破棄し、ユーザーがキャンセルすると UserClosed を通知します。
 	/// </summary>
 	public class FormWait : Form

@@ -10,7 +10,7 @@ namespace RenriLor.ConnectionWizard
 	{
 		/// <summary>接続形態</summary>
 		public ConnectMode connectType;
-		/// <summary>ScanSnapの機種</summary>
+		/// <summary>スキャナの機種</summary>
 		public SSType ssType;
 		/// <summary>無線LANのネットワーク情報（DRC）</summary>
 		public NetworkManager.Network wifiNetwork;

@@ -11,7 +11,7 @@ namespace RenriLor.FirmwareUpdate
 {
     //---------------------------------------------------------------------------
     /*!
-    @brief スキャナ接続ページ（ScanSnapをコンピュータに接続して電源を入れる）
+    @brief スキャナ接続ページ（スキャナをコンピュータに接続して電源を入れる）
     */
     public class PageConnectScanner : PageBase
     {

@@ -11,7 +11,7 @@ namespace RenriLor.FirmwareUpdate
 {
     //---------------------------------------------------------------------------
     /*!
-    @brief スキャナ接続ページ iX100用（ScanSnapをコンピュータに接続して電源を入れる）
+    @brief スキャナ接続ページ iX100用（スキャナをコンピュータに接続して電源を入れる）
     */
     public class PageConnectScanner_iX100 : PageBase
     {
@@ -72,7 +72,7 @@ namespace RenriLor.FirmwareUpdate
             label_HWT3.Text = Resources.Str_PageConnectScannerHwt003;
             linkLabel_PowerOn.Text = Resources.Str_PageConnectScannerHelpLink001;
 
-            //! 記述はSCANSNAP_IX100内容
+            //! 記述はiX100の内容
             label_HWT1.Text = Resources.Str_PageConnectScannerHwt001_iX100;
             picBox.Image = Resources.Img_iX100_ConnectPC;
         }
