@@ -1,10 +1,10 @@
 using System;
 using System.IO;
 using System.Reflection;
-using System.Text;
 using System.Windows.Forms;
 using NorbeBex;
 using Xunit;
+using static Tests.NorbeBexTests.FormDriver;
 
 namespace Tests.NorbeBexTests
 {
@@ -42,40 +42,14 @@ namespace Tests.NorbeBexTests
             File.WriteAllText(ini, "[Scanner]\r\nVersion=" + version + "\r\n[AccessPoints]\r\nCount=2\r\n"
                 + "[AccessPoint1]\r\nSsid=HomeNet\r\n[AccessPoint2]\r\nSsid=OfficeNet\r\nLevel=2\r\n");
             Environment.SetEnvironmentVariable("NORBEBEX_SCANNER_INI", ini);
-            if (Common.ApTable.Columns.Count == 0) Utility.initApTable();
-            if (Common.ScnTable.Columns.Count == 0) Utility.initScnTable();
-            if (Common.CaTable.Columns.Count == 0) Utility.initCaTable();
-            if (Common.ClTable.Columns.Count == 0) Utility.initClTable();
-            if (Common.PfTable.Columns.Count == 0) Utility.initPfTable();
-            if (Common.DgTable.Columns.Count == 0) Utility.initDgTable();
+            MakeTables();
             typeof(CommonForm).GetField("BtnClk", ANY).SetValue(null, false);
-            Assert.Equal(0, ScannerAccess.Scn_Possession_ConfigFile());
-            Common.ConnectErr = false;
-            ScannerAccess.Scn_FunctionalVersion();
-            Utility.SetModelTypeUsb();
-            Assert.Equal(0, ScannerAccess.Scn_Device_Info());
+            TakeUsb();
         }
 
         private string Scanner(string section, string key)
         {
-            StringBuilder sb = new StringBuilder(256);
-            Win32Ini.GetString(section, key, "", sb, sb.Capacity, ini);
-            return sb.ToString();
-        }
-
-        private static T Get<T>(Form form, string name)
-        {
-            return (T)form.GetType().GetField(name, ANY).GetValue(form);
-        }
-
-        private static void Click(Form form, string button)
-        {
-            Get<Button>(form, button).PerformClick();
-        }
-
-        private static bool Shows(Form form, string panel)
-        {
-            return Get<Control>(form, panel).Visible;
+            return Ini(ini, section, key);
         }
 
         /// <summary>

@@ -6,6 +6,7 @@ using System.Text;
 using System.Windows.Forms;
 using NorbeBex;
 using Xunit;
+using static Tests.NorbeBexTests.FormDriver;
 
 namespace Tests.NorbeBexTests
 {
@@ -57,21 +58,9 @@ namespace Tests.NorbeBexTests
         private void Connect(string version, string extra = "")
         {
             // Main's table set-up, once per process (a second run throws).
-            if (Common.ApTable.Columns.Count == 0)
-            {
-                Utility.initApTable();
-                Utility.initScnTable();
-                Utility.initCaTable();
-                Utility.initClTable();
-                Utility.initPfTable();
-                Utility.initDgTable();
-            }
+            MakeTables();
             File.WriteAllText(ini, "[Scanner]\nVersion=" + version + "\nUsb=1\n" + extra);
-            Assert.Equal(0, ScannerAccess.Scn_Possession_ConfigFile());
-            Common.ConnectErr = false;
-            ScannerAccess.Scn_FunctionalVersion();
-            Utility.SetModelTypeUsb();
-            Assert.Equal(0, ScannerAccess.Scn_Device_Info());
+            TakeUsb();
             top = new WifiToolTopForm();
         }
 
@@ -93,43 +82,6 @@ namespace Tests.NorbeBexTests
                 }
             }
             return value;
-        }
-
-        /// <summary>Runs a private method; with no arguments, a click handler gets (null, EventArgs.Empty).</summary>
-        private static object Call(object target, string method, params object[] args)
-        {
-            for (Type type = target.GetType(); type != null; type = type.BaseType)
-            {
-                foreach (MethodInfo m in type.GetMethods(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.DeclaredOnly))
-                {
-                    int count = m.GetParameters().Length;
-                    if (m.Name != method || (count != args.Length && !(args.Length == 0 && count == 2)))
-                    {
-                        continue;
-                    }
-                    try
-                    {
-                        return m.Invoke(target, count == args.Length ? args : new object[] { null, EventArgs.Empty });
-                    }
-                    catch (TargetInvocationException ex)
-                    {
-                        System.Runtime.ExceptionServices.ExceptionDispatchInfo.Capture(ex.InnerException).Throw();
-                        throw;
-                    }
-                }
-            }
-            throw new MissingMethodException(target.GetType().Name, method);
-        }
-
-        private static T Get<T>(object target, string field)
-        {
-            Type type = target.GetType();
-            FieldInfo f = null;
-            for (; f == null && type != null; type = type.BaseType)
-            {
-                f = type.GetField(field, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.DeclaredOnly);
-            }
-            return (T)f.GetValue(target);
         }
 
         /// <summary>Mono's flag that a form has finished loading and been shown.</summary>

@@ -3,12 +3,11 @@ using System.Collections.Generic;
 using System.Diagnostics;
 using System.IO;
 using System.Linq;
-using System.Reflection;
-using System.Text;
 using System.Windows.Forms;
 using NorbeBex;
 using Tests.RenriLor;
 using Xunit;
+using static Tests.NorbeBexTests.FormDriver;
 
 namespace Tests.NorbeBexTests
 {
@@ -32,27 +31,23 @@ namespace Tests.NorbeBexTests
             Environment.SetEnvironmentVariable("NORBEBEX_SCANNER_INI", scanner);
             try
             {
-                Assert.Equal(0, ScannerAccess.Scn_Possession_ConfigFile());
-                ScannerAccess.Scn_FunctionalVersion();
-                Utility.SetModelTypeUsb();
-                Assert.Equal(0, ScannerAccess.Scn_Device_Info());
-                Common.ConnectErr = false;
+                TakeUsb();
 
                 using (MobileCheckForm form = new MobileCheckForm())
                 using (Timer guard = CloseDialogsAfter(form, 20000))
                 {
                     form.Show();
-                    Press(form, answer);
-                    Assert.True(Visible(form, "pnlEasy38"));
-                    Press(form, "btn_pnl38_Next_Click");
+                    Call(form, answer);
+                    Assert.True(Shows(form, "pnlEasy38"));
+                    Call(form, "btn_pnl38_Next_Click");
                     KillWizard();
                     Assert.True(guard.Enabled, "a dialog was left open");
                     Assert.Equal(DialogResult.OK, form.DialogResult);
                     Assert.True(Common.TopMenuClose);
                 }
 
-                Assert.Equal(mode, Ini(file, "WifiTool_WizardMode"));
-                Assert.Equal("0", Ini(file, "Skip_ConnectCheckPC"));
+                Assert.Equal(mode, Ini(file, "Config", "WifiTool_WizardMode"));
+                Assert.Equal("0", Ini(file, "Config", "Skip_ConnectCheckPC"));
                 using (new WizardRun.Install())
                 {
                     var run = WizardRun.Run("ConnectionWizard.exe", new[] { "/ini=" + file }, new Dictionary<string, string> { { "*", "close" } });
@@ -69,23 +64,6 @@ namespace Tests.NorbeBexTests
                 File.Delete(scanner);
                 File.Delete(file);
             }
-        }
-
-        private static void Press(Form form, string handler)
-        {
-            form.GetType().GetMethod(handler, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, new object[] { null, EventArgs.Empty });
-        }
-
-        private static bool Visible(Form form, string panel)
-        {
-            return ((Control)form.GetType().GetField(panel, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form)).Visible;
-        }
-
-        private static string Ini(string file, string key)
-        {
-            var sb = new StringBuilder(256);
-            Win32Ini.GetString("Config", key, "", sb, 256, file);
-            return sb.ToString();
         }
 
         /// <summary>Closes every other form (a message the handler showed) after ms, and stops itself.</summary>

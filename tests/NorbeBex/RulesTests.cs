@@ -1,9 +1,8 @@
 using System;
 using System.Linq;
-using System.Reflection;
-using System.Text;
 using NorbeBex;
 using Xunit;
+using static Tests.NorbeBexTests.FormDriver;
 
 namespace Tests.NorbeBexTests
 {
@@ -217,17 +216,17 @@ namespace Tests.NorbeBexTests
             string file = Utility.SetConnectionWizardFile(mode, skipPc, skipMobile, skipDrc);
             try
             {
-                Assert.Equal(((int)global::RenriLor.SSType.iX100).ToString(), Ini(file, "SSType"));
-                Assert.Equal(mode.ToString(), Ini(file, "WifiTool_WizardMode"));
-                Assert.Equal(skipPc.ToString(), Ini(file, "Skip_ConnectCheckPC"));
-                Assert.Equal(skipMobile.ToString(), Ini(file, "Skip_ConnectCheckMobile"));
-                Assert.Equal(skipDrc.ToString(), Ini(file, "Skip_DRCEducation"));
-                Assert.Equal(mode == 1 ? "Scanner AP" : null, Ini(file, "ScanSnap_NetworkName", null));
-                Assert.Equal(mode == 1, Ini(file, "ScanSnap_SecurityKey", null) != null);
+                Assert.Equal(((int)global::RenriLor.SSType.iX100).ToString(), Ini(file, "Config", "SSType"));
+                Assert.Equal(mode.ToString(), Ini(file, "Config", "WifiTool_WizardMode"));
+                Assert.Equal(skipPc.ToString(), Ini(file, "Config", "Skip_ConnectCheckPC"));
+                Assert.Equal(skipMobile.ToString(), Ini(file, "Config", "Skip_ConnectCheckMobile"));
+                Assert.Equal(skipDrc.ToString(), Ini(file, "Config", "Skip_DRCEducation"));
+                Assert.Equal(mode == 1 ? "Scanner AP" : null, Ini(file, "Config", "ScanSnap_NetworkName", null));
+                Assert.Equal(mode == 1, Ini(file, "Config", "ScanSnap_SecurityKey", null) != null);
                 if (mode == 1)
                 {
                     var network = new global::RenriLor.Utility.NetworkManager();
-                    network.NetworkSecurityKey = Ini(file, "ScanSnap_SecurityKey");
+                    network.NetworkSecurityKey = Ini(file, "Config", "ScanSnap_SecurityKey");
                     Assert.Equal(Common.Ap_SeqKey, network.NetworkSecurityKey);
                 }
             }
@@ -254,7 +253,7 @@ namespace Tests.NorbeBexTests
 
                     Utility.SetConnectionWizardSkip();
 
-                    Assert.Equal("1", Ini(System.IO.Path.Combine(install.Folder, "SsWifiTool", "PriviTro.ini"), "Skip_SSWizard"));
+                    Assert.Equal("1", Ini(System.IO.Path.Combine(install.Folder, "SsWifiTool", "PriviTro.ini"), "Config", "Skip_SSWizard"));
                     var run = Tests.RenriLor.WizardRun.Run("ConnectionWizard.exe", new[] { "/ini" }, new System.Collections.Generic.Dictionary<string, string>());
                     Assert.Empty(run.Pages);
                     Assert.True(install.ManagerRunning);
@@ -286,8 +285,7 @@ namespace Tests.NorbeBexTests
         [InlineData("ConvNetErrorNoEx", ScannerAccess.ERR04, 0u, ScannerAccess.ERR44)]
         public void NetErrorsAreMapped(string method, int err, uint detail, int mapped)
         {
-            MethodInfo m = typeof(ScannerAccess).GetMethod(method, BindingFlags.Static | BindingFlags.NonPublic);
-            Assert.Equal(mapped, (int)m.Invoke(null, new object[] { err, detail }));
+            Assert.Equal(mapped, (int)Call(typeof(ScannerAccess), method, err, detail));
         }
 
         // The access point reply (demo list 1: four networks, the last MYACCESSPOINT/OPEN/NONE) becomes the
@@ -313,13 +311,6 @@ namespace Tests.NorbeBexTests
             Assert.Equal(Enumerable.Range(0, rows).Where(i => i == marked), Enumerable.Range(0, rows).Where(i => table[i]["Set"] != DBNull.Value));
             Assert.Equal(ssid == "HOME" ? "HOME" : "MYACCESSPOINT", table[rows - 2]["SSID"]);
             Assert.Equal(NorbeBex.Properties.Resources.IDS_OTHER_NW, table[rows - 1]["SSID"]);
-        }
-
-        private static string Ini(string file, string key, string def = "")
-        {
-            var sb = new StringBuilder(1024);
-            Win32Ini.GetString("Config", key, "\u0001", sb, 1024, file);
-            return sb.ToString() == "\u0001" ? def : sb.ToString();
         }
     }
 }

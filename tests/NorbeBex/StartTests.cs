@@ -4,11 +4,11 @@ using System.Diagnostics;
 using System.IO;
 using System.Linq;
 using System.Reflection;
-using System.Text;
 using System.Windows.Forms;
 using Microsoft.Win32;
 using NorbeBex;
 using Xunit;
+using static Tests.NorbeBexTests.FormDriver;
 
 namespace Tests.NorbeBexTests
 {
@@ -37,12 +37,7 @@ namespace Tests.NorbeBexTests
                 key.SetValue("", Path.Combine(folder, "RenriLorMon.exe"));
             }
             // Main makes the shared tables once.
-            if (Common.ApTable.Columns.Count == 0) Utility.initApTable();
-            if (Common.ScnTable.Columns.Count == 0) Utility.initScnTable();
-            if (Common.CaTable.Columns.Count == 0) Utility.initCaTable();
-            if (Common.ClTable.Columns.Count == 0) Utility.initClTable();
-            if (Common.PfTable.Columns.Count == 0) Utility.initPfTable();
-            if (Common.DgTable.Columns.Count == 0) Utility.initDgTable();
+            MakeTables();
             ScannerAccess.TIMEOUT_WIFI1 = 2;
             // As Main starts: no scanner read yet (the wizard's first screen depends on its functions).
             Common.ScanVer = string.Empty;
@@ -271,44 +266,16 @@ namespace Tests.NorbeBexTests
         /// <summary>The menu as RunMenu opens it after taking the USB scanner, with the steps answering it.</summary>
         private static void Menu(params Step[] steps)
         {
-            Assert.Equal(0, ScannerAccess.Scn_Possession_ConfigFile());
-            ScannerAccess.Scn_FunctionalVersion();
-            Utility.SetModelTypeUsb();
-            Assert.Equal(0, ScannerAccess.Scn_Device_Info());
-            Common.ConnectErr = false;
+            TakeUsb();
             using (WifiToolTopForm menu = new WifiToolTopForm())
             {
                 Assert.Null(Answering(() => menu.ShowDialog(), steps));
             }
         }
 
-        private static string Ini(string file, string section, string key)
-        {
-            var sb = new StringBuilder(256);
-            Win32Ini.GetString(section, key, "", sb, 256, file);
-            return sb.ToString();
-        }
-
-        private static object Call(object target, string name, params object[] args)
-        {
-            Type type = target as Type ?? target.GetType();
-            MethodInfo method = null;
-            for (Type t = type; method == null && t != null; t = t.BaseType)
-            {
-                method = t.GetMethods(BindingFlags.Instance | BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly)
-                    .FirstOrDefault(m => m.Name == name && m.GetParameters().Length == args.Length);
-            }
-            return method.Invoke(target is Type ? null : target, args);
-        }
-
         private static Control Find(Form form, string name)
         {
             return form.Controls.Find(name, true).Single();
-        }
-
-        private static void Click(Form form, string button)
-        {
-            ((Button)Find(form, button)).PerformClick();
         }
 
         private static DataGridView Grid(Form form)
