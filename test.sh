@@ -12,8 +12,10 @@ runner="${NUGET_PACKAGES:-$HOME/.nuget/packages}/xunit.runner.console/2.9.3/tool
 log=$(mktemp)
 # The tests (and the programs they start) use a Mono registry of their own, not the machine's.
 export MONO_REGISTRY_PATH=$(mktemp -d)
-xvfb-run -a mono "$runner" bin/Tests.dll -noshadow -parallel none 2>&1 | tee "$log"
-status=${PIPESTATUS[0]}
+# Output goes to a file, not a pipe: a program a test started and left running cannot hold the run open.
+xvfb-run -a mono "$runner" bin/Tests.dll -noshadow -parallel none > "$log" 2>&1
+status=$?
+cat "$log"
 summary=$(grep -E 'Total: [0-9]+' "$log" | tail -n 1)
 rm -rf "$log" "$MONO_REGISTRY_PATH"
 total=$(echo "$summary" | sed -nE 's/.*Total: ([0-9]+).*/\1/p')

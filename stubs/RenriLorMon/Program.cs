@@ -61,7 +61,8 @@ internal static class Program
         File.WriteAllText(pidFile, Process.GetCurrentProcess().Id.ToString());
         try
         {
-            while (!File.Exists(closeFile))
+            // Runs until closed; its "window" also ends when its pid file (or its folder) is removed.
+            while (!File.Exists(closeFile) && File.Exists(pidFile))
             {
                 Thread.Sleep(100);
             }
