@@ -182,36 +182,15 @@ namespace NorbeBex
         /// <param name="pnl">表示中の画面</param>
         private void ToScreen25(Control pnl)
         {
-            Image img = Utility.GetWifiPcImage(wifiPc, guideMode);
-
-            this.AcceptButton = null;
             // Screen 25 is for a scanner with no PC registered yet (wifiPc NotSet); screen 27 is
             // for one that already has this PC or another one.
             if (wifiPc == (int)WifiPc.NotSet)
             {
-                this.AcceptButton = btn_pnl25_Next;
-                this.CancelButton = null;
-                btn_pnl25_Next.Select();
-                if (img != null)
-                {
-                    pic_pnl25_Guide1.Image = img;
-                }
-                helpId = "";
-                DoEvents();
-                this.pnlEasy25.Visible = true;
+                ShowPcScreen(pnlEasy25, btn_pnl25_Next, pic_pnl25_Guide1);
             }
             else
             {
-                this.AcceptButton = btn_pnl27_Next;
-                this.CancelButton = null;
-                btn_pnl27_Next.Select();
-                if (img != null)
-                {
-                    pic_pnl27_Guide1.Image = img;
-                }
-                helpId = "";
-                DoEvents();
-                this.pnlEasy27.Visible = true;
+                ShowPcScreen(pnlEasy27, btn_pnl27_Next, pic_pnl27_Guide1);
             }
             pnl.Visible = false;
         }
@@ -222,37 +201,39 @@ namespace NorbeBex
         /// <param name="pnl">表示中の画面</param>
         private void ToScreen26(Control pnl)
         {
-            Image img = Utility.GetWifiPcImage(wifiPc, guideMode);
-
-            this.AcceptButton = null;
             // As for screen 25: 26 when no PC is registered on the scanner, 28 otherwise.
             if (wifiPc == (int)WifiPc.NotSet)
             {
-                this.AcceptButton = btn_pnl26_Next;
-                this.CancelButton = null;
-                btn_pnl26_Next.Select();
-                if (img != null)
-                {
-                    pic_pnl26_Guide1.Image = img;
-                }
-                helpId = "";
-                DoEvents();
-                this.pnlEasy26.Visible = true;
+                ShowPcScreen(pnlEasy26, btn_pnl26_Next, pic_pnl26_Guide1);
             }
             else
             {
-                this.AcceptButton = btn_pnl28_Next;
-                this.CancelButton = null;
-                btn_pnl28_Next.Select();
-                if (img != null)
-                {
-                    pic_pnl28_Guide1.Image = img;
-                }
-                helpId = "";
-                DoEvents();
-                this.pnlEasy28.Visible = true;
+                ShowPcScreen(pnlEasy28, btn_pnl28_Next, pic_pnl28_Guide1);
             }
             pnl.Visible = false;
+        }
+
+        /// <summary>
+        /// 画面25～28を、設定PCの状態に合った案内画像で表示する
+        /// </summary>
+        /// <param name="screen">表示する画面</param>
+        /// <param name="next">画面の次へボタン</param>
+        /// <param name="guide">画面の案内画像</param>
+        private void ShowPcScreen(Panel screen, Button next, PictureBox guide)
+        {
+            Image img = Utility.GetWifiPcImage(wifiPc, guideMode);
+
+            this.AcceptButton = null;
+            this.AcceptButton = next;
+            this.CancelButton = null;
+            next.Select();
+            if (img != null)
+            {
+                guide.Image = img;
+            }
+            helpId = "";
+            DoEvents();
+            screen.Visible = true;
         }
 
         /// <summary>
