@@ -23,11 +23,11 @@ namespace RenriLor.FirmwareUpdate
         private System.ComponentModel.IContainer components;
         private Label label_HWT_Title;
         private Label label1;
-        private Label label_HWT1;
+        protected Label label_HWT1;
         private Label label2;
         private Label label_HWT2;
         private Label label_HWT3;
-        private PictureBox picBox;
+        protected PictureBox picBox;
         private LinkLabel linkLabel_PowerOn;
 
         #endregion メンバ定義
