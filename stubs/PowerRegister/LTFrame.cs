@@ -2,10 +2,13 @@
 // the page's script call the JS manager's public webview_* methods. Mono's WebBrowser renders nothing and runs no
 // script, so this frame stands in for the page: it keeps the HTML it is given, creates the JS manager with
 // (frame, browser, bridge) and shows each webview_* method as a button, with a text box for the call's JSON
-// argument and a label with the value returned, as the bridge hands it to the page.
+// argument and a label with the value returned, as the bridge hands it to the page. One more button is the page's
+// request to start a downloaded updater, which the frame hands to the program's AviataJsUpdater.LaunchUpdaterFile.
 using System;
+using System.Collections.Generic;
 using System.Drawing;
 using System.Reflection;
+using System.Web.Script.Serialization;
 using System.Windows.Forms;
 
 namespace PowerRegister {
@@ -30,17 +33,23 @@ namespace PowerRegister {
             foreach (MethodInfo method in jsManagerType.GetMethods(BindingFlags.Public | BindingFlags.Instance)) {
                 if (!method.Name.StartsWith("webview_"))
                     continue;
-                AddCall(method, y);
+                AddCall(method, this.JsManager, y);
                 y += 50;
             }
-            this.ClientSize = new Size(620, y + 8);
+            AddCall(typeof(LTFrame).GetMethod("webview_launchupdater", BindingFlags.NonPublic | BindingFlags.Instance), this, y);
+            this.ClientSize = new Size(620, y + 58);
         }
 
         public string Html { get; private set; }
 
         public LTJsManager JsManager { get; private set; }
 
-        void AddCall(MethodInfo method, int y) {
+        // The page's request to start a downloaded updater: its JSON fields (the "filename" entry) go to the program
+        bool webview_launchupdater(string request) {
+            return AviataJsUpdater.LaunchUpdaterFile(new JavaScriptSerializer().Deserialize<Dictionary<string, string>>(request));
+        }
+
+        void AddCall(MethodInfo method, object target, int y) {
             Button button = new Button();
             button.Text = method.Name.Substring("webview_".Length);
             button.SetBounds(8, y, 188, 26);
@@ -52,7 +61,7 @@ namespace PowerRegister {
             button.Click += delegate {
                 object[] args = method.GetParameters().Length > 0 ? new object[] { argument.Text } : null;
                 try {
-                    result.Text = this.bridge.ToPage(method.Invoke(this.JsManager, args));
+                    result.Text = this.bridge.ToPage(method.Invoke(target, args));
                 }
                 catch (TargetInvocationException ex) {
                     result.Text = "error: " + ex.InnerException.Message;
