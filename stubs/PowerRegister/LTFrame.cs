@@ -58,6 +58,16 @@ namespace PowerRegister {
             argument.Visible = method.GetParameters().Length > 0;
             Label result = new Label();
             result.SetBounds(204, y + 28, 408, 18);
+            // The whole value shows: the label takes the height of its wrapped text; what lies below moves with it
+            result.TextChanged += delegate {
+                int grow = Math.Max(18, result.GetPreferredSize(new Size(408, 0)).Height) - result.Height;
+                foreach (Control control in this.Controls) {
+                    if (control.Top > result.Top)
+                        control.Top += grow;
+                }
+                result.Height += grow;
+                this.ClientSize += new Size(0, grow);
+            };
             button.Click += delegate {
                 object[] args = method.GetParameters().Length > 0 ? new object[] { argument.Text } : null;
                 try {
