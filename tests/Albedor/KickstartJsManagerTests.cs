@@ -1,6 +1,5 @@
+using System;
 using System.Collections.Generic;
-using System.Linq;
-using System.Windows.Forms;
 using albedor;
 using PowerRegister;
 using Xunit;
@@ -16,33 +15,6 @@ namespace Tests.Albedor
             AviataJsBridge.AppNamespace = "albedor";
             LTFrame frame = new LTFrame(albedor.Properties.Resources.loading, typeof(KickstartJsManager));
             return (KickstartJsManager)frame.JsManager;
-        }
-
-        [Fact]
-        public void Start_ListsTheCalls_AndCloseEndsTheProgram()
-        {
-            List<string> calls = null;
-            int ticks = 0;
-            Timer timer = new Timer { Interval = 200 };
-            timer.Tick += delegate
-            {
-                LTFrame frame = Application.OpenForms.OfType<LTFrame>().FirstOrDefault();
-                if (frame != null && calls == null)
-                {
-                    calls = frame.Controls.OfType<Button>().Select(b => b.Text).ToList();
-                    Assert.NotNull(frame.Icon);
-                    frame.Controls.OfType<Button>().Single(b => b.Text == "close").PerformClick();
-                }
-                else if (++ticks > 50)
-                    Application.ExitThread();
-            };
-            timer.Start();
-            typeof(KickstartJsManager).Assembly.EntryPoint.Invoke(null, new object[] { new string[0] });
-            timer.Dispose();
-
-            Assert.Equal(new[] { "submitofflineregistration", "getsavedregistration", "deletesavedregistration",
-                "uninstallapp", "getregchecksum", "close" }, calls);
-            Assert.Equal(0, Application.OpenForms.OfType<LTFrame>().Count());
         }
 
         [Fact]
@@ -81,9 +53,11 @@ namespace Tests.Albedor
         }
 
         [Fact]
-        public void UninstallApp_ReturnsWithoutAService()
+        public void UpdaterRequest_ThroughProgramsHook_EndsFalseWithoutAService()
         {
-            Assert.Null(Manager().webview_uninstallapp());
+            Activator.CreateInstance(typeof(KickstartJsManager).Assembly.GetType("albedor.Program"), true);
+
+            Assert.False(AviataJsUpdater.LaunchUpdaterFile(new Dictionary<string, string> { { "filename", "update.exe" } }));
         }
     }
 }

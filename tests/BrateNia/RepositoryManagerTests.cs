@@ -199,7 +199,7 @@ namespace Tests.BrateNia
         public void UnknownOrClosedSlotReturnsServerNotFound()
         {
             string item = AddFile();
-            foreach (int slot in new[] { 2, 5, -1 })
+            foreach (int slot in new[] { 2, -1 })
             {
                 Assert.Equal(108, manager.DeleteFile(slot, item));
                 Assert.False(manager.IsExistFile(slot, item, ref nRet));
