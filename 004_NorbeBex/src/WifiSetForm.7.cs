@@ -1036,8 +1036,8 @@ namespace NorbeBex
             // 
             this.tblpnl_pnl6.BackColor = System.Drawing.Color.Transparent;
             resources.ApplyResources(this.tblpnl_pnl6, "tblpnl_pnl6");
-            this.tblpnl_pnl6.Controls.Add(this.rdo_pnl6_Wps, 0, 4);
-            this.tblpnl_pnl6.Controls.Add(this.rdo_pnl6_Network, 0, 1);
+            this.tblpnl_pnl6.Controls.Add(this.rdo_pnl6_Wps, 3, 4);
+            this.tblpnl_pnl6.Controls.Add(this.rdo_pnl6_Network, 0, 4);
             this.tblpnl_pnl6.Controls.Add(this.lbl_pnl6_Title, 0, 0);
             this.tblpnl_pnl6.Controls.Add(this.lnk_pnl6_MacAddress, 1, 6);
             this.tblpnl_pnl6.Controls.Add(this.pic_pnl6_MacAddress, 0, 6);

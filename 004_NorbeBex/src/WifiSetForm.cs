@@ -393,8 +393,10 @@ namespace NorbeBex
             this.pnlSub3.Visible = false;
             this.pnlSub4.Visible = false;
             this.StartPosition = FormStartPosition.CenterParent;
-            // The "other network" row holds DBNull images; Mono cannot format them, so they show empty as on Windows.
-            this.grdNetwork.CellFormatting += delegate(object s, DataGridViewCellFormattingEventArgs ev) { if (ev.Value == DBNull.Value) { ev.Value = null; ev.FormattingApplied = true; } };
+            // The "other network" row and rows without a mark hold DBNull images; Mono cannot format them and draws a
+            // missing-image cross for a null one, so they get an empty picture and show empty as on Windows.
+            System.Drawing.Bitmap noImage = new System.Drawing.Bitmap(1, 1);
+            this.grdNetwork.CellFormatting += delegate(object s, DataGridViewCellFormattingEventArgs ev) { if (ev.Value == DBNull.Value) { ev.Value = noImage; ev.FormattingApplied = true; } };
             //未処理例外処理
             Application.ThreadException +=
                 new ThreadExceptionEventHandler(Application_ThreadException);
