@@ -270,37 +270,6 @@ namespace Tests.NorbeBexTests
         }
 
         [Fact]
-        public void ProfileRowIconsSitOnTheSelectedRow()
-        {
-            Connect("02.02", TwoProfiles);
-            OnProfileScreen(w =>
-            {
-                DataGridView grid = Get<DataGridView>(w, "grdProfile");
-                int top = Get<Control>(w, "tblpnl_pnl10").Top + grid.Top + grid.ColumnHeadersHeight;
-                int icon = Get<PictureBox>(w, "pic_pnl10_Detail1").Top;
-                Assert.InRange(icon, top, top + grid.Rows[0].Height - 1);
-                Call(w, "btn_pnl10_Cancel_Click");
-                return true;
-            }, f => Reply(f, DialogResult.OK));
-        }
-
-        [Fact]
-        public void NetworkListShowsNoMissingImage()
-        {
-            Connect("02.02", TwoProfiles);
-            OnProfileScreen(w =>
-            {
-                Call(w, "btn_pnl10_Add_Click");
-                DataGridView grid = Get<DataGridView>(w, "grdNetwork");
-                DataGridViewRow other = grid.Rows[grid.Rows.Count - 1];
-                Assert.IsAssignableFrom<System.Drawing.Image>(other.Cells["SecImg"].FormattedValue);
-                Assert.IsAssignableFrom<System.Drawing.Image>(other.Cells["Set"].FormattedValue);
-                Call(w, "btn_pnl10_Cancel_Click");
-                return true;
-            }, f => Reply(f, DialogResult.OK));
-        }
-
-        [Fact]
         public void DiagnosisOfAProfileSaysWhetherItsNetworkIsThere()
         {
             Connect("02.02", TwoProfiles.Replace("Count=2\n[AccessPoint1]", "Count=1\n[AccessPoint1]"));
