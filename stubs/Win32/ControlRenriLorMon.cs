@@ -5,8 +5,9 @@
 //   RenriLorMon.pid           written while the manager runs: its "window" (the handle is its process id)
 //   RenriLorMon.close         written by PostMessage(WM_CLOSE); the manager then exits
 //   RenriLorMonStandIn.ini    [Device] Online=1|0, SSType=<n>, Method=<1 USB, 2 Wi-Fi, 3 mobile, 4/5 other PC>
-// The device-online event is signalled while the manager runs and the device is online; the wizard-share
-// event and the recognized-scanner mapping exist while the manager runs.
+// The device-online event and the wizard-share event (which the manager signals once it has recognized a
+// scanner) are signalled while the manager runs and the device is online; the recognized-scanner mapping
+// exists while the manager runs.
 using System;
 using System.Diagnostics;
 using System.IO;
@@ -86,7 +87,7 @@ namespace RenriLor.Utility
         public static UInt32 WaitForSingleObject(IntPtr hHandle, UInt32 dwMilliseconds)
         {
             bool signalled = StandInManagerId() != 0
-                && (hHandle == HandleShareEvent || (hHandle == HandleOnlineEvent && StandInSetting("Online", 1) == 1));
+                && (hHandle == HandleShareEvent || hHandle == HandleOnlineEvent) && StandInSetting("Online", 1) == 1;
             if (signalled)
             {
                 return WAIT_OBJECT_0;

@@ -58,6 +58,20 @@ namespace Tests.RenriLor
         }
 
         [Fact]
+        public void OfflineScannerKeepsTheWaitUpAndItsCancelAsksToSkipTheComputerStep()
+        {
+            using (var install = new WizardRun.Install("Online=0\nSSType=10\nMethod=2"))
+            {
+                string ini = Write(install, "[Config]\nSSType=10\nWifiTool_WizardMode=0\n");
+                var steps = new Dictionary<string, string> { { "PageConnectPC_WiFiAPC_iX100_1", "next" }, { "FormWait", "" }, { "*", "close" } };
+                var run = WizardRun.Run("ConnectionWizard.exe", new[] { "/ini=" + ini }, steps);
+                // The skip question, answered OK, passes over the computer's completion page.
+                Assert.Equal(new[] { "PageConnectPC_WiFiAPC_iX100_1", "PageConnectMobile_1" }, run.Pages);
+                Assert.Equal(1223, run.ExitCode);
+            }
+        }
+
+        [Fact]
         public void SkipAllIniStartsTheManagerAndOpensNoWizard()
         {
             using (var install = new WizardRun.Install())

@@ -13,7 +13,8 @@ namespace Tests.RenriLor
     /// <summary>
     /// Runs a wizard program's Main (bin/ConnectionWizard.exe or bin/FirmwareUpdate.exe) with arguments in its
     /// own AppDomain, as the program is started, and presses its buttons in code: each page type is given the
-    /// steps to take on it ("next", "finish", "back", "skip", "check:control", "click:control", "close", "env:K=V").
+    /// steps to take on it ("next", "finish", "back", "skip", "check:control", "click:control", "close", "env:K=V");
+    /// a "FormWait" entry has the wait dialog cancelled, which otherwise is left to end by itself.
     /// Records the pages reached. The manager stand-in is installed into a temp folder (App Paths in the test run's own registry).
     /// </summary>
     public sealed class WizardRun : MarshalByRefObject
@@ -184,7 +185,7 @@ namespace Tests.RenriLor
             if (top != null && top != main)
             {
                 // A message box or other dialog: note its text and answer it with its first button (OK/Yes).
-                if (top.GetType().Name == "FormWait") return;
+                if (top.GetType().Name == "FormWait" && !stepsOf.ContainsKey("FormWait")) return;
                 Texts.Add(string.Join("|", AllControls(top).Select(c => c.Text).Where(t => !string.IsNullOrEmpty(t)).ToArray()));
                 Button first = AllControls(top).OfType<Button>().OrderBy(b => b.Left).FirstOrDefault(b => b.Visible);
                 // Pressed after this tick returns, since a press may open another modal loop.
