@@ -375,7 +375,7 @@ namespace RenriLor.FirmwareUpdate
             this.linkLabel_TurnOff.TabIndex = 3;
             this.linkLabel_TurnOff.TabStop = true;
             this.linkLabel_TurnOff.Text = "「ScanSnap の電源がOFFにならない」場合は";
-            this.linkLabel_TurnOff.TextAlign = System.Drawing.ContentAlignment.TopRight;
+            this.linkLabel_TurnOff.TextAlign = System.Drawing.ContentAlignment.TopLeft;
             this.linkLabel_TurnOff.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.linkLabel_TurnOff_LinkClicked);
             // 
             // PageFailedUpdate_iX100
