@@ -249,12 +249,12 @@ namespace RenriLor.Utility
             hControl.Font = new System.Drawing.Font(mainFont.Name, size, sty);
         }
 
-        ///<summary>文字列とそのプロパティ変更（標準の大きさ・太字なし）</summary>
+        ///<summary>文字列とそのプロパティ変更（見出しの大きさ・太字なし：他のページの見出しと同じ）</summary>
         ///<param name="hControl">変更対象Controlオブジェクト</param>
         ///<param name="literal">表示させる文字列</param>
         public static void SetLiteralAndFont(System.Windows.Forms.Control hControl, string literal)
         {
-            SetLiteralAndFont(hControl, literal, false, false);
+            SetLiteralAndFont(hControl, literal, true, false);
         }
 
         ///<summary>画面内の文字列のフォントを変更する</summary>
