@@ -496,90 +496,90 @@ namespace RenriLor.Page
 			return MainForm.KindShowPage.ThisPage;
 		}
 		
-        /// <summary>
-        /// アイコン判定情報の取得
-        /// </summary>
-        /// <param name="value">iconState</param>
-        /// <param name="targetSsType">接続指示のSSType</param>
-        /// <returns>ErrorCode</returns>
-        public static MainForm.ErrorCode AnalyzeManagerIcon(RecognizedScanSnap value, SSType targetSsType)
-        {
-            LogManager.WriteLog(System.Reflection.MethodBase.GetCurrentMethod().DeclaringType.Name, System.Reflection.MethodBase.GetCurrentMethod().Name, LogManager.KindLogLevel.TRACE, string.Empty);
-            try
-            {
-                // These casts are unchecked, so any integer passes. Values outside the enums, a
-                // status of 0 and the default method 0 all end in NoDevice.
-                RecognizedScanSnap_ConnectedStatus connectedStatus = (RecognizedScanSnap_ConnectedStatus)value.ConnectedStatus;
-                RecognizedScanSnap_ConnectMethod connectedMethod = (RecognizedScanSnap_ConnectMethod)value.ConnectedMethod;
-                // SSType is taken straight from the record's integer, with no range check.
-                SSType sstype = (SSType)value.SSType;
-                LogManager.WriteLog(System.Reflection.MethodBase.GetCurrentMethod().DeclaringType.Name, System.Reflection.MethodBase.GetCurrentMethod().Name, LogManager.KindLogLevel.TRACE, "connectedStatus:" + connectedStatus.ToString() + " connectedMethod:" + connectedMethod.ToString() + " sstype:" + sstype.ToString());
+		/// <summary>
+		/// アイコン判定情報の取得
+		/// </summary>
+		/// <param name="value">iconState</param>
+		/// <param name="targetSsType">接続指示のSSType</param>
+		/// <returns>ErrorCode</returns>
+		public static MainForm.ErrorCode AnalyzeManagerIcon(RecognizedScanSnap value, SSType targetSsType)
+		{
+			LogManager.WriteLog(System.Reflection.MethodBase.GetCurrentMethod().DeclaringType.Name, System.Reflection.MethodBase.GetCurrentMethod().Name, LogManager.KindLogLevel.TRACE, string.Empty);
+			try
+			{
+				// These casts are unchecked, so any integer passes. Values outside the enums, a
+				// status of 0 and the default method 0 all end in NoDevice.
+				RecognizedScanSnap_ConnectedStatus connectedStatus = (RecognizedScanSnap_ConnectedStatus)value.ConnectedStatus;
+				RecognizedScanSnap_ConnectMethod connectedMethod = (RecognizedScanSnap_ConnectMethod)value.ConnectedMethod;
+				// SSType is taken straight from the record's integer, with no range check.
+				SSType sstype = (SSType)value.SSType;
+				LogManager.WriteLog(System.Reflection.MethodBase.GetCurrentMethod().DeclaringType.Name, System.Reflection.MethodBase.GetCurrentMethod().Name, LogManager.KindLogLevel.TRACE, "connectedStatus:" + connectedStatus.ToString() + " connectedMethod:" + connectedMethod.ToString() + " sstype:" + sstype.ToString());
 
-                switch (connectedStatus)
-                {
-                    case RecognizedScanSnap_ConnectedStatus.NoDevice:
-                        return MainForm.ErrorCode.NoDevice;
-                    case RecognizedScanSnap_ConnectedStatus.Unsupport:
-                        return MainForm.ErrorCode.Unsupport;
-                    case RecognizedScanSnap_ConnectedStatus.Connect_Single:
-                    case RecognizedScanSnap_ConnectedStatus.Connect_Multi:
-                        switch (connectedMethod)
-                        {
-                            case RecognizedScanSnap_ConnectMethod.WiFi:
-                                // Wi-Fi is only reported as connected when the recorded SSType
-                                // equals the one the wizard was asked to connect; any other type
-                                // gives Connect_WiFi_NotTartget.
-                                if (sstype == targetSsType)
-                                {
-                                    return MainForm.ErrorCode.Connect_WiFi;
-                                }
-                                else
-                                {
-                                    return MainForm.ErrorCode.Connect_WiFi_NotTartget;
-                                }
-                            case RecognizedScanSnap_ConnectMethod.Mobile:
-                                return MainForm.ErrorCode.Connect_Mobile;
-                            // A USB record alone is not enough: the online event must still be
-                            // signalled. It is polled with a zero timeout, and if it is not
-                            // signalled the result is ManagerUnexpectedErr rather than a
-                            // connection.
-                            case RecognizedScanSnap_ConnectMethod.USB:
-                                // Check Event Again
-                                IntPtr hHandle = OpenEvent(EVENT_ALL_ACCESS, false, ControlRenriLorMon.EventObj_SSMonRecognize);
-                                if (hHandle != IntPtr.Zero)
-                                {
-                                    if (WaitForSingleObject(hHandle, 0) == WAIT_OBJECT_0)
-                                    {
-                                        CloseHandle(hHandle);
-                                        return MainForm.ErrorCode.Connect_USB;
-                                    }
-                                    CloseHandle(hHandle);
-                                }
+				switch (connectedStatus)
+				{
+					case RecognizedScanSnap_ConnectedStatus.NoDevice:
+						return MainForm.ErrorCode.NoDevice;
+					case RecognizedScanSnap_ConnectedStatus.Unsupport:
+						return MainForm.ErrorCode.Unsupport;
+					case RecognizedScanSnap_ConnectedStatus.Connect_Single:
+					case RecognizedScanSnap_ConnectedStatus.Connect_Multi:
+						switch (connectedMethod)
+						{
+							case RecognizedScanSnap_ConnectMethod.WiFi:
+								// Wi-Fi is only reported as connected when the recorded SSType
+								// equals the one the wizard was asked to connect; any other type
+								// gives Connect_WiFi_NotTartget.
+								if (sstype == targetSsType)
+								{
+									return MainForm.ErrorCode.Connect_WiFi;
+								}
+								else
+								{
+									return MainForm.ErrorCode.Connect_WiFi_NotTartget;
+								}
+							case RecognizedScanSnap_ConnectMethod.Mobile:
+								return MainForm.ErrorCode.Connect_Mobile;
+							// A USB record alone is not enough: the online event must still be
+							// signalled. It is polled with a zero timeout, and if it is not
+							// signalled the result is ManagerUnexpectedErr rather than a
+							// connection.
+							case RecognizedScanSnap_ConnectMethod.USB:
+								// Check Event Again
+								IntPtr hHandle = OpenEvent(EVENT_ALL_ACCESS, false, ControlRenriLorMon.EventObj_SSMonRecognize);
+								if (hHandle != IntPtr.Zero)
+								{
+									if (WaitForSingleObject(hHandle, 0) == WAIT_OBJECT_0)
+									{
+										CloseHandle(hHandle);
+										return MainForm.ErrorCode.Connect_USB;
+									}
+									CloseHandle(hHandle);
+								}
 
-                                return MainForm.ErrorCode.ManagerUnexpectedErr;
-                            // Both reserved Wi-Fi methods mean the scanner is claimed by another
-                            // PC, whatever its type.
-                            case RecognizedScanSnap_ConnectMethod.ReservedWiFi:
-                            case RecognizedScanSnap_ConnectMethod.ReservedWiFiTool:
-                                return MainForm.ErrorCode.Used_NotTargetPC;
-                            default:
-                                break;
-                        }
-                        break;
-                    default:
-                        break;
-                }
+								return MainForm.ErrorCode.ManagerUnexpectedErr;
+							// Both reserved Wi-Fi methods mean the scanner is claimed by another
+							// PC, whatever its type.
+							case RecognizedScanSnap_ConnectMethod.ReservedWiFi:
+							case RecognizedScanSnap_ConnectMethod.ReservedWiFiTool:
+								return MainForm.ErrorCode.Used_NotTargetPC;
+							default:
+								break;
+						}
+						break;
+					default:
+						break;
+				}
 
-                // Connected states with Defalut or an unlisted method also reach this line.
-                return MainForm.ErrorCode.NoDevice;
-            }
-            catch (Exception e)
-            {
-                LogManager.WriteLog(System.Reflection.MethodBase.GetCurrentMethod().DeclaringType.Name, System.Reflection.MethodBase.GetCurrentMethod().Name, LogManager.KindLogLevel.ERROR, "[" + "Exception:" + e.GetType().FullName + "]");
-                // Any exception is reported as NoDevice, the same as an unknown state.
-                return MainForm.ErrorCode.NoDevice;
-            }
-        }
+				// Connected states with Defalut or an unlisted method also reach this line.
+				return MainForm.ErrorCode.NoDevice;
+			}
+			catch (Exception e)
+			{
+				LogManager.WriteLog(System.Reflection.MethodBase.GetCurrentMethod().DeclaringType.Name, System.Reflection.MethodBase.GetCurrentMethod().Name, LogManager.KindLogLevel.ERROR, "[" + "Exception:" + e.GetType().FullName + "]");
+				// Any exception is reported as NoDevice, the same as an unknown state.
+				return MainForm.ErrorCode.NoDevice;
+			}
+		}
 		/// <summary>  
 		/// ダイアログ最小化（EndPageコールバックメソッドでダイアログ解除）
 		/// </summary>  
