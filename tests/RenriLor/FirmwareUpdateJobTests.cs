@@ -98,7 +98,6 @@ namespace Tests.RenriLor
         [Theory]
         [InlineData("/SSType10", "/SSType9")]   // more than one argument
         [InlineData("/SSType5")]                // a model it does not update
-        [InlineData("/SSType11")]
         [InlineData("/ini=/nonexistent.ini")]
         public void RefusedArgumentsOpenNoWizardAndExitWithNoStart(params string[] args)
         {

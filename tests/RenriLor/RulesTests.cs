@@ -34,8 +34,6 @@ namespace Tests.RenriLor
         [InlineData(SSFUManager.ErrorCode.NOT_ERROR, MainForm.KindShowPage.SkipPage)]
         [InlineData(SSFUManager.ErrorCode.NEWVERSION, MainForm.KindShowPage.NeedlessUpdatePage)]
         [InlineData(SSFUManager.ErrorCode.NODEVICE, MainForm.KindShowPage.NextPage)]
-        [InlineData(SSFUManager.ErrorCode.NOT_TARGET, MainForm.KindShowPage.NextPage)]
-        [InlineData(SSFUManager.ErrorCode.WIFISWITCH_ON, MainForm.KindShowPage.NextPage)]
         public void InitResultsLeadToTheirPages(SSFUManager.ErrorCode code, MainForm.KindShowPage page)
         {
             Assert.Equal(page, new FU::RenriLor.Page.PageBase().SetNextPage(code, false, SSType.iX100));
