@@ -206,9 +206,9 @@ namespace NorbeBex {
             CloseReason reason = e.CloseReason;
 
             //アプリケーションを終了させず、処理の継続を選択
-            if (reason != CloseReason.UserClosing) {
-                // Any close reason other than UserClosing keeps whatever status Load or the Cancel
-                // button recorded.
+            // Only the user's own close records Cancel; a button's DialogResult close (UserClosing
+            // under Mono, as in EasySetForm) keeps the status Load or the Cancel button recorded.
+            if (reason != CloseReason.UserClosing || (Type.GetType("Mono.Runtime") != null && DialogResult != DialogResult.None)) {
                 return;
             }
             Utility.setWifiToolStatus(Utility.CompMode.Cancel);

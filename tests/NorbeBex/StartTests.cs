@@ -158,20 +158,23 @@ namespace Tests.NorbeBexTests
         }
 
         [Fact]
-        public void UpdateMode_Now_OpensTheWizard_SkipShowsTheCautionAndRecordsCancel()
+        public void InstallMode_Now_OpensTheWizardNotComplete_SkipShowsTheCautionAndRecordsCancel()
         {
             Scanner("Usb=1");
-            Call(typeof(NorbeBexMain), "CheckedArgument", "/update");
+            Call(typeof(NorbeBexMain), "CheckedArgument", "/install");
             bool first = false, caution = false;
+            string shown = null;
             int exit = 0;
             Assert.Null(Answering(() => exit = (int)Call(typeof(NorbeBexMain), "RunSetup", true),
                 On<WifiSetSelectForm>(f => Click(f, "btn_Ok")),
-                On<EasySetForm>(f => { first = Find(f, "pnlEasy16").Visible; Click(f, "btn_pnl16_Skip"); }),
+                On<EasySetForm>(f => { first = Find(f, "pnlEasy16").Visible; shown = Status(); Click(f, "btn_pnl16_Skip"); }),
                 // "Stop the setup?" Yes: the caution screen, then Next ends the wizard.
                 On<MessageForm>(f => Click(f, "btn_Ok")),
                 On<EasySetForm>(f => { caution = true; Click(f, "btn_pnl18_Next"); }, f => Find(f, "pnlEasy18").Visible)));
 
             Assert.True(first);
+            // "Now" is no cancel: the status stays not complete while the wizard is open.
+            Assert.Equal("1237", shown);
             Assert.True(caution);
             Assert.Equal("1223", Status());
             Assert.Equal((int)Utility.CompMode.Cancel, exit);
