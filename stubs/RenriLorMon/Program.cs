@@ -3,12 +3,14 @@
 // (stubs/Win32/ControlRenriLorMon.cs) read it:
 //   RenriLorMon.exe /install           records itself as installed: HKLM SOFTWARE\Microsoft\Windows\CurrentVersion\
 //                                      App Paths\RenriLorMon.exe Path = its folder; creates RenriLorMon.ini
-//                                      ([CONFIG_C] Location, SSInstall) and RenriLorMonStandIn.ini if absent
+//                                      ([CONFIG_C] Location, SSInstall) and RenriLorMonStandIn.ini if absent;
+//                                      writes [CONFIG_C] Wifi_ManagerID and Wifi_ManagerID_Additional if absent
 //   RenriLorMon.exe /set Key=Value ... sets what it reports ([Device] Online, SSType, Method in RenriLorMonStandIn.ini)
 //   RenriLorMon.exe [/skip|...]        runs: RenriLorMon.pid (its "window") exists until RenriLorMon.close appears
 using System;
 using System.Diagnostics;
 using System.IO;
+using System.Text;
 using System.Threading;
 using Microsoft.Win32;
 
@@ -32,6 +34,14 @@ internal static class Program
             {
                 Win32Ini.WriteString("CONFIG_C", "Location", "1", monIni);
                 Win32Ini.WriteString("CONFIG_C", "SSInstall", "9", monIni);
+            }
+            // This computer's IDs (16 hex characters each) that NorbeBex registers on the scanner.
+            foreach (string key in new[] { "Wifi_ManagerID", "Wifi_ManagerID_Additional" })
+            {
+                if (Win32Ini.GetString("CONFIG_C", key, "", new StringBuilder(64), 64, monIni) == 0)
+                {
+                    Win32Ini.WriteString("CONFIG_C", key, Guid.NewGuid().ToString("N").Substring(0, 16).ToUpperInvariant(), monIni);
+                }
             }
             if (!File.Exists(standIn))
             {
