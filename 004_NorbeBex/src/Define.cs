@@ -201,19 +201,19 @@ namespace NorbeBex
     }
 
     /// <summary>
-    /// パスワード誤りのメッセージ番号(Wi-Fi接続)
+    /// パスワード誤りのメッセージ番号(Wi-Fi接続): ChgMessageNo gives E0305, the password message
     /// </summary>
     public enum MSG_ERR1
     {
-        SCN_PASS_E = 1101,
+        SCN_PASS_E = 1102,
     }
 
     /// <summary>
-    /// パスワード誤りのメッセージ番号(USB接続)
+    /// パスワード誤りのメッセージ番号(USB接続): the same number and message as MSG_ERR1.SCN_PASS_E
     /// </summary>
     public enum USB_ERR
     {
-        USB_ERR_PASSWORD = 1103,
+        USB_ERR_PASSWORD = 1102,
     }
 
     /// <summary>

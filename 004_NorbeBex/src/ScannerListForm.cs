@@ -1026,7 +1026,7 @@ namespace NorbeBex
                 if (ret == (int)WIFI_ERR.WIFI_ERR_PASSWORD)
                 {
                     // ShowInTaskbar follows the taskbar argument of the constructor and chooses
-                    // which password error message is shown.
+                    // which password error number is used; both show the password message.
                     if (ShowInTaskbar)
                     {
                         ret = (int)MSG_ERR1.SCN_PASS_E;
@@ -1197,8 +1197,8 @@ namespace NorbeBex
 
                 if (ret == (int)WIFI_ERR.WIFI_ERR_PASSWORD)
                 {
-                    // Unlike ConnectScanner, this path always shows SCN_PASS_E for a wrong
-                    // password.
+                    // Unlike ConnectScanner, this path always uses SCN_PASS_E for a wrong
+                    // password (the same message).
                     ret = (int)MSG_ERR1.SCN_PASS_E;
                     Utility.DispMessage(this, ret);
                     this.Refresh();

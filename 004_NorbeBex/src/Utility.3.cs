@@ -168,6 +168,10 @@ namespace NorbeBex
 				case 1101:
 					strRescode = "E0155";
 					break;
+				// The wrong password (MSG_ERR1.SCN_PASS_E, USB_ERR.USB_ERR_PASSWORD).
+				case 1102:
+					strRescode = "E0305";
+					break;
 				case 1103:
 					strRescode = "E0157";
 					break;

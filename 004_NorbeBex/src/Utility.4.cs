@@ -350,7 +350,7 @@ namespace NorbeBex
                     btn = MessageForm.BtnType.Ok;
                     helpId = "WST_MSG_E0304";
                     break;
-                case "E0305":  // ペアリング不能
+                case "E0305":  // wrong password, or one the input checks refuse
                     icon = SystemIcons.Error;
                     msg = Resources.IDS_MSG_E0305;
                     btn = MessageForm.BtnType.Ok;

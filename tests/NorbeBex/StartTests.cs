@@ -101,7 +101,7 @@ namespace Tests.NorbeBexTests
 
             // The list shows each scanner's name and its Connect button; the rest of the row is data.
             Assert.Equal(new[] { "Set", "SSID", "Connect" }, columns);
-            Assert.False(string.IsNullOrEmpty(refused));
+            Assert.Contains("password is wrong", refused);
             Assert.Equal(DialogResult.OK, result);
             Assert.Equal((int)Common.LinkMode.Lan, Common.LinkType);
             Assert.Equal(0, ScannerAccess.Scn_Device_Info());
