@@ -272,7 +272,7 @@ namespace NorbeBex
                     btn = MessageForm.BtnType.Ok;
                     helpId = "WST_MSG_E0206";
                     break;
-                case "E0207":  // Wi-Fi アダプタ一覧取得失敗
+                case "E0207":  // the scanner could not use what it was given (device result 7)
                     icon = SystemIcons.Error;
                     msg = Resources.IDS_MSG_E0207;
                     btn = MessageForm.BtnType.Ok;
@@ -320,31 +320,31 @@ namespace NorbeBex
                     btn = MessageForm.BtnType.Ok;
                     helpId = "WST_MSG_E0214";
                     break;
-                case "E0300":   // 静的 IP 設定でエラー
+                case "E0300":   // security key length not valid
                     icon = SystemIcons.Error;
                     msg = Resources.IDS_MSG_E0300;
                     btn = MessageForm.BtnType.Ok;
                     helpId = "WST_MSG_E0300";
                     break;
-                case "E0301":  // IP アドレス取得エラー
+                case "E0301":  // IP address not valid
                     icon = SystemIcons.Error;
                     msg = Resources.IDS_MSG_E0301;
                     btn = MessageForm.BtnType.Ok;
                     helpId = "WST_MSG_E0301";
                     break;
-                case "E0302":  // AR_Chan 取得エラー
+                case "E0302":  // subnet mask not valid
                     icon = SystemIcons.Error;
                     msg = Resources.IDS_MSG_E0302;
                     btn = MessageForm.BtnType.Ok;
                     helpId = "WST_MSG_E0302";
                     break;
-                case "E0303":  // エラーは出ないが、ネットワーク経由の画像取得ができない
+                case "E0303":  // default gateway not valid
                     icon = SystemIcons.Error;
                     msg = Resources.IDS_MSG_E0303;
                     btn = MessageForm.BtnType.Ok;
                     helpId = "WST_MSG_E0303";
                     break;
-                case "E0304":  // サブネット異常
+                case "E0304":  // scanner name not valid
                     icon = SystemIcons.Error;
                     msg = Resources.IDS_MSG_E0304;
                     btn = MessageForm.BtnType.Ok;
@@ -356,112 +356,111 @@ namespace NorbeBex
                     btn = MessageForm.BtnType.Ok;
                     helpId = "WST_MSG_E0305";
                     break;
-                case "E0306":  // 情報取得NG
+                case "E0306":  // re-entered password differs
                     icon = SystemIcons.Error;
                     msg = Resources.IDS_MSG_E0306;
                     btn = MessageForm.BtnType.Ok;
                     helpId = "WST_MSG_E0306";
                     break;
-                case "E0307":   // 接続不可
+                case "E0307":   // SSID not valid
                     icon = SystemIcons.Error;
                     msg = Resources.IDS_MSG_E0307;
                     btn = MessageForm.BtnType.Ok;
                     helpId = "WST_MSG_E0307";
                     break;
-                case "E0308":   // 通信タイムアウトエラー
+                case "E0308":   // security key characters not valid
                     icon = SystemIcons.Error;
                     msg = Resources.IDS_MSG_E0308;
                     btn = MessageForm.BtnType.Ok;
                     helpId = "WST_MSG_E0308";
                     break;
-                case "E0309":   // 内部エラー
+                case "E0309":   // user name not valid
                     icon = SystemIcons.Error;
                     msg = Resources.IDS_MSG_E0309;
                     btn = MessageForm.BtnType.Ok;
                     helpId = "WST_MSG_E0309";
                     break;
-                case "E0310":   // ネットワーク設定に失敗
+                case "E0310":   // 802.1X or certificate password not valid
                     icon = SystemIcons.Error;
                     msg = Resources.IDS_MSG_E0310;
                     btn = MessageForm.BtnType.Ok;
                     helpId = "WST_MSG_E0310";
                     break;
-                case "E0311":   // NS_Chan エラー
+                case "E0311":   // anonymous ID too long
                     icon = SystemIcons.Error;
                     msg = Resources.IDS_MSG_E0311;
                     btn = MessageForm.BtnType.Ok;
                     helpId = "WST_MSG_E0311";
                     break;
-                case "E0312":   // ユーザインタフェース異常
+                case "E0312":   // no certificate file entered
                     icon = SystemIcons.Error;
                     msg = Resources.IDS_MSG_E0312;
                     btn = MessageForm.BtnType.Ok;
                     helpId = "WST_MSG_E0312";
                     break;
-                case "E0313":   // データ通信設定エラー
+                case "E0313":   // certificate file type not accepted
                     icon = SystemIcons.Error;
                     msg = Resources.IDS_MSG_E0313;
                     btn = MessageForm.BtnType.Ok;
                     helpId = "WST_MSG_E0313";
                     break;
-                case "E0314":   // ScanSnap アダプタ ソフトウェア記録自未対応
+                case "E0314":   // certificate file not found or not readable
                     icon = SystemIcons.Error;
                     msg = Resources.IDS_MSG_E0314;
                     btn = MessageForm.BtnType.Ok;
                     helpId = "WST_MSG_E0314";
                     break;
-                case "E0315":   // 無効な IPアドレス
+                case "E0315":   // certificate file empty or over 1 MB
                     icon = SystemIcons.Error;
                     msg = Resources.IDS_MSG_E0315;
                     btn = MessageForm.BtnType.Ok;
                     helpId = "WST_MSG_E0315";
                     break;
-                case "E0316":   // NS_Sub エラー
+                case "E0316":   // port number not valid
                     icon = SystemIcons.Error;
                     msg = Resources.IDS_MSG_E0316;
                     btn = MessageForm.BtnType.Ok;
                     helpId = "WST_MSG_E0316";
                     break;
-                case "E0317":   // ファームウェア更新失敗
+                case "E0317":   // no client certificate selected
                     icon = SystemIcons.Error;
                     msg = Resources.IDS_MSG_E0317;
                     btn = MessageForm.BtnType.Ok;
                     helpId = "WST_MSG_E0317";
                     break;
-                case "E0318":   // スキャナーが混雑しています
-                    // This busy-scanner message uses the warning icon, while E0102, with the same
-                    // meaning, uses the error icon.
+                case "E0318":   // certificate limit reached
+                    // Shown with the warning icon, like E0322 and E0325.
                     icon = SystemIcons.Warning;
                     msg = Resources.IDS_MSG_E0318;
                     btn = MessageForm.BtnType.Ok;
                     helpId = "WST_MSG_E0318";
                     break;
-                case "E0319":   // ダイレクト接続不可(チャンネル不整合)
+                case "E0319":   // lease time not valid
                     icon = SystemIcons.Error;
                     msg = Resources.IDS_MSG_E0319;
                     btn = MessageForm.BtnType.Ok;
                     helpId = "WST_MSG_E0319";
                     break;
-                case "E0320":   // 無線 LAN 無効
+                case "E0320":   // DHCP address range not valid
                     icon = SystemIcons.Error;
                     msg = Resources.IDS_MSG_E0320;
                     btn = MessageForm.BtnType.Ok;
                     helpId = "WST_MSG_E0320";
                     break;
-                case "E0321":   // 無線 LAN 無効
+                case "E0321":   // WPS PIN code not valid
                     icon = SystemIcons.Error;
                     msg = Resources.IDS_MSG_E0321;
                     btn = MessageForm.BtnType.Ok;
                     helpId = "WST_MSG_E0321";
                     break;
-                case "E0322":   // Windows Firewall が無効。<P232 のみ>
+                case "E0322":   // profile limit (5) reached; also device result 138
                     // Shown with a warning icon rather than an error icon, like E0318 and E0325.
                     icon = SystemIcons.Warning;
                     msg = Resources.IDS_MSG_E0322;
                     btn = MessageForm.BtnType.Ok;
                     helpId = "WST_MSG_E0322";
                     break;
-                case "E0323":   // ネットワーク情報設定に失敗
+                case "E0323":   // WPS refused: hidden network name or WEP/TKIP security
                     icon = SystemIcons.Error;
                     msg = Resources.IDS_MSG_E0323;
                     btn = MessageForm.BtnType.Ok;
@@ -493,7 +492,7 @@ namespace NorbeBex
                     btn = MessageForm.BtnType.YesNo;
                     helpId = "WST_MSG_C0100";
                     break;
-                case "C0111":   // 中止しますよろしいでしょうか？
+                case "C0111":   // initialize the scanner's Wi-Fi settings?
                     icon = SystemIcons.Information;
                     msg = Resources.IDS_MSG_NML_02;
                     btn = MessageForm.BtnType.YesNo;
@@ -523,7 +522,7 @@ namespace NorbeBex
                     btn = MessageForm.BtnType.YesNo;
                     helpId = string.Empty;
                     break;
-                case "C0117":    // ScanSnap 設定を再開
+                case "C0117":    // cancel this screen without sending its changes?
                     icon = SystemIcons.Warning;
                     msg = Resources.IDS_MSG_NML_10;
                     btn = MessageForm.BtnType.YesNo;
@@ -535,7 +534,7 @@ namespace NorbeBex
                     btn = MessageForm.BtnType.Ok;
                     helpId = string.Empty;
                     break;
-                case "C0119":  // ペアリング開始。ScanSnap及びPC の電源を ON にして、ScanSnap アシスタントの [次へ]ボタンをクリックしてください｡ペアリングを中止する場合は、[中止] ボタンをクリックしてください。
+                case "C0119":  // stop the unfinished Wi-Fi setup?
                     icon = SystemIcons.Warning;
                     msg = Resources.IDS_MSG_NML_09;
                     btn = MessageForm.BtnType.YesNo;
@@ -560,13 +559,13 @@ namespace NorbeBex
                     btn = MessageForm.BtnType.Yes;
                     helpId = string.Empty;
                     break;
-                case "C0124":   // Wi-Fi 通信環境設定ツールを起動しますか？(iX500)
+                case "C0124":   // register this computer as the Wi-Fi monitoring computer?
                     icon = SystemIcons.Information;
                     msg = Resources.IDS_MSG_NML_17;
                     btn = MessageForm.BtnType.YesNo;
                     helpId = string.Empty;
                     break;
-                case "C0125":  // Wi-Fi 通信環境設定ウィザードを起動しますか？
+                case "C0125":  // delete the selected certificate?
                     icon = SystemIcons.Information;
                     msg = Resources.IDS_MSG_NML_18;
                     btn = MessageForm.BtnType.YesNo;
@@ -578,13 +577,13 @@ namespace NorbeBex
                     btn = MessageForm.BtnType.Ok;
                     helpId = "WST_MSG_C0126";
                     break;
-                case "C0128":  // 「アダプタを設定するためのパスフレーズ」が未入力だったので、規定値(請求書ID)を入力しますか？
+                case "C0128":  // no WPS with a hidden network name or WEP/TKIP: continue?
                     icon = SystemIcons.Warning;
                     msg = Resources.IDS_MSG_C0128;
                     btn = MessageForm.BtnType.YesNo;
                     helpId = "WST_MSG_C0128";
                     break;
-                case "C0129": // 報告書送信先サーバーのアドレス未指定
+                case "C0129": // access point without security: continue?
                     icon = SystemIcons.Warning;
                     msg = Resources.IDS_MSG_C0129;
                     btn = MessageForm.BtnType.YesNo;
