@@ -31,19 +31,19 @@ namespace NorbeBex
             switch (msgId)
             {
                 // エラー系
-                case "E0100":    // スキャナが見つかりません
+                case "E0100":    // scanner not found (device result 9), or a WPS wait timed out
                     icon = SystemIcons.Error;
                     msg = Resources.IDS_MSG_E0100;
                     btn = MessageForm.BtnType.Ok;
                     helpId = "WST_MSG_E0100";
                     break;
-                case "E0101":    // ドライバのインストールが必要です
+                case "E0101":    // communication with the scanner failed (90), or any result ChgMessageNo does not list
                     icon = SystemIcons.Error;
                     msg = Resources.IDS_MSG_E0101;
                     btn = MessageForm.BtnType.Ok;
                     helpId = "WST_MSG_E0101";
                     break;
-                case "E0102":   // スキャナーが混雑しています
+                case "E0102":   // request not completed, e.g. scanner busy or authentication failed (128, 130, 132-134)
                     icon = SystemIcons.Error;
                     msg = Resources.IDS_MSG_E0102;
                     btn = MessageForm.BtnType.Ok;
@@ -55,7 +55,7 @@ namespace NorbeBex
                     btn = MessageForm.BtnType.Ok;
                     helpId = "WST_MSG_E0103";
                     break;
-                case "E0104":  // システム制御が出来ません
+                case "E0104":  // operation not done: scanner busy or used by another program (1, 131; also the manager could not be closed)
                     icon = SystemIcons.Error;
                     msg = Resources.IDS_MSG_E0104;
                     btn = MessageForm.BtnType.Ok;
@@ -91,7 +91,7 @@ namespace NorbeBex
                     btn = MessageForm.BtnType.Ok;
                     helpId = "WST_MSG_E0122";
                     break;
-                case "E0123":   // ダイレクト接続設定時に WPS 設定エラー
+                case "E0123":   // the scanner could not complete the Wi-Fi settings (4097)
                     icon = SystemIcons.Error;
                     msg = Resources.IDS_MSG_E0123;
                     btn = MessageForm.BtnType.Ok;
@@ -115,7 +115,7 @@ namespace NorbeBex
                     btn = MessageForm.BtnType.Ok;
                     helpId = "WST_MSG_E0126";
                     break;
-                case "E0127":   // ファームウェアの更新が必要
+                case "E0127":   // connection to the scanner interrupted (5)
                     icon = SystemIcons.Error;
                     msg = Resources.IDS_MSG_E0127;
                     btn = MessageForm.BtnType.Ok;
@@ -154,7 +154,7 @@ namespace NorbeBex
                     btn = MessageForm.BtnType.Ok;
                     helpId = "WST_MSG_E0147";
                     break;
-                case "E0149":   // 内部エラー
+                case "E0149":   // network's IEEE 802.11 standard not usable by the scanner (4101)
                     icon = SystemIcons.Error;
                     msg = Resources.IDS_MSG_E0149;
                     btn = MessageForm.BtnType.Ok;
@@ -192,7 +192,7 @@ namespace NorbeBex
                     btn = MessageForm.BtnType.Ok;
                     helpId = "WST_MSG_E0154";
                     break;
-                case "E0155":   // 既に起動されています
+                case "E0155":   // a WPS connection already in progress (direct WPS result 0x1101)
                     icon = SystemIcons.Error;
                     msg = Resources.IDS_MSG_E0155;
                     btn = MessageForm.BtnType.Ok;
@@ -210,13 +210,13 @@ namespace NorbeBex
                     btn = MessageForm.BtnType.Ok;
                     helpId = "WST_MSG_E0157";
                     break;
-                case "E0158":  // ネットワークに接続出来ません
+                case "E0158":  // could not connect to the scanner over the network (65537, 65538)
                     icon = SystemIcons.Error;
                     msg = Resources.IDS_MSG_E0158;
                     btn = MessageForm.BtnType.Ok;
                     helpId = "WST_MSG_E0158";
                     break;
-                case "E0159":  // ネットワーク(アドレスを取得出来ない)エラー
+                case "E0159":  // request over the network stopped (135, 136)
                     icon = SystemIcons.Error;
                     msg = Resources.IDS_MSG_E0159;
                     btn = MessageForm.BtnType.Ok;
@@ -228,7 +228,7 @@ namespace NorbeBex
                     btn = MessageForm.BtnType.Ok;
                     helpId = "WST_MSG_E0160";
                     break;
-                case "E0161":  // <Wi-Fi> の電波が届きません(ペアリング後)
+                case "E0161":  // scanner could not join the network: no signal or no IP address (-4, 25)
                     icon = SystemIcons.Error;
                     msg = Resources.IDS_MSG_E0161;
                     btn = MessageForm.BtnType.Ok;
@@ -254,13 +254,13 @@ namespace NorbeBex
                     btn = MessageForm.BtnType.Ok;
                     helpId = "WST_MSG_E0203";
                     break;
-                case "E0204":  // Wi-Fi アダプタ無し
+                case "E0204":  // request not completed: connection or profiles (20, 21, 40)
                     icon = SystemIcons.Error;
                     msg = Resources.IDS_MSG_E0204;
                     btn = MessageForm.BtnType.Ok;
                     helpId = "WST_MSG_E0204";
                     break;
-                case "E0205":  // 無線無効
+                case "E0205":  // a profile's network did not answer (30)
                     icon = SystemIcons.Error;
                     msg = Resources.IDS_MSG_E0205;
                     btn = MessageForm.BtnType.Ok;
@@ -278,7 +278,7 @@ namespace NorbeBex
                     btn = MessageForm.BtnType.Ok;
                     helpId = "WST_MSG_E0207";
                     break;
-                case "E0208":  // Wi-Fi アダプタ無し
+                case "E0208":  // no IP address on a profile's network (50)
                     icon = SystemIcons.Error;
                     msg = Resources.IDS_MSG_E0208;
                     btn = MessageForm.BtnType.Ok;
@@ -302,7 +302,7 @@ namespace NorbeBex
                     btn = MessageForm.BtnType.Ok;
                     helpId = "WST_MSG_E0211";
                     break;
-                case "E0212":  // IPアドレス設定情報を取得できませんでした。
+                case "E0212":  // this computer's saved security key could not be used
                     icon = SystemIcons.Error;
                     msg = Resources.IDS_MSG_E0212;
                     btn = MessageForm.BtnType.Ok;
@@ -314,7 +314,7 @@ namespace NorbeBex
                     btn = MessageForm.BtnType.Ok;
                     helpId = "WST_MSG_E0213";
                     break;
-                case "E0214":  // DHCP 設定に失敗しました。
+                case "E0214":  // connection wizard not found or not started
                     icon = SystemIcons.Error;
                     msg = Resources.IDS_MSG_E0214;
                     btn = MessageForm.BtnType.Ok;
@@ -472,13 +472,13 @@ namespace NorbeBex
                     btn = MessageForm.BtnType.Ok;
                     helpId = "WST_MSG_E0325";
                     break;
-                case "E0326":  // ダイレクト接続不可(チャンネル不整合)
+                case "E0326":  // settings sent, but the scanner joined none of its networks
                     icon = SystemIcons.Error;
                     msg = Resources.IDS_MSG_E0326;
                     btn = MessageForm.BtnType.Ok;
                     helpId = "WST_MSG_E0326";
                     break;
-                case "E0327":   // ダイレクト接続不可(チャンネル不整合)
+                case "E0327":   // Wi-Fi mode still changing when the wait ended (41)
                     icon = SystemIcons.Error;
                     msg = Resources.IDS_MSG_E0327;
                     btn = MessageForm.BtnType.Ok;
@@ -528,7 +528,7 @@ namespace NorbeBex
                     btn = MessageForm.BtnType.YesNo;
                     helpId = string.Empty;
                     break;
-                case "C0118":  // ScanSnap ホーム編集が完了しました。
+                case "C0118":  // no access points found
                     icon = SystemIcons.Warning;
                     msg = Resources.IDS_MSG_NML_11;
                     btn = MessageForm.BtnType.Ok;
@@ -540,13 +540,13 @@ namespace NorbeBex
                     btn = MessageForm.BtnType.YesNo;
                     helpId = string.Empty;
                     break;
-                case "C0121":  // ホーム編集を開始します。(ホーム編集アシスタント)
+                case "C0121":  // settings sent, not checked against the access point (4097, older firmware)
                     icon = SystemIcons.Warning;
                     msg = Resources.IDS_MSG_NML_12;
                     btn = MessageForm.BtnType.Ok;
                     helpId = string.Empty;
                     break;
-                case "C0122":  // 設定またはホーム編集を中止しますよろしいでしょうか？
+                case "C0122":  // stop the connection check?
                     icon = SystemIcons.Warning;
                     msg = Resources.IDS_MSG_NML_13;
                     btn = MessageForm.BtnType.YesNo;
@@ -571,7 +571,7 @@ namespace NorbeBex
                     btn = MessageForm.BtnType.YesNo;
                     helpId = string.Empty;
                     break;
-                case "C0126":   // 同じ名前のワークフローが存在しました。「Wi-Fi」で作成してください。
+                case "C0126":   // no IP address, or no connection with these settings
                     icon = SystemIcons.Warning;
                     msg = Resources.IDS_MSG_C0126;
                     btn = MessageForm.BtnType.Ok;
@@ -589,25 +589,25 @@ namespace NorbeBex
                     btn = MessageForm.BtnType.YesNo;
                     helpId = string.Empty;
                     break;
-                case "C0130": // ペアリング開始。スキャナの電源を OFF にし、5秒以上経過してから ON にしてください。
+                case "C0130": // close the profile list, sending its changes?
                     icon = SystemIcons.Information;
                     msg = Resources.IDS_MSG_C0130;
                     btn = MessageForm.BtnType.YesNo;
                     helpId = string.Empty;
                     break;
-                case "C0131": // 無線LAN の設定を有効にしてください。
+                case "C0131": // reconnected; unsent profile list changes discarded
                     icon = SystemIcons.Information;
                     msg = Resources.IDS_MSG_C0131;
                     btn = MessageForm.BtnType.Ok;
                     helpId = string.Empty;
                     break;
-                case "C0132": // Wi-Fi アダプタが動作中のため、設定途中に Wi-Fi アダプタが無効になる現象が発生する場合があります。
+                case "C0132": // start-up mode is now access point connection
                     icon = SystemIcons.Warning;
                     msg = Resources.IDS_MSG_C0132;
                     btn = MessageForm.BtnType.Ok;
                     helpId = string.Empty;
                     break;
-                case "C0133": // 通信環境を設定した ScanSnap または ScanSnap Home には直接接続できません。
+                case "C0133": // start-up mode is now direct connection
                     icon = SystemIcons.Warning;
                     msg = Resources.IDS_MSG_C0133;
                     btn = MessageForm.BtnType.Ok;
@@ -619,49 +619,49 @@ namespace NorbeBex
                     btn = MessageForm.BtnType.Ok;
                     helpId = string.Empty;
                     break;
-                case "C0136": //  双方向 設定ツールで操作
+                case "C0136": // the scanner already has Wi-Fi settings: set a network now?
                     icon = SystemIcons.Information;
                     msg = Resources.IDS_MSG_C0136;
                     btn = MessageForm.BtnType.YesNo;
                     helpId = string.Empty;
                     break;
-                case "C0139": // 画面上部に固定ボタンが配置される可能性があります。(VGA)
+                case "C0139": // reconnected by another link or to a scanner of another version
                     icon = SystemIcons.Warning;
                     msg = Resources.IDS_MSG_C0139;
                     btn = MessageForm.BtnType.Ok;
                     helpId = "WST_MSG_C0139";
                     break;
-                case "C0142": // ネットワーク接続/ダイレクト接続方法切替の選択肢
+                case "C0142": // connected over Wi-Fi: these settings may end the connection
                     icon = SystemIcons.Information;
                     msg = Resources.IDS_MSG_C0142;
                     btn = MessageForm.BtnType.YesNo;
                     helpId = string.Empty;
                     break;
-                case "C0143": // 本機に設定されていたDHCP情報は使用されません。（本機にDHCP サーバー機能は無効です。）
+                case "C0143": // available only over the USB cable
                     icon = SystemIcons.Warning;
                     msg = Resources.IDS_MSG_C0143;
                     btn = MessageForm.BtnType.Ok;
                     helpId = string.Empty;
                     break;
-                case "C0149": // ScanSnap ホームのバージョン確認のメッセージ
+                case "C0149": // model not supported by this tool (also device result 137)
                     icon = SystemIcons.Warning;
                     msg = Resources.IDS_MSG_C0149;
                     btn = MessageForm.BtnType.Ok;
                     helpId = string.Empty;
                     break;
-                case "C0150": // ScanSnap ホームのバージョン確認のメッセージ
+                case "C0150": // scanner version not supported by this tool (also device result -5)
                     icon = SystemIcons.Warning;
                     msg = Resources.IDS_MSG_C0150;
                     btn = MessageForm.BtnType.Ok;
                     helpId = string.Empty;
                     break;
-                case "C0151": // Scansnap　HomeのバージョンがScanSnap iX100に対応していない
+                case "C0151": // start-up mode is access point connection: no direct connection
                     icon = SystemIcons.Warning;
                     msg = Resources.IDS_MSG_C0151;
                     btn = MessageForm.BtnType.Ok;
                     helpId = string.Empty;
                     break;
-                case "C0152": // バージョン確認時のメッセージ
+                case "C0152": // start-up mode is direct connection: no access point connection
                     icon = SystemIcons.Warning;
                     msg = Resources.IDS_MSG_C0152;
                     btn = MessageForm.BtnType.Ok;
@@ -673,13 +673,13 @@ namespace NorbeBex
                     btn = MessageForm.BtnType.Ok;
                     helpId = string.Empty;
                     break;
-                case "C0154": // バージョン確認時のメッセージ
+                case "C0154": // direct connection now: access point route cannot be checked
                     icon = SystemIcons.Warning;
                     msg = Resources.IDS_MSG_C0154;
                     btn = MessageForm.BtnType.Ok;
                     helpId = string.Empty;
                     break;
-                case "C0155": // バージョン確認時のメッセージ
+                case "C0155": // connection lost and the scanner not found again
                     icon = SystemIcons.Warning;
                     msg = Resources.IDS_MSG_C0155;
                     btn = MessageForm.BtnType.Ok;
