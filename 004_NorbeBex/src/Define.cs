@@ -131,11 +131,12 @@ namespace NorbeBex
     }
 
     /// <summary>
-    /// 証明書一覧の種類 (Scn_Certificate_List: 0 client, 1 server, 2 CA, 4 verify, 5 all)
+    /// 証明書一覧の種類 (Scn_Certificate_List: 0 client, 1 server, 2 CA, 4 verify, 5 CA and client).
+    /// Client is the kind the certificate screens ask for: 5, both the CA (root) names and the client names.
     /// </summary>
     public enum File_Type
     {
-        Client = 0,
+        Client = 5,
     }
 
     /// <summary>

@@ -638,6 +638,19 @@ namespace Tests.NorbeBexTests
             Assert.Equal(0, rows);
             Assert.Equal(string.Empty, Held("Certificates", "Client"));
         }
+
+        [Fact]
+        public void HeldCaCertificateIsListedWhenTheScreenOpens()
+        {
+            Connect("02.02", OneCertificate.Replace("[Certificates]\n", "[Certificates]\nCa=root.cer\n") + "[Ca root.cer]\nIssue=scanner-root\nName=scanner-root\nEnd=2030/01/01 00:00:00\n");
+            int[] rows = { -1, -1 };
+            OnCertificateList(l =>
+            {
+                rows = new[] { Get<DataGridView>(l, "grd_Client").Rows.Count, Get<DataGridView>(l, "grd_Ca").Rows.Count };
+                return false;
+            }, f => Reply(f, DialogResult.OK));
+            Assert.Equal(new[] { 1, 1 }, rows);
+        }
         #endregion
     }
 }
