@@ -503,6 +503,12 @@ namespace NorbeBex
                         Utility.SetReconnection();
                         if (CheckChangeScanner(pnl))
                         {
+                            lock (NorbeBexMain.syncObject)
+                            {
+                                NorbeBexMain.EndFlg = true;
+                            }
+                            TrdWait(thread);
+                            thread = null;
                             return false;
                         }
                     }
