@@ -295,7 +295,8 @@ namespace NorbeBex
                     Common.ConnectErr = false;
                     // ReConExec is cleared only when called from CallForm 1 with an unchanged MAC;
                     // in that case the wait screen stays open. For any other scanner, the wait
-                    // screen is closed here, before the settings are sent.
+                    // screen is closed here, and a changed scanner ends the click before the
+                    // settings are sent.
                     if (NorbeBexMain.CallForm == 1 && Common.MacAddr == Common.MacAddrBk)
                     {
                         Common.ReConExec = false;
@@ -310,6 +311,11 @@ namespace NorbeBex
                         }
                         TrdWait(thr);
                         thr = null;
+                        if (CheckChangeScanner(pnlEasy9) == true)
+                        {
+                            DoEvents();
+                            return;
+                        }
                     }
                 }
             }
