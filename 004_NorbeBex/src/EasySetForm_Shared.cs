@@ -417,6 +417,17 @@ namespace NorbeBex
 
 					}
 				}
+
+				if (trdDlg != null)
+				{
+					lock (NorbeBexMain.syncObject)
+					{
+						NorbeBexMain.EndFlg = true;
+					}
+
+					TrdWait(trdDlg);					// プログレスダイアログ終了待ち
+					trdDlg = null;
+				}
 			}
 
 			// Same release sequence as on screen 11. Skipped when the reconnect failed.
