@@ -405,6 +405,7 @@ namespace NorbeBex
                 {
                     Common.ConnectErr = true;
                 }
+                return;
             }
             
             // Runs after the popup has stopped; when it returns true it has already set
