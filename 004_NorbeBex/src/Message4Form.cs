@@ -89,6 +89,7 @@ namespace NorbeBex
                 // make the first tick close the dialog as OK.
                 NorbeBexMain.EndFlg = false;
                 NorbeBexMain.CancelFlg = false;
+                result = DialogResult.Cancel;
             }
             tr = TrdStart();
             tmrWait.Start();
