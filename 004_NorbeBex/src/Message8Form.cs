@@ -85,6 +85,7 @@ namespace NorbeBex
                 // not end the new polling loop on its first check.
                 NorbeBexMain.StopFlg = false;
                 NorbeBexMain.EndFlg = false;
+                Form_result = DialogResult.Cancel;
             }
 
             //pXϐoR[obN
