@@ -2019,7 +2019,14 @@ namespace NorbeBex
                         ScannerAccess.Scn_Device_Info();
                         Utility.SetReconnection();
                         if (this.CheckChangeScanner(pnl))
+                        {
+                            lock (NorbeBexMain.syncObject)
+                                NorbeBexMain.EndFlg = true;
+
+                            TrdWait(thread);
+                            thread = null;
                             return false;
+                        }
                     }
 
                     //スキャナの反映が完了したか確認
