@@ -200,7 +200,10 @@ namespace NorbeBex
             }
 
 
-            this.DialogResult = DialogResult.OK;
+            if (ret == 0)
+            {
+                this.DialogResult = DialogResult.OK;
+            }
         }
 
 		/// <summary>
