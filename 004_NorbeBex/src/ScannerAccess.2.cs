@@ -402,6 +402,14 @@ namespace NorbeBex
                             PwdAry = PwdAry1;
                         }
                     }else{
+                        if( ErrFlg == 1 )
+                        {
+                            Usb_Possession_Cancel();
+                            Utility.writeTraceLog("Scn_Possession_ConfigFile_Ex", "(Usb_Possession_Cancel)" );
+                            Usb_Unlock_Device();                    //チャネルの施錠解除
+                            Utility.writeTraceLog("Scn_Possession_ConfigFile_Ex", "(Usb_Unlock_Device)" );
+                        }
+                        Common.LinkType            = (int)Common.LinkMode.Else;
                         return ret;
                     }
                 }else{
