@@ -748,6 +748,7 @@ namespace NorbeBex
                                 {
                                     //情報設定ファイル再取得前提でエラー
                                     Common.ReConnect = true;
+                                    return ret;
                                 }
                             }
                         }
@@ -1122,6 +1123,7 @@ namespace NorbeBex
                                 {
                                     //情報設定ファイル再取得前提でエラー
                                     Common.ReConnect = true;
+                                    return ret;
                                 }
                             }
                         }
