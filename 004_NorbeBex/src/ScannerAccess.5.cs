@@ -646,10 +646,10 @@ namespace NorbeBex
             catch (Exception e)
             {
                 // Any exception while building or sending the profiles is logged as a warning. The
-                // method then returns whatever ret held at that point, so a caller cannot tell
-                // from the return value alone that an exception happened.
+                // method then returns -1, so a caller sees the failure in the return value.
                 string strErrMsg = e.GetType().FullName + ":" + e.Message;
                 Utility.writeWarningLog("Scn_Profile_Setting", strErrMsg);
+                ret = -1;
             }
             return ret;
         }
