@@ -868,10 +868,9 @@ namespace NorbeBex
                         ret = Usb_Get_WifiMode(out wifiMode,
                                         TIMEOUT);
                         mode = "Usb_Get_WifiMode";
-                        // The USB read is not retried after ERR01. A successful reconnect ends the
-                        // method with 0; only for the same device, and only without the newer
-                        // "DIRECT" version, is Ap_WifiMode overwritten with whatever wifiMode the
-                        // failed read left.
+                        // After ERR01 and a successful reconnect to the same device, the USB read
+                        // is retried once. A different device ends the method with 0 and
+                        // ReConnect set.
                         if (ret == ERR01)
                         {
                             Utility.writeErrorLog(
@@ -890,16 +889,14 @@ namespace NorbeBex
                             {
                                 if (Common.MacAddrBk == Common.MacAddr)
                                 {
-                                    if (!Utility.IsNewVersion("DIRECT"))
-                                    {
-                                        Common.Ap_WifiMode = wifiMode;
-                                    }
+                                    ret = Usb_Get_WifiMode(out wifiMode,
+                                                    TIMEOUT);
                                 }
                                 else
                                 {
                                     Common.ReConnect = true;  
+                                    return ret;
                                 }
-                                return ret;
                             }
                         }
                     }
@@ -1194,8 +1191,8 @@ namespace NorbeBex
                     }
                     else
                     {
-                        // LAN errors here are returned raw; unlike most methods, ConvNetErrorNo is
-                        // not applied.
+                        // LAN errors are logged and then converted with ConvNetErrorNo, as in the
+                        // other methods.
                         Utility.writeErrorLog(
                             "Scn_Startup_WifiMode",
                             string.Format("(" + mode + ")" +
@@ -1206,6 +1203,7 @@ namespace NorbeBex
                             ret,
                             scErrorDetailCode.ToString())
                         );
+                        ret = ConvNetErrorNo(ret, scErrorDetailCode);
                     }
                     return ret;
                 }
