@@ -531,10 +531,10 @@ namespace NorbeBex
                         }
                     }
 
-                    // For Kind 5 both lists are requested in turn, and ret is overwritten by the
-                    // client list call. A failed CA request is therefore only logged, and the
-                    // parse below still runs if the client list succeeds.
-                    if ((Kind == 0) || (Kind == 1) || (Kind == 4) || (Kind == 5))
+                    // For Kind 5 the client list is requested only after the CA list succeeds.
+                    // A failed CA request keeps its error in ret, and the parse below is
+                    // skipped.
+                    if (((Kind == 0) || (Kind == 1) || (Kind == 4) || (Kind == 5)) && (ret == SUCCESS))
                     {
                         ret = Usb_Certificate_List(sClList, 0, TIMEOUT);
 
@@ -576,8 +576,7 @@ namespace NorbeBex
                 }
                 else if (Common.LinkType == (int)Common.LinkMode.Lan)
                 {
-                    // Same order over LAN. The CA result in ret is replaced by the client list
-                    // result when Kind 5 asks for both.
+                    // Same order over LAN: for Kind 5 a failed CA request keeps its error in ret.
                     if ((Kind == 2) || (Kind == 5))
                     {
                         // LAN list requests use TIMEOUT_LAN3, not the TIMEOUT_LAN used for upload,
@@ -600,7 +599,7 @@ namespace NorbeBex
                         }
                     }
 
-                    if ((Kind == 0) || (Kind == 1) || (Kind == 4) || (Kind == 5))
+                    if (((Kind == 0) || (Kind == 1) || (Kind == 4) || (Kind == 5)) && (ret == SUCCESS))
                     {
                         ret = (int)Net_Certificate_List(out ErrorCode, sClList, 0, TIMEOUT_LAN3);
 
