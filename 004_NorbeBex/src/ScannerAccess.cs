@@ -356,7 +356,7 @@ namespace NorbeBex
         [DllImport("NorbeBexSCApi.dll")]
         public static extern uint Net_Setting_Init(out uint ErrorCode, int TimeOut);
         [DllImport("NorbeBexSCApi.dll")]
-        public static extern uint Net_Scanner_Version(uint scErrorDetailCode, byte[] versionInfo, int TimeOut);
+        public static extern uint Net_Scanner_Version(out uint scErrorDetailCode, byte[] versionInfo, int TimeOut);
         [DllImport("NorbeBexSCApi.dll")]
         public static extern uint Net_Resource_Release();
         [DllImport("NorbeBexSCApi.dll")]
