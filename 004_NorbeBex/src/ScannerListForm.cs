@@ -54,6 +54,7 @@ namespace NorbeBex
             // spec_051
             sr_scan = scan;
             sr_usb = usb;
+            Form_result = DialogResult.Cancel;
             
             // 画面の各イベントで発生した未処理例外をキャッチする
             Application.ThreadException +=
@@ -1349,8 +1350,8 @@ namespace NorbeBex
                             break;
                         }
                         // Grid controls belong to the UI thread, so the refresh is marshalled with
-                        // Invoke.
-                        this.Invoke(new DlgSetGridScnList(this.SetGridScnList));
+                        // BeginInvoke.
+                        this.BeginInvoke(new DlgSetGridScnList(this.SetGridScnList));
                     }
                     
                     now = System.DateTime.Now;
@@ -1517,6 +1518,11 @@ namespace NorbeBex
                      && Utility.IsNewScanVersion("PROFILE"))
                     {
                         ret = ScannerAccess.Scn_Profile_Info();
+                    }
+
+                    if (ret != (int)WIFI_ERR.WIFI_SUCCESS)
+                    {
+                        continue;
                     }
 
                     trd_con = true;
