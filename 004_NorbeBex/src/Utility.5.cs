@@ -465,7 +465,7 @@ namespace NorbeBex
                     // a 16-byte Guid, 256 UTF-16 chars (512 bytes) and a 4-byte state. For
                     // example, item 2 starts at 8 + 2 * 532 = 1072. Changing the struct's fields
                     // or CharSet means this stride has to change as well.
-                    IntPtr pItem = new IntPtr(pList.ToInt32() + (i * 532) + 8);
+                    IntPtr pItem = new IntPtr(pList.ToInt64() + (i * 532) + 8);
                     info = (WLAN_INTERFACE_INFO)Marshal.PtrToStructure(pItem, typeof(WLAN_INTERFACE_INFO));
                     InterfaceInfo[i] = info;
 
@@ -551,13 +551,13 @@ namespace NorbeBex
                 // Entries begin right after the 8-byte header. Unlike the interface list, the
                 // stride here comes from Marshal.SizeOf, so it stays in step with
                 // WLAN_PROFILE_INFO's layout.
-                IntPtr p = new IntPtr(ppProfileList.ToInt32() + 8);
+                IntPtr p = new IntPtr(ppProfileList.ToInt64() + 8);
                 WLAN_PROFILE_INFO info = new WLAN_PROFILE_INFO();
                 for (int i = 0; i < (long)dwNumberOfItems; i++)
                 {
                     // The parameter is reused as a cursor for the current entry, so after this
                     // line it no longer holds the list start; the base address is kept in p.
-                    ppProfileList = new IntPtr(p.ToInt32() + (i * Marshal.SizeOf(typeof(WLAN_PROFILE_INFO))));
+                    ppProfileList = new IntPtr(p.ToInt64() + (i * Marshal.SizeOf(typeof(WLAN_PROFILE_INFO))));
                     info = (WLAN_PROFILE_INFO)Marshal.PtrToStructure(ppProfileList, typeof(WLAN_PROFILE_INFO));
                     ProfileInfo[i] = info;
 
