@@ -194,9 +194,8 @@ namespace NorbeBex
                 {
                     Common.ConnectErr = true;
                 }
-                // The dialog closes with OK on failure as well, so the caller cannot tell success
-                // from DialogResult.
-                DialogResult = DialogResult.OK;
+                // The dialog stays open on failure, so the user can retry here or cancel.
+                DialogResult = DialogResult.None;
                 return;
             }
             else
