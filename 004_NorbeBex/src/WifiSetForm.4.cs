@@ -605,8 +605,11 @@ namespace NorbeBex
         /// </history>
         private void grdProfile_SelectionChanged(object sender, EventArgs e)
         {
-            // This handler assumes CurrentCell is not null. If the grid can become empty while it
-            // is subscribed, a NullReferenceException follows.
+            // The grid can have no current cell while it is cleared, so nothing is done then.
+            if (this.grdProfile.CurrentCell == null)
+            {
+                return;
+            }
             int curPos = this.grdProfile.CurrentCell.RowIndex;      //セル行位置
 
             if (curPos == 0)
