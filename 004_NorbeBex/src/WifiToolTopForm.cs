@@ -1074,6 +1074,9 @@ namespace NorbeBex
             {
                 Common.ConnectErr = true;
             }
+
+            // Restart USB monitoring thread
+            USBThreadStart();
         }
 
         private void TrdInitRun()
@@ -1242,6 +1245,7 @@ namespace NorbeBex
 
             if (Common.ConnectErr == true)
             {
+                Common.MacAddrBk = Common.MacAddr;
                 ret = ScannerAccess.Scn_Possession_ConfigFile();
                 if (ret == ScannerAccess.SUCCESS)
                 {
