@@ -403,6 +403,31 @@ namespace Tests.NorbeBexTests
                 Assert.Equal("192.168.1.20", form.IpAddress);
             }
         }
+
+        /// <summary>A setting the scanner does not take (it was unplugged) shows the error and leaves its dialog open to retry.</summary>
+        [Theory]
+        [InlineData("01.03", "btn_Advan2_Click", "IpSetForm", "btn_pnl9_Next_Click")]
+        [InlineData("02.02", "btn_Advan4_Click", "MobileSetForm", "btn_pnl10_Next_Click")]
+        [InlineData("02.02", "btn_Advan3_Click", "WifiModeSelectForm", "btn_Ok_Click")]
+        public void FailedSettingKeepsItsDialogOpen(string version, string menu, string form, string next)
+        {
+            Connect(version);
+            DialogResult result = DialogResult.OK;
+            Run(() => Call(top, menu), f =>
+            {
+                if (f.GetType().Name != form)
+                {
+                    return Reply(f, DialogResult.OK);
+                }
+                File.WriteAllText(ini, File.ReadAllText(ini).Replace("Usb=1", "Usb=0"));
+                Call(f, next);
+                result = f.DialogResult;
+                return false;
+            });
+            Call(top, "USBThreadStop");
+            Assert.Contains("MessageForm", dialogs);
+            Assert.Equal(DialogResult.None, result);
+        }
         #endregion
 
         #region P2P (the scanner as access point)
