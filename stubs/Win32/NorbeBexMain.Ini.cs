@@ -1,5 +1,5 @@
 // Stand-in for the kernel32 INI imports of NorbeBex's NorbeBexMain (GetPrivateProfileString,
-// GetPrivateProfileInt; declared under #if !STUBS in 004_NorbeBex/src/NorbeBexMain.cs). Same
+// GetPrivateProfileInt; declared under #if !STUBS in NorbeBex/src/NorbeBexMain.cs). Same
 // static methods, served by the shared Win32Ini.
 using System.Text;
 

@@ -1,6 +1,6 @@
 // Stand-in for the user32/kernel32 focus imports of NorbeBex's Utility (GetForegroundWindow,
 // GetWindowThreadProcessId, AttachThreadInput, GetCurrentThreadId; declared under #if !STUBS in
-// 004_NorbeBex/src/Utility.6.cs). There is no foreground window to attach to, so
+// NorbeBex/src/Utility.6.cs). There is no foreground window to attach to, so
 // GetFocusForce reports that nothing was attached.
 using System;
 
