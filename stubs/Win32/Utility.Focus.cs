@@ -1,6 +1,6 @@
 // Stand-in for the user32/kernel32 focus imports of NorbeBex's Utility (GetForegroundWindow,
 // GetWindowThreadProcessId, AttachThreadInput, GetCurrentThreadId; declared under #if !STUBS in
-// NorbeBex/src/Utility.6.cs). There is no foreground window to attach to, so
+// NorbeBex/src/Utility.Core.cs). There is no foreground window to attach to, so
 // GetFocusForce reports that nothing was attached.
 using System;
 

@@ -1,6 +1,6 @@
 // Stand-in for the kernel32 INI imports of NorbeBex's Utility (WritePrivateProfileString,
 // GetPrivateProfileString, GetPrivateProfileInt; declared under #if !STUBS in
-// NorbeBex/src/Utility.6.cs). Same static methods, served by the shared Win32Ini.
+// NorbeBex/src/Utility.Core.cs). Same static methods, served by the shared Win32Ini.
 using System.Text;
 
 namespace NorbeBex
