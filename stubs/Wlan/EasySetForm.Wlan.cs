@@ -1,4 +1,4 @@
-// Stand-in for the Windows Native Wifi API (wlanapi.dll) that EasySetForm.15.cs imports under
+// Stand-in for the Windows Native Wifi API (wlanapi.dll) that EasySetForm.TransitionsAndPcWifi.cs imports under
 // #if !STUBS. This machine has no WLAN service: WlanOpenHandle answers ERROR_SERVICE_NOT_ACTIVE,
 // so the PC has no wireless profile to offer and screen 1 goes on to the access point list.
 using System;
