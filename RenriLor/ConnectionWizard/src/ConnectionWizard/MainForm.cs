@@ -846,7 +846,7 @@ namespace RenriLor.ConnectionWizard
             switch (e.connectType)
             {
                 case ConnectMode.USB:
-                    // No43 初期化方法変更 前回正しかったSSTypeである
+                    // 初期化方法変更 前回正しかったSSTypeである
                     if (MainProgram.CheckedTargetSsType(e.ssType, ConnectMode.USB))
                     {
                         // Stored so that a later Back from the select page rebuilds with this
@@ -936,7 +936,7 @@ namespace RenriLor.ConnectionWizard
                 this.prePageList.Clear();
                 this.leftSideBar.ClearStep();
 
-                // No43 ここでリストを作成する方がスマートだ
+                // ここでリストを作成する方がスマートだ
                 NetworkManager.Network wifiNetwork = new NetworkManager.Network();
                 wifiNetwork.SSID = string.Empty;
                 wifiNetwork.SecurityKey = string.Empty;

@@ -2,7 +2,7 @@
     *2012-06-29 ScanSnap SV600対応 
     *2013-05-02 ScanSnap iX500対応 
     *2013-06-28 ScanSnap S1300i対応 
-    *2013-12-12 BK-2146 フォントをOSの言語環境から取得する 
+    *2013-12-12 フォントをOSの言語環境から取得する 
     *2014-04-14 ScanSnapシリーズ追加対応
     */
 
@@ -106,7 +106,7 @@ namespace RenriLor.FirmwareUpdate
 		/// </summary>
 		private void SetLiteral(RenriLor.SSType ssType)
 		{
-            //2013-12-12 BK-2146 Font Update
+            //2013-12-12 Font Update
             FontManager.SetAllFont(this);
 
             // SetAllFont has already applied the main font. The SetLiteralAndFont calls below
@@ -120,7 +120,7 @@ namespace RenriLor.FirmwareUpdate
             // to the constructor. A format resource using a placeholder beyond {1} would throw
             // FormatException.
             FontManager.SetLiteralAndFont(label_HWT_Title, string.Format(RenriLor.Properties.Resources.Str_PageAboutUpdateTitle001_V62L24, ssType, this.UpdateFirmVersion), true, false);
-            //2013-12-12 BK-2146 Font Update
+            //2013-12-12 Font Update
 
 			switch(ssType)
 			{

@@ -2,7 +2,7 @@
     *2012-06-29 ScanSnap SV600対応 
     *2013-05-02 ScanSnap iX500対応 
     *2013-06-28 ScanSnap S1300i対応 
-    *2013-12-12 BK-2146 フォントをOSの言語環境から取得する 
+    *2013-12-12 フォントをOSの言語環境から取得する 
     */
 
 #region Using
@@ -65,7 +65,7 @@ namespace RenriLor.FirmwareUpdate
 		/// </summary>
         private void SetLiteral(RenriLor.SSType ssType)
         {
-            //2013-12-12 BK-2146 Font Update
+            //2013-12-12 Font Update
             FontManager.SetAllFont(this);
 
             // SetAllFont above has just reset every child to the main font. The three calls after
@@ -78,7 +78,7 @@ namespace RenriLor.FirmwareUpdate
             // Bold replaces the main font's style rather than adding to it.
             FontManager.SetLiteralAndFont(labelCaution, RenriLor.Properties.Resources.Str_CAUTION, false                      , true);
             FontManager.SetLiteralAndFont(label_Attention, RenriLor.Properties.Resources.Str_PageFailedUpdateCaution001, false, true);
-            //2013-12-12 BK-2146 Font Update
+            //2013-12-12 Font Update
 
             if ((MainProgram.InstallLocation == InstallType.JP && RenriLor.Properties.Resources.Str_LocalID == "0409")
                 || (MainProgram.InstallLocation == InstallType.WW && RenriLor.Properties.Resources.Str_LocalID == "0411"))

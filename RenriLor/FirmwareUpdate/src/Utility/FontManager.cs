@@ -1,7 +1,7 @@
 #region Using
 using System.Windows.Forms;
 using System;
-using System.Reflection;//BK-2146 Using
+using System.Reflection;
 using System.Globalization;
 using System.Threading;
 
