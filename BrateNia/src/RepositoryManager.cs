@@ -1874,7 +1874,7 @@ namespace BrateNia
                                         RepositoryResult pd = client.Create(newItem, false, false, false);
                                         if (pd.OperationSuccessful)
                                         {
-                                            if(nServerIndexDest == 0)
+                                            if(nServerIndexDest == IndexLocal)
                                             {
                                                 // A local destination gets the source's modification
                                                 // time, so the copy does not look newer than the
@@ -2050,7 +2050,7 @@ namespace BrateNia
                                         container = client.Create(newItem, true, false, false);
                                         if (container.OperationSuccessful)
                                         {
-                                            if (nServerIndexDest == 0)
+                                            if (nServerIndexDest == IndexLocal)
                                             {
                                                 File.SetLastWriteTime(destPath, (DateTime)(item.Modified));
                                             }
@@ -2238,7 +2238,7 @@ namespace BrateNia
                                         {
                                             // A local copy gets the source's modification time
                                             // rather than the time of the copy.
-                                            if(nServerIndexDest == 0)
+                                            if(nServerIndexDest == IndexLocal)
                                             {
                                                 File.SetLastWriteTime(destPath, (DateTime)(item.Modified));
                                             }
@@ -2407,7 +2407,7 @@ namespace BrateNia
                                         }
                                         else
                                         {
-                                            if (nServerIndexDest == 0)
+                                            if (nServerIndexDest == IndexLocal)
                                             {
                                                 File.SetLastWriteTime(destPath, ((DateTime)(item.Modified)));
                                             }
@@ -3061,7 +3061,7 @@ namespace BrateNia
             {
                 request = new RepositoryItemRequest();
                 request.ProviderDefinition = mRepositories[nServerIndex];
-                if (nServerIndex == 0)
+                if (nServerIndex == IndexLocal)
                 {
                     index = path.IndexOf("\\");
                     // Example: "C:\a\b.tif" gives host "C:\" and container "C:\a"; "C:\b.tif" has
@@ -3112,7 +3112,7 @@ namespace BrateNia
             {
                 request = new RepositoryItemActionRequest();
                 request.ProviderDefinition = mRepositories[nServerIndex];
-                if (nServerIndex == 0)
+                if (nServerIndex == IndexLocal)
                 {
                     index = path.IndexOf("\\");
                     request.Item.ParentContainerHostDescription.Uri = path.Remove(index + 1);
@@ -3158,7 +3158,7 @@ namespace BrateNia
             {
                 result.ProviderDefinition = mRepositories[nServerIndex];
 
-                if (nServerIndex == 0) {
+                if (nServerIndex == IndexLocal) {
                     int index = path.IndexOf("\\");
                     result.HostUri = path.Substring(0, index + 1);
                 } else {
