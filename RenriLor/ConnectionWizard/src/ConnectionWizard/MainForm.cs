@@ -791,7 +791,7 @@ namespace RenriLor.ConnectionWizard
             if (this.CurrentPageNum == TotalPageCount)
             {
                 // 出口の${ExitCode}を0に設定する
-                System.Environment.ExitCode = 0;
+                System.Environment.ExitCode = AppExitCode.SUCCESS;
             }
         }
 
@@ -975,7 +975,7 @@ namespace RenriLor.ConnectionWizard
             LogManager.WriteLog(MethodInfo.GetCurrentMethod().DeclaringType.Name, MethodInfo.GetCurrentMethod().Name, LogManager.KindLogLevel.TRACE, String.Empty);
 
             // 出口の${ExitCode}を0に設定する
-            System.Environment.ExitCode = 0;
+            System.Environment.ExitCode = AppExitCode.SUCCESS;
             //本アプリの出口=ウィザード完了がを確認
             this.Close();
         }
@@ -997,7 +997,7 @@ namespace RenriLor.ConnectionWizard
             {
 
                 //ウィザード終了フラグ
-                if (Environment.ExitCode == 0)
+                if (Environment.ExitCode == AppExitCode.SUCCESS)
                 {
                     // 既に完了処理が呼ばれているので閉じる
                     return;
@@ -1014,7 +1014,7 @@ namespace RenriLor.ConnectionWizard
                 if (result == DialogResult.Yes)
                 {
                     //User要求でウィザードを中止とする
-                    System.Environment.ExitCode = 1223;
+                    System.Environment.ExitCode = AppExitCode.USERCANSELLED;
                 }
                 else
                 {

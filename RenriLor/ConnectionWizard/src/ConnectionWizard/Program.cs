@@ -91,7 +91,7 @@ namespace RenriLor.ConnectionWizard
         /// Only a Location value of exactly "0" sets 0. A missing key, an empty value or anything
         /// else leaves 1.
         /// </summary>
-        public static int InstallLocation = 1;
+        public static int InstallLocation = KindInstallLocation.WW;
         private static IniManager renriLorMonIni = null;
         public static string SSManagerAppName = "ScanSnap Manager";
 
@@ -176,11 +176,11 @@ namespace RenriLor.ConnectionWizard
                 {
                     if (valueSection == "0")
                     {
-                        InstallLocation = 0;
+                        InstallLocation = KindInstallLocation.JP;
                     }
                     else
                     {
-                        InstallLocation = 1;
+                        InstallLocation = KindInstallLocation.WW;
                     }
                 }
             }
@@ -357,7 +357,7 @@ namespace RenriLor.ConnectionWizard
                 // The DRC error dialog appears only when InstallLocation is 0 and CheckedIni
                 // cleared ErrorMSGforDRC. Cancel then sets ConnectCheckPC before MainForm receives
                 // it.
-                if (InstallLocation == 0)
+                if (InstallLocation == KindInstallLocation.JP)
                 {
                     if (!wifiSkipPage.ErrorMSGforDRC)
                     {
