@@ -140,7 +140,7 @@ namespace RenriLor.FirmwareUpdate
 			// The exit code starts at 2, so closing before any outcome is reached reports 2.
 			// DecideNextPage sets 3 for the error page, 1 for the needless-update page and 0 on
 			// reaching the last page. Closing while the Updating page is shown sets 3.
-			Environment.ExitCode = 2;
+			Environment.ExitCode = MainProgram.AppExitCode.NoStartUpdate;
 
 			this.updateFirmVersion = updateFirmVer;
 			this.firmUpdateModulePath = updateModulePath;
@@ -234,21 +234,21 @@ namespace RenriLor.FirmwareUpdate
 
 			if (nextShowPage == KindShowPage.ErrorPage)
 			{
-				Environment.ExitCode = 3;
+				Environment.ExitCode = MainProgram.AppExitCode.FailedUpdate;
 			}
 			else if (nextShowPage == KindShowPage.NeedlessUpdatePage)
 			{
-				Environment.ExitCode = 1;
+				Environment.ExitCode = MainProgram.AppExitCode.NeedlessUpdate;
 			}
 			else if (nextShowPage == KindShowPage.EndPage)
 			{
-				Environment.ExitCode = 0;
+				Environment.ExitCode = MainProgram.AppExitCode.SuccessUpdate;
 			}
 			else if (CurrentPageNum == TotalPageCount)
 			{
 				if (nextShowPage != KindShowPage.NeedlessUpdatePage)
 				{
-					Environment.ExitCode = 0;
+					Environment.ExitCode = MainProgram.AppExitCode.SuccessUpdate;
 				}
 			}
 		}
@@ -769,7 +769,7 @@ namespace RenriLor.FirmwareUpdate
 			// cancelled.
 			if (CurrentPage.PageName == PageName.Updating)
 			{
-				Environment.ExitCode = 3;
+				Environment.ExitCode = MainProgram.AppExitCode.FailedUpdate;
 			}
 			
 			if(UpdatingSystemShutdown)
@@ -918,7 +918,7 @@ namespace RenriLor.FirmwareUpdate
 					// Exit code 3 means an error page was reached or the form closed during
 					// Updating. In that case the failed-update text replaces the message chosen
 					// above.
-					if (Environment.ExitCode == 3)
+					if (Environment.ExitCode == MainProgram.AppExitCode.FailedUpdate)
 					{
 						message = string.Format(Properties.Resources.Str_MsgNoDevice_FailedUpdate_V62L24,
 						                        ssType,

@@ -185,7 +185,7 @@ namespace RenriLor.FirmwareUpdate
             Application.SetCompatibleTextRenderingDefault(false);
 
             // プロセスの終了値を設定(デフォルトは-1、更新出来ないエラーに使用)
-            Environment.ExitCode = -1;
+            Environment.ExitCode = AppExitCode.NoStartApp;
 
             // ログ出力開始
             LogManager.KindLogLevel logLevel = LogManager.KindLogLevel.NoSetting;
