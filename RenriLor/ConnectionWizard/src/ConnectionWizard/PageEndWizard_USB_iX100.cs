@@ -59,12 +59,12 @@ namespace RenriLor.ConnectionWizard
                 // Only the picture depends on ssType. S1100 and S1100i share one illustration, and
                 // every text is the same for all models.
                 case SSType.iX100:
-                    this.picBox.Image = (Image)Properties.Resources.Img_ConnectEnd_HowToScan_iX100;
+                    this.picBox.Image = Properties.Resources.Img_ConnectEnd_HowToScan_iX100;
                     break;
 
                 case SSType.S1100:
                 case SSType.S1100i:
-                    this.picBox.Image = (Image)Properties.Resources.Img_ConnectEnd_HowToScan_S1100i;
+                    this.picBox.Image = Properties.Resources.Img_ConnectEnd_HowToScan_S1100i;
                     break;
             }
 

@@ -271,7 +271,7 @@ namespace RenriLor.FirmwareUpdate
             {
                 string iniLocation = string.Empty;
 
-                iniLocation = (string)iniFileManager[IniSectionMonConfig, IniKeyLocation];
+                iniLocation = iniFileManager[IniSectionMonConfig, IniKeyLocation];
                 // Only "0" switches to JP; any other value, or no ini file, keeps the WW default.
                 if (iniLocation != string.Empty && iniLocation == "0")
                 {

@@ -735,7 +735,7 @@ namespace RenriLor.FirmwareUpdate
                 // 推測した残り時間を1秒進める
                 int confirmedRemainingSec = this.preRemainingTime - 1;
                 // 進めた結果から推測誤差を算出
-                int marginSec = (int)((double)supposeRemainingTime * PageUpdating.MarginPercent);
+                int marginSec = (int)(supposeRemainingTime * PageUpdating.MarginPercent);
                 // 推測誤差の範囲が算出できるか確認
                 if ((supposeRemainingTime - marginSec) <= confirmedRemainingSec &&
                      confirmedRemainingSec <= (supposeRemainingTime + marginSec))
