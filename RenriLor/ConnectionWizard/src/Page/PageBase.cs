@@ -378,7 +378,7 @@ namespace RenriLor.Page
 			return true;
 		}
 		
-		public virtual MainForm.KindShowPage CheckedSSManagerIcon( string kuru2, int waitTime )
+		public virtual MainForm.KindShowPage CheckedSSManagerIcon( string message, int waitTime )
 		{
 			// The first probe is an immediate check with a timeout of 0. Recognize or NoStart
 			// moves on at once, with no dialog.
@@ -406,8 +406,8 @@ namespace RenriLor.Page
 
 					chiledFormUserCancel = false;
 
-					formWait = new FormWait(timeOutval, kuru2);
-					formWait.UserClosed += new System.EventHandler(this.pageIconCheck_CheckedChanged);
+					formWait = new FormWait(timeOutval, message);
+					formWait.UserClosed += new System.EventHandler(this.formWait_UserClosed);
 
 					
 					// This is cleared before the background check starts, because the cancel
@@ -435,11 +435,11 @@ namespace RenriLor.Page
         /// <summary>  
         /// 無線LAN接続をするDeviceにSSManagerとのIPCする無線LANタイプのIconチェックを行う
         /// </summary>  
-        /// <param name="kuru2">チェック中に表示する文言</param>
+        /// <param name="message">チェック中に表示する文言</param>
         /// <param name="waitTime">タイムアウトする時間</param>
         /// <param name="targetSsType">対象の機種</param>
         /// <returns></returns> 
-		public virtual MainForm.KindShowPage CheckedSSManagerWiFiIcon(string kuru2, int waitTime, SSType targetSsType)
+		public virtual MainForm.KindShowPage CheckedSSManagerWiFiIcon(string message, int waitTime, SSType targetSsType)
 		{
 			//いつものインストール終わって
 			//新規インストールするとき
@@ -467,8 +467,8 @@ namespace RenriLor.Page
 			}
 			chiledFormUserCancel = false;
 			
-			formWait = new FormWait(waitTime, kuru2);
-			formWait.UserClosed += new System.EventHandler(this.pageIconCheck_CheckedChanged);
+			formWait = new FormWait(waitTime, message);
+			formWait.UserClosed += new System.EventHandler(this.formWait_UserClosed);
 
 			// This is set after FormWait is created, so the 40000 reaches only the background
 			// check; the dialog keeps the waitTime it was given.
@@ -607,7 +607,7 @@ namespace RenriLor.Page
 		/// <summary>  
 		///FormWaitから通知されるイベント
 		/// </summary>  
-		void pageIconCheck_CheckedChanged(object sender, EventArgs e)
+		void formWait_UserClosed(object sender, EventArgs e)
 		{
 			// The flag is set and the check stopped before disposing, so the code after ShowDialog
 			// sees the cancel.
