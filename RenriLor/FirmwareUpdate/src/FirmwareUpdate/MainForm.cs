@@ -552,13 +552,13 @@ namespace RenriLor.FirmwareUpdate
 
 			if (this.connectScanSnapType == SSType.iX100)
 			{
-				PageConnectScanner_iX100 connectScipper = new PageConnectScanner_iX100(this.firmUpdateModulePath, this.connectScanSnapType);
-				AddPage(connectScipper, step2);
+				PageConnectScanner_iX100 connectScanner = new PageConnectScanner_iX100(this.firmUpdateModulePath, this.connectScanSnapType);
+				AddPage(connectScanner, step2);
 			}
 			else
 			{
-				PageConnectScanner connectScipper = new PageConnectScanner(this.firmUpdateModulePath, this.connectScanSnapType);
-				AddPage(connectScipper, step2);
+				PageConnectScanner connectScanner = new PageConnectScanner(this.firmUpdateModulePath, this.connectScanSnapType);
+				AddPage(connectScanner, step2);
 			}
 			PageReadyToUpdate readyUpdate = new PageReadyToUpdate(this.connectScanSnapType);
 			// The ReadyToUpdate and Updating pages advance themselves through ExchangePage, using
