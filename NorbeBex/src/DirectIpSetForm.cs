@@ -445,7 +445,7 @@ namespace NorbeBex
                 Utility.SetReconnection();
 
                 //スキャナの変更なしでネットワークアドレスが変更が成功し、かつWifiを使用している場合
-                if (!Common.ReConExec && retChk == 0 && (Common.LinkType == 1))
+                if (!Common.ReConExec && retChk == 0 && (Common.LinkType == (int)Common.LinkMode.Usb))
                 {
                     // This runs only after a successful send with no reconnection over link type
                     // 1. A non-zero code here replaces retChk, and zero leaves the send result as

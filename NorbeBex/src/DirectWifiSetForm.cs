@@ -342,7 +342,7 @@ namespace NorbeBex
 
                 // System info is read only after a successful send, with no reconnection pending
                 // and LinkType 1. Its failure code replaces intRtn.
-                if (!Common.ReConExec && intRtn == 0 && Common.LinkType == 1)
+                if (!Common.ReConExec && intRtn == 0 && Common.LinkType == (int)Common.LinkMode.Usb)
                 {
                     intStaus = ScannerAccess.Scn_Ap_System_Info();
                     if (intStaus != 0)

@@ -1384,7 +1384,7 @@ namespace NorbeBex
 
             // LinkType 2 with Ap_WifiMode 1 ends the dialog with a message before any scanner
             // query.
-            if (Common.LinkType == 2 && Common.Ap_WifiMode == 1)
+            if (Common.LinkType == (int)Common.LinkMode.Lan && Common.Ap_WifiMode == 1)
             {
                 Utility.DispMessage((Form)this, "C0154");
                 this.Refresh();
@@ -1767,7 +1767,7 @@ namespace NorbeBex
                     if (mode == 0)
                     {
                         //PC接続ガイド
-                        if (Common.LinkType == 1)
+                        if (Common.LinkType == (int)Common.LinkMode.Usb)
                         {
                             //プロファイル情報取得
                             ret = ScannerAccess.Scn_Profile_Info();
@@ -1850,7 +1850,7 @@ namespace NorbeBex
                             if (Common.Ap_Startup_WifiMode == 2)
                             {
                                 //PC接続ガイド
-                                if (Common.LinkType == 1)
+                                if (Common.LinkType == (int)Common.LinkMode.Usb)
                                 {
                                     //プロファイル情報取得
                                     ret = ScannerAccess.Scn_Profile_Info();
@@ -1996,7 +1996,7 @@ namespace NorbeBex
             skip_pc = 0;
 
             //PC接続ガイドの場合は、反映確認まで
-            if (guideMode == 0 && Common.LinkType == 1)
+            if (guideMode == 0 && Common.LinkType == (int)Common.LinkMode.Usb)
             {
                 //アンダー実行
                 Common.UnderExecMsg = Resources.IDS_LBLWAIT05;//通信中

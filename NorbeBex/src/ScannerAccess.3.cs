@@ -49,7 +49,7 @@ namespace NorbeBex
                     // a request to rescan. Only the ERR01 path or Scn_Get_WifiMode set it again.
                     Common.ReConnect = false;
 
-                    if (Common.LinkType == 1)
+                    if (Common.LinkType == (int)Common.LinkMode.Usb)
                     {
                         if (Utility.IsNewScanVersion("DIRECT"))
                         {
@@ -176,7 +176,7 @@ namespace NorbeBex
                             }
                         }
                     }
-                    else if (Common.LinkType == 2)
+                    else if (Common.LinkType == (int)Common.LinkMode.Lan)
                     {
                         // LAN always queries the wifi mode first. Unlike the USB path, no version
                         // check or Ap_InfoForce setting can skip it.
@@ -468,13 +468,13 @@ namespace NorbeBex
             if (NorbeBexMain.Pmode == NorbeBexMain.ProtoMode.Normal)
             {
                 //情報設定ファイルから有無を判定
-                if (Common.LinkType == 1)
+                if (Common.LinkType == (int)Common.LinkMode.Usb)
                 {
                     //USB接続
                     Usb_GetDeviceName(devName);
                     Utility.writeTraceLog("Scn_GetDeviceName", string.Format("(Usb_GetDeviceName)deviceName={0}", devName.ToString()));
                 }
-                else if (Common.LinkType == 2)
+                else if (Common.LinkType == (int)Common.LinkMode.Lan)
                 {
                     //LAN接続
                     Net_GetDeviceName(devName);
@@ -510,12 +510,12 @@ namespace NorbeBex
             //処理
             if (NorbeBexMain.Pmode == NorbeBexMain.ProtoMode.Normal)
             {
-                if (Common.LinkType == 1)
+                if (Common.LinkType == (int)Common.LinkMode.Usb)
                 {
                     Usb_Get_ProfileNo(out ProfileNo);
                     Utility.writeTraceLog("Scn_Get_ProfileNo", string.Format("(Usb_Get_ProfileNo)ProfileNo={0}", ProfileNo.ToString()));
                 }
-                else if (Common.LinkType == 2)
+                else if (Common.LinkType == (int)Common.LinkMode.Lan)
                 {
                     Net_Get_ProfileNo(out ProfileNo);
                     Utility.writeTraceLog("Scn_Get_ProfileNo", string.Format("(Net_Get_ProfileNo)ProfileNo={0}", ProfileNo.ToString()));
@@ -571,7 +571,7 @@ namespace NorbeBex
                     // Cleared so that only the ERR01 handling below can ask the caller to rescan.
                     Common.ReConnect = false;
 
-                    if (Common.LinkType == 1)
+                    if (Common.LinkType == (int)Common.LinkMode.Usb)
                     {
                         //USB接続
                         ret = Usb_Ap_Setting_Info(apSetData, TIMEOUT);
@@ -606,7 +606,7 @@ namespace NorbeBex
                             }
                         }
                     }
-                    else if (Common.LinkType == 2)
+                    else if (Common.LinkType == (int)Common.LinkMode.Lan)
                     {
                         //LAN接続
                         ret = (Int32)Net_Ap_Setting_Info(out errCd, apSetData, TIMEOUT_LAN);
@@ -621,7 +621,7 @@ namespace NorbeBex
                     // error is logged with the buffer contents.
                     if (ret != 0)
                     {
-                        if (Common.LinkType == 1)
+                        if (Common.LinkType == (int)Common.LinkMode.Usb)
                         {
                             Utility.writeErrorLog("Scn_Ap_Setting_Info", string.Format("(" + sFunction + ")ret={0}", ret));
                             Utility.writeErrorLog("data:", Utility.ChgPwdMask_Ex(Encoding.UTF8.GetString(apSetData).TrimEnd(char.MinValue), PwdAry3));
@@ -720,7 +720,7 @@ namespace NorbeBex
                 {
                     Common.ReConnect = false;
 
-                    if (Common.LinkType == 1)
+                    if (Common.LinkType == (int)Common.LinkMode.Usb)
                     {
                         //USB接続
                         ret = Usb_Ap_System_Info(apSysData, TIMEOUT);
@@ -753,7 +753,7 @@ namespace NorbeBex
                             }
                         }
                     }
-                    else if (Common.LinkType == 2)
+                    else if (Common.LinkType == (int)Common.LinkMode.Lan)
                     {
                         //LAN接続
                         ret = (int)Net_Ap_System_Info(out errCd, apSysData, TIMEOUT_LAN);
@@ -766,7 +766,7 @@ namespace NorbeBex
 
                     if (ret != 0)
                     {
-                        if (Common.LinkType == 1)
+                        if (Common.LinkType == (int)Common.LinkMode.Usb)
                         {
                             Utility.writeErrorLog("Scn_Ap_System_Info", string.Format("(" + sFunction + ")ret={0}", ret));
                             Utility.writeErrorLog("data:", Utility.ChgPwdMask_Ex(Encoding.UTF8.GetString(apSysData).TrimEnd(char.MinValue), PwdAry4));
@@ -874,7 +874,7 @@ namespace NorbeBex
                 // true.
                 Common.ReConnect = false;
 
-                if (Common.LinkType == 1)
+                if (Common.LinkType == (int)Common.LinkMode.Usb)
                 {
                     //USB接続
                     ret = Usb_Profile_Info(profileListData, TIMEOUT);
@@ -906,7 +906,7 @@ namespace NorbeBex
                         }
                     }
                 }
-                else if (Common.LinkType == 2)
+                else if (Common.LinkType == (int)Common.LinkMode.Lan)
                 {
                     //LAN接続
                     ret = (int)Net_Profile_Info(out errCd, profileListData, TIMEOUT_LAN);
@@ -919,7 +919,7 @@ namespace NorbeBex
 
                 if (ret != 0)
                 {
-                    if (Common.LinkType == 1)
+                    if (Common.LinkType == (int)Common.LinkMode.Usb)
                     {
                         Utility.writeErrorLog("Scn_Profile_info", string.Format("(" + sFunction + ")ret={0}", ret));
                         Utility.writeErrorLog("data:", Encoding.UTF8.GetString(profileListData).TrimEnd(char.MinValue));
@@ -1097,7 +1097,7 @@ namespace NorbeBex
 
                     // ReConnect is not cleared here, so a true value left by an earlier call stays
                     // in place unless the ERR01 path below sets it.
-                    if (Common.LinkType == 1)
+                    if (Common.LinkType == (int)Common.LinkMode.Usb)
                     {
                         //USB接続
                         ret = Usb_FunctionalVersion(version, TIMEOUT);
@@ -1128,7 +1128,7 @@ namespace NorbeBex
                             }
                         }
                     }
-                    else if (Common.LinkType == 2)
+                    else if (Common.LinkType == (int)Common.LinkMode.Lan)
                     {
                         //LAN接続
                         ret = (int)Net_FunctionalVersion(out errCd, version, TIMEOUT_LAN);
@@ -1141,7 +1141,7 @@ namespace NorbeBex
 
                     if (ret != 0)
                     {
-                        if (Common.LinkType == 1)
+                        if (Common.LinkType == (int)Common.LinkMode.Usb)
                         {
                             Utility.writeErrorLog("Scn_FunctionalVersion", string.Format("(" + sFunction + ")ret={0}", ret));
                             Utility.writeErrorLog("data:", version.ToString());

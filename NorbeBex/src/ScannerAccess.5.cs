@@ -35,7 +35,7 @@ namespace NorbeBex
                 // ReConnect is cleared on every direct-mode call, so a true value always refers to
                 // this call only.
                 Common.ReConnect = false;
-                if (Common.LinkType == 1)
+                if (Common.LinkType == (int)Common.LinkMode.Usb)
                 {
                     // Devices that pass the "0E00" version check take the UTF-8 byte arrays. Older
                     // ones take the strings, which the USB layer sends as ShiftJIS.
@@ -100,7 +100,7 @@ namespace NorbeBex
                                        " EncType=" + EncType + " SeqKey=" + "".PadLeft(SeqKey.Length, '*') + " ret=" + ret);
                     }
                 }
-                else if (Common.LinkType == 2)
+                else if (Common.LinkType == (int)Common.LinkMode.Lan)
                 {
                     ret = (int)Net_Wifi_Setting(out ErrorCode, SsidWithNull, SeqType, EncType, SeqKeyWithNull, TIMEOUT_LAN);
                     if (ret != 0)
@@ -176,7 +176,7 @@ namespace NorbeBex
                 // Over USB this 802.1X call uses TIMEOUT_802 instead of TIMEOUT, and it has no
                 // ShiftJIS branch. User ID, password and anonymous identity always go as UTF-8
                 // bytes.
-                if (Common.LinkType == 1)
+                if (Common.LinkType == (int)Common.LinkMode.Usb)
                 {
                     ret = Usb_Wifi_Setting_8021X(SsidWithNull, SeqType, EncType, EapType, Phase2, UserIdWithNull, PasswordWithNull, AnonymousWithNull, SeqKeyWithNull, CaCheck, TIMEOUT_802);
                     if (ret == ERR01)
@@ -224,7 +224,7 @@ namespace NorbeBex
                                                                         " Password=" + "".PadLeft(20, '*') + " Anonymous=" + Anonymous + " CaCheck=" + CaCheck);
                     }
                 }
-                else if (Common.LinkType == 2)
+                else if (Common.LinkType == (int)Common.LinkMode.Lan)
                 {
                     ret = (int)Net_Wifi_Setting_8021X(out ErrorCode, SsidWithNull, SeqType, EncType, EapType, Phase2, UserIdWithNull, PasswordWithNull, AnonymousWithNull, SeqKeyWithNull, CaCheck, TIMEOUT_LAN);
                     if (ret != 0)
@@ -295,7 +295,7 @@ namespace NorbeBex
             if (NorbeBexMain.Pmode == NorbeBexMain.ProtoMode.Normal)
             {
                 Common.ReConnect = false;
-                if (Common.LinkType == 1)
+                if (Common.LinkType == (int)Common.LinkMode.Usb)
                 {
                     ret = Usb_Ap_Wifi_Setting(SsidWithNull, Stealth, Channel, SeqType, EncType, SeqKeyWithNull, SeqKeyDsp, TIMEOUT);
                     if (ret == ERR01)
@@ -333,7 +333,7 @@ namespace NorbeBex
                                                                      " EncType=" + EncType + " SeqKey=" + "".PadLeft(SeqKey.Length, '*') + " SeqKeyDsp=" + SeqKeyDsp + " ret=" + ret);
                     }
                 }
-                else if (Common.LinkType == 2)
+                else if (Common.LinkType == (int)Common.LinkMode.Lan)
                 {
                     // Over the network, the access-point setting uses TIMEOUT_LAN2, not the
                     // TIMEOUT_LAN used for station settings.
@@ -397,7 +397,7 @@ namespace NorbeBex
             if (NorbeBexMain.Pmode == NorbeBexMain.ProtoMode.Normal)
             {
                 Common.ReConnect = false;
-                if (Common.LinkType == 1)
+                if (Common.LinkType == (int)Common.LinkMode.Usb)
                 {
                     // Over USB this variant passes WpsStatus to the device and logs it alongside
                     // the other access-point fields.
@@ -437,7 +437,7 @@ namespace NorbeBex
                                                                      " EncType=" + EncType + " SeqKey=" + "".PadLeft(SeqKey.Length, '*') + " SeqKeyDsp=" + SeqKeyDsp + " WpsStatus=" + WpsStatus + " ret=" + ret);
                     }
                 }
-                else if (Common.LinkType == 2)
+                else if (Common.LinkType == (int)Common.LinkMode.Lan)
                 {
                     // The network branch calls Net_Ap_Wifi_Setting with the same arguments as
                     // Scn_Ap_Wifi_Setting, so WpsStatus is not among them.
@@ -541,7 +541,7 @@ namespace NorbeBex
                         }
                     }
 
-                    if (Common.LinkType == 1)
+                    if (Common.LinkType == (int)Common.LinkMode.Usb)
                     {
                         ret = Usb_Profile_Setting(Prof, TIMEOUT);
                         dmyMsg = "Usb_Profile_Setting";
@@ -578,7 +578,7 @@ namespace NorbeBex
                             }
                         }
                     }
-                    else if (Common.LinkType == 2)
+                    else if (Common.LinkType == (int)Common.LinkMode.Lan)
                     {
                         ret = (int)Net_Profile_Setting(out ErrorCode, Prof, TIMEOUT_LAN);
                         dmyMsg = "Net_Profile_Setting";
@@ -592,7 +592,7 @@ namespace NorbeBex
                     {
                         // Only the network path has an ErrorCode and a ConvNetErrorNo conversion.
                         // USB errors are logged and returned as they are.
-                        if (Common.LinkType == 1)
+                        if (Common.LinkType == (int)Common.LinkMode.Usb)
                         {
                             Utility.writeErrorLog("Scn_Profile_Setting", "(" + dmyMsg + ")ret=" + ret
                                                                        );

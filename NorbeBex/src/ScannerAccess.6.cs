@@ -338,10 +338,10 @@ namespace NorbeBex
                 System.Threading.Thread.Sleep(SRCH_INVL);
             }
 
-            // A LinkType of 1 is compared as a literal here. On success, SetWifiModeLocal(0)
+            // Only over a USB link: on success, SetWifiModeLocal(0)
             // records the local Wi-Fi mode as 0, and it does so only when a newer "DIRECT" scan
             // version is in use outside scanner mode.
-            if ((ret == 0) && (Common.LinkType == 1))
+            if ((ret == 0) && (Common.LinkType == (int)Common.LinkMode.Usb))
             {
                 SetWifiModeLocal(0);
             }
@@ -461,7 +461,7 @@ namespace NorbeBex
             }
             // Same local-mode update as after registering a profile: mode 0 on success over link
             // type 1.
-            if ((ret == 0) && (Common.LinkType == 1))
+            if ((ret == 0) && (Common.LinkType == (int)Common.LinkMode.Usb))
             {
                 SetWifiModeLocal(0);
             }
@@ -833,7 +833,7 @@ namespace NorbeBex
 
             // After AP settings succeed over link type 1, the local mode is recorded as 1 instead
             // of 0 (same version and mode conditions in SetWifiModeLocal).
-            if ((ret == 0) && (Common.LinkType == 1))
+            if ((ret == 0) && (Common.LinkType == (int)Common.LinkMode.Usb))
             {
                 SetWifiModeLocal(1);
             }

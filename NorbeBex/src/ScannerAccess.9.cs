@@ -184,7 +184,7 @@ namespace NorbeBex
                 // leaves it set.
                 Common.ReConnect = false;   // (2022/4/18)追加
 
-                if (Common.LinkType == 1)
+                if (Common.LinkType == (int)Common.LinkMode.Usb)
                 {
                     /* ドライバがNewか試す */
                     if (Utility.IsNewScanVersion("PCWIFI") == true)
@@ -246,7 +246,7 @@ namespace NorbeBex
                         return ret;
                     }
                 }
-                else if (Common.LinkType == 2)
+                else if (Common.LinkType == (int)Common.LinkMode.Lan)
                 {
                     // Only LinkType 1 queries the driver. Other link types return 0 with PC id
                     // state unchanged.
@@ -326,14 +326,14 @@ namespace NorbeBex
             // Every path returns 0; the encoded halves are not passed to the driver here.
             if (NorbeBexMain.Pmode == NorbeBexMain.ProtoMode.Normal)
             {
-                if (Common.LinkType == 1)
+                if (Common.LinkType == (int)Common.LinkMode.Usb)
                 {
                     /* ドライバがNewか試す */
                     if (Utility.IsNewScanVersion("PCWIFI") == true)
                     {
                     }
                 }
-                else if (Common.LinkType == 2)
+                else if (Common.LinkType == (int)Common.LinkMode.Lan)
                 {
                     return ret;
                 }

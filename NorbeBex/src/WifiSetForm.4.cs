@@ -508,7 +508,7 @@ namespace NorbeBex
                     if (rebootFlg == false)
                     {
                         // 「リンクタイプ」を確認
-                        if (Common.LinkType == 1)
+                        if (Common.LinkType == (int)Common.LinkMode.Usb)
                         {
                             // An ApConn value of "0" shows the manual IP and DNS message. Any
                             // other value shows the Wi-Fi settings dialog with the current SSID
@@ -1186,7 +1186,7 @@ namespace NorbeBex
             int ret = 0;
 
             // MultiWiFi端末がモバイルルータ端末の場合は、ネットワーク名(SSID)情報取得処理の実行可否
-            if (Common.LinkType == 2 && Common.Ap_WifiMode == 1)
+            if (Common.LinkType == (int)Common.LinkMode.Lan && Common.Ap_WifiMode == 1)
             {
                 return true;
             }

@@ -587,7 +587,7 @@ namespace NorbeBex {
             reflectRet = 0;
             reflectCancel = false;
 
-            if (Common.LinkType == 1) {
+            if (Common.LinkType == (int)Common.LinkMode.Usb) {
                 // Wi-Fi復旧操作（機器専用USBケーブル）
                 Common.UnderExecMsg = Properties.Resources.IDS_LBLWAIT09;
                 Common.UnderExecCancel = true;                              // Wi-Fi復旧操作中止ボタンの有効化
@@ -624,7 +624,7 @@ namespace NorbeBex {
 
             // The extended display settings used for link type 1 are cleared after the dialog
             // closes, so later waiting screens do not show them.
-            if (Common.LinkType == 1) {
+            if (Common.LinkType == (int)Common.LinkMode.Usb) {
                 // Wi-Fi復旧操作（機器専用USBケーブル）
                 Common.UnderExtendMode = 0;                         // 拡張表示機能無効
                 Common.UnderExtendMsg = string.Empty;
@@ -644,7 +644,7 @@ namespace NorbeBex {
 
             // On link type 2, the result in reflectRet is handed back through the local ret but is
             // never shown as an error.
-            if (Common.LinkType == 2) {
+            if (Common.LinkType == (int)Common.LinkMode.Lan) {
                 return 0;
             }
 

@@ -381,7 +381,7 @@ namespace NorbeBex
 
             // LinkType 2 is Ad-hoc mode, where the connection cannot be checked. The user is
             // warned and nothing is diagnosed.
-            if (Common.LinkType == 2)
+            if (Common.LinkType == (int)Common.LinkMode.Lan)
             {
                 //Ad-hocモード 接続確認不可
                 Utility.DispMessage(SystemIcons.Warning, Resources.IDS_MSG_C0143, MessageForm.BtnType.Ok, "", this);
@@ -575,7 +575,7 @@ namespace NorbeBex
             helpId = "WST_DSP_70102";
             // The Ad-hoc layout needs both LinkType 2 and Ap_WifiMode 1; any other combination
             // gets the infrastructure layout.
-            if (Common.LinkType == 2 && Common.Ap_WifiMode == 1)
+            if (Common.LinkType == (int)Common.LinkMode.Lan && Common.Ap_WifiMode == 1)
             {
 
                 // アドホック
@@ -786,7 +786,7 @@ namespace NorbeBex
                 // プロファイル情報反映
                 ret = ScannerAccess.Scn_Profile_Reflect();
                 // プロファイル存在確認の場合はスキャナ状態確認を行う
-                if (Common.LinkType == 1)
+                if (Common.LinkType == (int)Common.LinkMode.Usb)
                 {
                     //プロファイルが1件もない場合反映完了とする
                     if (grdProfile.Rows.Count == 0)

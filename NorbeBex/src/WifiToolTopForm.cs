@@ -1750,7 +1750,7 @@ namespace NorbeBex
             // The refusal happens only when TOOLWIFI is supported and LinkType is 2. The warning
             // is shown here, so callers just return.
             if ((Utility.IsNewScanVersion("TOOLWIFI") == true) &&
-                (Common.LinkType == 2))
+                (Common.LinkType == (int)Common.LinkMode.Lan))
             {
                 Utility.DispMessage(SystemIcons.Warning, Properties.Resources.IDS_MSG_C0143, MessageForm.BtnType.Ok, string.Empty, this);
                 this.Refresh();
