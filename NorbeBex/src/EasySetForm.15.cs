@@ -338,7 +338,7 @@ namespace NorbeBex
             {
                 lbl_pnl18_Guide3.Text = Resources.IDS_MSG_NML_27;
             }
-            if (wifiPc != 1)
+            if (wifiPc != (int)WifiPc.ThisPc)
             {
                 lbl_pnl18_Guide1.Text = Resources.IDS_MSG_NML_30;
                 lbl_pnl18_Guide4.Text = Resources.IDS_MSG_NML_32;

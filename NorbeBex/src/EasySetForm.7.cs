@@ -1044,7 +1044,7 @@ namespace NorbeBex
 
 			// Any wifiPc value other than 1 selects the alternate guide texts and the LED-order
 			// image.
-			if (wifiPc != 1)
+			if (wifiPc != (int)WifiPc.ThisPc)
 			{
 				// メッセージ文言変更
 				lbl_pnl18_Guide1.Text = Properties.Resources.IDS_MSG_NML_30;

@@ -836,7 +836,7 @@ namespace NorbeBex
 			Utility.writeTraceLog("EasySetForm", "[Sc25] Next");
 			// wifiPc 0 or 2 sends the WLAN settings from this PC and ends on screen 17. Any other
 			// value skips the send and shows the guidance on screen 18.
-			if(wifiPc == 0 || wifiPc == 2)	{
+			if(wifiPc == (int)WifiPc.NotSet || wifiPc == (int)WifiPc.OtherPc)	{
 				// WLAN設定を実施
 				if(!SetWifiConnctPC())	{
 					DoEvents();
@@ -888,7 +888,7 @@ namespace NorbeBex
 				}
 				// Only wifiPc 1 gets the 29/31 texts and the guide62g image. Every other value on
 				// this path gets 30/32 and guide62p.
-				if (wifiPc != 1){
+				if (wifiPc != (int)WifiPc.ThisPc){
 					this.lbl_pnl18_Guide1.Text = Resources.IDS_MSG_NML_30;
 					this.lbl_pnl18_Guide4.Text = Resources.IDS_MSG_NML_32;
 					pic_pnl18_Guide1.Image=(System.Drawing.Image)Resources.guide62p;

@@ -17,7 +17,7 @@ namespace NorbeBex
         {
             Utility.writeTraceLog(nameof(EasySetForm), "[Sc25] Cancel");
             ScannerAccess.Scn_Possession_Cancel();
-            if (this.wifiPc == 0)
+            if (this.wifiPc == (int)WifiPc.NotSet)
             {
                 // The AcceptButton is cleared before it is assigned again. Every screen switch in
                 // this form does the same.
@@ -50,7 +50,7 @@ namespace NorbeBex
                     this.lbl_pnl18_Guide3.Text = NorbeBex.Properties.Resources.IDS_MSG_NML_27;
                 // wifiPc 1 gets the 29/31 texts and the guide62g image. Every other value gets the
                 // 30/32 texts and guide62p.
-                if (this.wifiPc != 1)
+                if (this.wifiPc != (int)WifiPc.ThisPc)
                 {
                     this.lbl_pnl18_Guide1.Text = NorbeBex.Properties.Resources.IDS_MSG_NML_30;
                     this.lbl_pnl18_Guide4.Text = NorbeBex.Properties.Resources.IDS_MSG_NML_32;
@@ -95,7 +95,7 @@ namespace NorbeBex
             {
                 // Only wifiPc 2 needs the PC Wi-Fi connection set before the wizard runs. If that
                 // fails, or the scanner has changed, the step stops on this screen.
-                if (this.wifiPc == 2)
+                if (this.wifiPc == (int)WifiPc.OtherPc)
                 {
                     if (!this.SetWifiConnctPC())
                     {
@@ -154,7 +154,7 @@ namespace NorbeBex
                 // On the other path, wifiPc 0 and 2 both set the PC Wi-Fi connection. Newer
                 // scanners that report PCWIFI also show an information dialog, then the form
                 // repaints.
-                if (this.wifiPc == 0 || this.wifiPc == 2)
+                if (this.wifiPc == (int)WifiPc.NotSet || this.wifiPc == (int)WifiPc.OtherPc)
                 {
                     if (!this.SetWifiConnctPC())
                     {
@@ -484,7 +484,7 @@ namespace NorbeBex
             if (this.IsBtnClk())
                 return;
             Utility.writeTraceLog(nameof(EasySetForm), "[Sc27] Next");
-            if (this.wifiPc == 2)
+            if (this.wifiPc == (int)WifiPc.OtherPc)
             {
                 if (!this.SetWifiConnctPC())
                 {
@@ -526,7 +526,7 @@ namespace NorbeBex
                     this.lbl_pnl18_Guide3.Text = NorbeBex.Properties.Resources.IDS_MSG_NML_28;
                 else
                     this.lbl_pnl18_Guide3.Text = NorbeBex.Properties.Resources.IDS_MSG_NML_27;
-                if (this.wifiPc != 1)
+                if (this.wifiPc != (int)WifiPc.ThisPc)
                 {
                     this.lbl_pnl18_Guide1.Text = NorbeBex.Properties.Resources.IDS_MSG_NML_30;
                     this.lbl_pnl18_Guide4.Text = NorbeBex.Properties.Resources.IDS_MSG_NML_32;
@@ -565,7 +565,7 @@ namespace NorbeBex
                 this.lbl_pnl18_Guide3.Text = NorbeBex.Properties.Resources.IDS_MSG_NML_28;
             else
                 this.lbl_pnl18_Guide3.Text = NorbeBex.Properties.Resources.IDS_MSG_NML_27;
-            if (this.wifiPc != 1)
+            if (this.wifiPc != (int)WifiPc.ThisPc)
             {
                 this.lbl_pnl18_Guide1.Text = NorbeBex.Properties.Resources.IDS_MSG_NML_30;
                 this.lbl_pnl18_Guide4.Text = NorbeBex.Properties.Resources.IDS_MSG_NML_32;
@@ -596,7 +596,7 @@ namespace NorbeBex
             int fncRet3 = 0;
             if (Utility.IsNewScanVersion("PROFILE"))
             {
-                if (this.wifiPc == 2)
+                if (this.wifiPc == (int)WifiPc.OtherPc)
                 {
                     if (!this.SetWifiConnctPC())
                     {
@@ -643,7 +643,7 @@ namespace NorbeBex
             {
                 // Only wifiPc 2 sets the PC Wi-Fi connection here. wifiPc 0 does not, unlike
                 // screen 26.
-                if (this.wifiPc == 2)
+                if (this.wifiPc == (int)WifiPc.OtherPc)
                 {
                     if (!this.SetWifiConnctPC())
                     {

@@ -344,7 +344,7 @@ namespace NorbeBex
 
             // The guide text and picture depend on wifiPc. Any value other than 1 selects the
             // up-arrow versions.
-            if (wifiPc != 1)
+            if (wifiPc != (int)WifiPc.ThisPc)
             {
 			    lbl_pnl18_Guide1.Text		= Resources.IDS_MSG_NML_30;		// "上矢印ボタン"
                 lbl_pnl18_Guide4.Text    	= Resources.IDS_MSG_NML_32;		// "上へ戻る"
@@ -522,7 +522,7 @@ namespace NorbeBex
 			    lbl_pnl18_Guide3.Text		= Resources.IDS_MSG_NML_27;		// ”すべて設定後”
             }
 
-            if (wifiPc != 1)
+            if (wifiPc != (int)WifiPc.ThisPc)
             {
 			    lbl_pnl18_Guide1.Text		= Resources.IDS_MSG_NML_30;		// "上矢印ボタン"
                 lbl_pnl18_Guide4.Text    	= Resources.IDS_MSG_NML_32;		// "上へ戻る"
@@ -1210,7 +1210,7 @@ namespace NorbeBex
 			    lbl_pnl18_Guide3.Text		= Resources.IDS_MSG_NML_27;		// ”すべて設定後”
             }
 
-            if (wifiPc != 1)
+            if (wifiPc != (int)WifiPc.ThisPc)
             {
 			    lbl_pnl18_Guide1.Text		= Resources.IDS_MSG_NML_30;		// "上矢印ボタン"
                 lbl_pnl18_Guide4.Text    	= Resources.IDS_MSG_NML_32;		// "上へ戻る"

@@ -1304,7 +1304,7 @@ namespace NorbeBex
                     // and ret then carries the result of that read.
                     if(ret == ScannerAccess.SUCCESS)
                     {
-                        wifiPc = 1;
+                        wifiPc = (int)WifiPc.ThisPc;
                         ret = ScannerAccess.Scn_WifiConnectPC_Info();
                     }
                 }
