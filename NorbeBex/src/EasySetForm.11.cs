@@ -269,7 +269,7 @@ namespace NorbeBex
             {
                 Rectangle r;
                 DataGridViewCell c;
-                if (Utility.IsNewScanVersion("DIRECT") && (Common.Ap_WifiMode == 1))
+                if (Utility.IsNewScanVersion("DIRECT") && (Common.Ap_WifiMode == (int)Common.WifiMode.AP))
                 {
                     if (e.ColumnIndex == 0)
                     {
@@ -492,7 +492,7 @@ namespace NorbeBex
 
                 // Any Wi-Fi mode other than 0 counts as a failed ping, so the access point dialog
                 // is always shown.
-                if (Common.Ap_WifiMode == 0)
+                if (Common.Ap_WifiMode == (int)Common.WifiMode.STA)
                 {
                     // A DHCP scanner still reporting BADIP is given IPWAIT ms, then its device
                     // info is read again so that the ping uses the new address.

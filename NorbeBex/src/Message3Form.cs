@@ -250,7 +250,7 @@ namespace NorbeBex
             string strEncType;
             string strSecKey;
             //for ANPI//ANPIの場合
-            if (Utility.IsNewScanVersion("DIRECT") && Common.Ap_WifiMode == 1)
+            if (Utility.IsNewScanVersion("DIRECT") && Common.Ap_WifiMode == (int)Common.WifiMode.AP)
             {
                 // Direct mode reads the Ap_ values and shows the security key row. This branch
                 // sets no form height, so the designer size stays.

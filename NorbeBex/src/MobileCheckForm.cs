@@ -701,7 +701,7 @@ namespace NorbeBex
             DataGridView dgv = (DataGridView)sender;
 
             //機種名
-            if (Utility.IsNewScanVersion("DIRECT") && Common.Ap_WifiMode == 1)
+            if (Utility.IsNewScanVersion("DIRECT") && Common.Ap_WifiMode == (int)Common.WifiMode.AP)
             {
                 //項目
                 if (e.ColumnIndex == 0)
@@ -1384,7 +1384,7 @@ namespace NorbeBex
 
             // LinkType 2 with Ap_WifiMode 1 ends the dialog with a message before any scanner
             // query.
-            if (Common.LinkType == (int)Common.LinkMode.Lan && Common.Ap_WifiMode == 1)
+            if (Common.LinkType == (int)Common.LinkMode.Lan && Common.Ap_WifiMode == (int)Common.WifiMode.AP)
             {
                 Utility.DispMessage((Form)this, "C0154");
                 this.Refresh();
@@ -1685,14 +1685,14 @@ namespace NorbeBex
 
             // Startup mode 0 rejects guideMode 1, and startup mode 1 rejects guideMode 0. Startup
             // mode 2, or any other value, keeps next true for both answers.
-            if (Common.Ap_Startup_WifiMode == 0)
+            if (Common.Ap_Startup_WifiMode == (int)Common.WifiMode.STA)
             {
                 if (guideMode == 1)
                 {
                     next = false;
                 }
             }
-            else if (Common.Ap_Startup_WifiMode == 1)
+            else if (Common.Ap_Startup_WifiMode == (int)Common.WifiMode.AP)
             {
                 if (guideMode == 0)
                 {
@@ -1721,7 +1721,7 @@ namespace NorbeBex
 
             // Reset on every call so a mode chosen by an earlier attempt is not carried into this
             // one.
-            Common.Scan_WifiMode = 0;
+            Common.Scan_WifiMode = (int)Common.WifiMode.STA;
 
             //コネクションウィザード2.0の存在チェック
             result = Utility.ExistPcWifiConnectionWizard();
@@ -1813,7 +1813,7 @@ namespace NorbeBex
                                     // leaves the 0 set at the top of the method.
                                     if (Common.ApConn == "0")
                                     {
-                                        Common.Scan_WifiMode = 1;
+                                        Common.Scan_WifiMode = (int)Common.WifiMode.AP;
                                     }
                                 }
                                 else if (ret == 4097)
@@ -1821,7 +1821,7 @@ namespace NorbeBex
                                     // 4097 from the reflect step is not an error here. It selects
                                     // Scan_WifiMode 1, and ret is replaced by the result of
                                     // Scn_Ap_Setting_Info.
-                                    Common.Scan_WifiMode = 1;
+                                    Common.Scan_WifiMode = (int)Common.WifiMode.AP;
                                     ret = ScannerAccess.Scn_Ap_Setting_Info();
                                 }
                             }
@@ -1847,7 +1847,7 @@ namespace NorbeBex
                             // Startup mode 2 runs the same profile flow as guide mode 0. Every
                             // other startup mode goes straight to the access-point settings with
                             // Scan_WifiMode 1.
-                            if (Common.Ap_Startup_WifiMode == 2)
+                            if (Common.Ap_Startup_WifiMode == (int)Common.WifiMode.AUTO)
                             {
                                 //PC接続ガイド
                                 if (Common.LinkType == (int)Common.LinkMode.Usb)
@@ -1883,12 +1883,12 @@ namespace NorbeBex
                                             }
                                             if (Common.ApConn == "0")
                                             {
-                                                Common.Scan_WifiMode = 1;
+                                                Common.Scan_WifiMode = (int)Common.WifiMode.AP;
                                             }
                                         }
                                         else if (ret == 4097)
                                         {
-                                            Common.Scan_WifiMode = 1;
+                                            Common.Scan_WifiMode = (int)Common.WifiMode.AP;
                                             ret = ScannerAccess.Scn_Ap_Setting_Info();
                                         }
                                     }
@@ -1902,7 +1902,7 @@ namespace NorbeBex
                             }
                             else
                             {
-                                Common.Scan_WifiMode = 1;
+                                Common.Scan_WifiMode = (int)Common.WifiMode.AP;
                                 ret = ScannerAccess.Scn_Ap_Setting_Info();
                                 Utility.SetReconnection();
                             }
@@ -2007,7 +2007,7 @@ namespace NorbeBex
 
                 // When Ap_WifiMode is not 0, result is set to false without a ping, so the choice
                 // dialog below is always shown.
-                if (Common.Ap_WifiMode == 0)
+                if (Common.Ap_WifiMode == (int)Common.WifiMode.STA)
                 {
                     //スキャナのIPアドレスが「0.0.0.0」だったら、装置情報取得
                     if (Common.IpType == "1" && Common.IpAddr == BADIP)

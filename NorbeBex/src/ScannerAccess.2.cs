@@ -389,7 +389,7 @@ namespace NorbeBex
                         return ret;
                     }
                     if( ret == 0 ){
-                        if( Common.Ap_WifiMode == 1 ){
+                        if( Common.Ap_WifiMode == (int)Common.WifiMode.AP ){
                             // Each reader fills scanString_d, except the oldest Usb_Device_Info,
                             // which fills the StringBuilder. PwdAry selects which fields are
                             // masked in the log, so it must match the record layout being read.
@@ -487,7 +487,7 @@ namespace NorbeBex
                     // Ap_WifiMode 0 gives the station-layout sample and any other value gives the
                     // access-point layout. The sample must use the same layout that the parser
                     // below selects.
-                    if (Common.Ap_WifiMode == 0)
+                    if (Common.Ap_WifiMode == (int)Common.WifiMode.STA)
                     {
                         scanString.Append(
                             //SsId000000000000000000000000001
@@ -651,7 +651,7 @@ namespace NorbeBex
                 // The access-point layout differs from the station layout and sets only Ap_ fields
                 // plus a few shared ones. It returns here so the station fields are left
                 // untouched.
-                if( Utility.IsNewScanVersion( "DIRECT" ) && Common.Ap_WifiMode == 1 )
+                if( Utility.IsNewScanVersion( "DIRECT" ) && Common.Ap_WifiMode == (int)Common.WifiMode.AP )
                 {
                     Common.Ap_SsId                = conf[0]; 
                     Common.Ap_SsId_Notice        = conf[1];                    //Ap_SsIdが既知SSIDの場合自動設定する側で制御使用
@@ -869,7 +869,7 @@ return ret;
 
                 ret = Scn_Get_WifiMode();
                 if( ret == 0 ){
-                    if( Common.Ap_WifiMode == 1 ){
+                    if( Common.Ap_WifiMode == (int)Common.WifiMode.AP ){
                         ret = (int)Net_Ap_System_Info( out scErrorDetailCode, scanString_d, TIMEOUT_LAN );
                         logmsg = "Net_Ap_System_Info";
                         PwdAry = PwdAry4;
@@ -906,7 +906,7 @@ return ret;
 
                 // Test mode picks the sample layout from the current Ap_WifiMode, so the parser
                 // below reads the matching field positions.
-                if (Common.Ap_WifiMode == 0)
+                if (Common.Ap_WifiMode == (int)Common.WifiMode.STA)
                 {
                     scanString.Append(
                         //SsId000000000000000000000000001
@@ -990,7 +990,7 @@ return ret;
                     conf    = Config.Split('\t');
                     // The layout follows Ap_WifiMode as set by Scn_Get_WifiMode above, or by the
                     // current value in test mode.
-                    if( Common.Ap_WifiMode == 1 ){
+                    if( Common.Ap_WifiMode == (int)Common.WifiMode.AP ){
                         Common.Ap_SsId                = conf[0]; 
                         Common.Ap_SsId_Notice        = conf[1];                    //Ap_SsIdが既知SSIDの場合自動設定する側で制御使用
                         Common.Ap_SeqType            = conf[2];

@@ -73,7 +73,7 @@ namespace NorbeBex
                             if (ret == 0)
                             {
                                 //スキャナ情報
-                                if (Common.Ap_WifiMode == 1)
+                                if (Common.Ap_WifiMode == (int)Common.WifiMode.AP)
                                 {
                                     //AP時１
                                     ret = Usb_Ap_System_Info(deviceData, TIMEOUT);
@@ -185,7 +185,7 @@ namespace NorbeBex
                         if (ret == 0)
                         {
                             //スキャナ情報
-                            if (Common.Ap_WifiMode == 1)
+                            if (Common.Ap_WifiMode == (int)Common.WifiMode.AP)
                             {
                                 //AP時１
                                 ret = (Int32)Net_Ap_System_Info(out errCd, deviceData, TIMEOUT_LAN);
@@ -253,7 +253,7 @@ namespace NorbeBex
                         // Ap_WifiMode picks the sample layout: 0 gives the infrastructure layout
                         // and anything else gives the AP layout. These must match the parsing
                         // branches below.
-                        if (Common.Ap_WifiMode == 0)
+                        if (Common.Ap_WifiMode == (int)Common.WifiMode.STA)
                         {
                             //ScanSnap-iX50
                             name.Append("ScanSnap-iX500\t" + Common.ScanVer + "\tWPA2-PSK_AES\tWPA2\tAES\t\t\t0001\t00:01:02:03:04:05\tManaged\t2\t1\t3\t-50\tIEEE802.11n\t1\t"
@@ -322,7 +322,7 @@ namespace NorbeBex
                     // The AP-mode reply has its own 19-field layout, with the AP settings first
                     // and the scanner fields from index 14. It returns here so the infrastructure
                     // parsing below does not overwrite them.
-                    if (Utility.IsNewScanVersion("DIRECT") && Common.Ap_WifiMode == 1)
+                    if (Utility.IsNewScanVersion("DIRECT") && Common.Ap_WifiMode == (int)Common.WifiMode.AP)
                     {
                         //スキャナ情報格納
                         Common.Ap_SsId = vals[0];					// IF情報	SSD
@@ -826,7 +826,7 @@ namespace NorbeBex
 
                     // A good read of this data means the scanner is acting as an access point, so
                     // the local wifi mode is set to 1 whatever was stored before.
-                    SetWifiModeLocal(1);       //常にAPモード(1)
+                    SetWifiModeLocal((int)Common.WifiMode.AP);       //常にAPモード(1)
                 }
 
             }

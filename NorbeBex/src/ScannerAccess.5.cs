@@ -135,7 +135,7 @@ namespace NorbeBex
             {
                 // Local mode 0 is recorded only after a successful station setting. The
                 // access-point methods record 1 instead.
-                SetWifiModeLocal(0);
+                SetWifiModeLocal((int)Common.WifiMode.STA);
             }
             return ret;
         }
@@ -258,7 +258,7 @@ namespace NorbeBex
             {
                 // A successful enterprise setting is recorded as station mode 0, the same as a
                 // plain network join.
-                SetWifiModeLocal(0);
+                SetWifiModeLocal((int)Common.WifiMode.STA);
             }
             return ret;
         }
@@ -363,7 +363,7 @@ namespace NorbeBex
             {
                 // Local mode 1 is recorded only when the access-point setting succeeded or direct
                 // mode was skipped.
-                SetWifiModeLocal(1);
+                SetWifiModeLocal((int)Common.WifiMode.AP);
             }
             return ret;
         }
@@ -466,7 +466,7 @@ namespace NorbeBex
             if (ret == 0)
             {
                 // Like Scn_Ap_Wifi_Setting, success records local mode 1.
-                SetWifiModeLocal(1);
+                SetWifiModeLocal((int)Common.WifiMode.AP);
             }
             return ret;
         }

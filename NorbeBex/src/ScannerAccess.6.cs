@@ -343,7 +343,7 @@ namespace NorbeBex
             // version is in use outside scanner mode.
             if ((ret == 0) && (Common.LinkType == (int)Common.LinkMode.Usb))
             {
-                SetWifiModeLocal(0);
+                SetWifiModeLocal((int)Common.WifiMode.STA);
             }
             return (ret);
         }
@@ -463,7 +463,7 @@ namespace NorbeBex
             // type 1.
             if ((ret == 0) && (Common.LinkType == (int)Common.LinkMode.Usb))
             {
-                SetWifiModeLocal(0);
+                SetWifiModeLocal((int)Common.WifiMode.STA);
             }
             return (ret);
         }
@@ -835,7 +835,7 @@ namespace NorbeBex
             // of 0 (same version and mode conditions in SetWifiModeLocal).
             if ((ret == 0) && (Common.LinkType == (int)Common.LinkMode.Usb))
             {
-                SetWifiModeLocal(1);
+                SetWifiModeLocal((int)Common.WifiMode.AP);
             }
             return (ret);
         }

@@ -99,7 +99,7 @@ namespace NorbeBex
         {
             DataGridView dgv = (DataGridView)sender;
 
-            if (Utility.IsNewScanVersion("DIRECT") && Common.Ap_WifiMode == 1)
+            if (Utility.IsNewScanVersion("DIRECT") && Common.Ap_WifiMode == (int)Common.WifiMode.AP)
             {
                 //項目
                 if (e.ColumnIndex == 0)

@@ -98,7 +98,7 @@ namespace NorbeBex
                     // With Ap_WifiMode 0 the IP is left empty until connected with a usable
                     // address. That blocks the write below, so the ini file keeps its old values
                     // until then.
-                    if (Common.Ap_WifiMode == 0) {
+                    if (Common.Ap_WifiMode == (int)Common.WifiMode.STA) {
                         // APはIPアドレス取得に失敗してても、IPアドレスが記載されるまで待つ
                         if (Common.ApConn == "1" && Common.IpAddr != Utility.BADIP) {
                             ssIp = Common.IpAddr;
@@ -551,7 +551,7 @@ namespace NorbeBex
             }
             else
             {
-                if (Common.Ap_WifiMode == 0)
+                if (Common.Ap_WifiMode == (int)Common.WifiMode.STA)
                 {
                     // A RdoLvl outside "0" to "3" leaves the image null.
                     switch (Common.RdoLvl)
@@ -607,7 +607,7 @@ namespace NorbeBex
                 btnTxt = string.Empty;
                 pitTxt1 = Resources.IDS_WIFISTATUS + Resources.IDS_COLON + Resources.IDS_WIFISTATUS02;
 
-                if (Common.Ap_WifiMode == 0)
+                if (Common.Ap_WifiMode == (int)Common.WifiMode.STA)
                 {
                     // A RdoLvl outside "0" to "3" leaves the second tooltip empty. Level 3 maps to
                     // the strongest text, LANWAVE01.

@@ -59,13 +59,13 @@ namespace NorbeBex
             lbl_Title.Font = Utility.GetFormFont(NorbeBexMain.locale, 12, true);
 
             // Values 0 and 1 select Infrastructure and Direct. Any other value falls back to Auto.
-            if (Common.Ap_Startup_WifiMode == 0)
+            if (Common.Ap_Startup_WifiMode == (int)Common.WifiMode.STA)
             {
                 //Infrastructure
                 rdo_Infra.Checked = true;
 
             }
-            else if (Common.Ap_Startup_WifiMode == 1)
+            else if (Common.Ap_Startup_WifiMode == (int)Common.WifiMode.AP)
             {
                 //Direct
                 rdo_Direct.Checked = true;
@@ -97,17 +97,17 @@ namespace NorbeBex
             if (rdo_Auto.Checked)
             {
                 //Auto setting
-                wifiMode = 2;
+                wifiMode = (int)Common.WifiMode.AUTO;
             }
             else if (rdo_Infra.Checked)
             {
                 //Infrastructure
-                wifiMode = 0;
+                wifiMode = (int)Common.WifiMode.STA;
             }
             else if (rdo_Direct.Checked)
             {
                 //Direct
-                wifiMode = 1;
+                wifiMode = (int)Common.WifiMode.AP;
             }
 
 

@@ -626,7 +626,7 @@ namespace NorbeBex
             {
                 // With link type 2 and access point Wi-Fi mode 1, the grid selection is skipped
                 // and manual entry on panel 8 opens instead.
-                if (Common.LinkType == (int)Common.LinkMode.Lan && Common.Ap_WifiMode == 1)
+                if (Common.LinkType == (int)Common.LinkMode.Lan && Common.Ap_WifiMode == (int)Common.WifiMode.AP)
                 {
                     ToScreen08(true, pnlEasy6);
                     return;

@@ -1186,7 +1186,7 @@ namespace NorbeBex
             int ret = 0;
 
             // MultiWiFi端末がモバイルルータ端末の場合は、ネットワーク名(SSID)情報取得処理の実行可否
-            if (Common.LinkType == (int)Common.LinkMode.Lan && Common.Ap_WifiMode == 1)
+            if (Common.LinkType == (int)Common.LinkMode.Lan && Common.Ap_WifiMode == (int)Common.WifiMode.AP)
             {
                 return true;
             }

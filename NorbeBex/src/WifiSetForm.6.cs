@@ -575,7 +575,7 @@ namespace NorbeBex
             helpId = "WST_DSP_70102";
             // The Ad-hoc layout needs both LinkType 2 and Ap_WifiMode 1; any other combination
             // gets the infrastructure layout.
-            if (Common.LinkType == (int)Common.LinkMode.Lan && Common.Ap_WifiMode == 1)
+            if (Common.LinkType == (int)Common.LinkMode.Lan && Common.Ap_WifiMode == (int)Common.WifiMode.AP)
             {
 
                 // アドホック

@@ -1005,7 +1005,7 @@ namespace NorbeBex
                 // Otherwise they are disabled and show IDS_WIFIID05, or IDS_WIFIID04 when PCWIFI
                 // is supported.
                 if (Utility.IsNewScanVersion("DIRECT") == true &&
-                    Common.Ap_WifiMode == 1)
+                    Common.Ap_WifiMode == (int)Common.WifiMode.AP)
                 {
                     lbl_ID_Status.Text = Properties.Resources.IDS_WIFIID03;
                     btn_Mainte2.Enabled = true;
@@ -2244,18 +2244,18 @@ namespace NorbeBex
                 {
                     // Display the message for the restart if necessary.
                     string strMsg = string.Empty;
-                    if (Common.Ap_Startup_WifiMode == 0)
+                    if (Common.Ap_Startup_WifiMode == (int)Common.WifiMode.STA)
                     {
                         strMsg = Properties.Resources.IDS_MSG_C0132;
                     }
-                    else if (Common.Ap_Startup_WifiMode == 1)
+                    else if (Common.Ap_Startup_WifiMode == (int)Common.WifiMode.AP)
                     {
                         strMsg = Properties.Resources.IDS_MSG_C0133;
                     }
 
                     // Ap_Startup_WifiMode 2 shows no notice; 0 and 1 each pick their own message
                     // above.
-                    if(Common.Ap_Startup_WifiMode != 2)
+                    if(Common.Ap_Startup_WifiMode != (int)Common.WifiMode.AUTO)
                     {
                         Utility.DispMessage(SystemIcons.Information, strMsg, MessageForm.BtnType.Ok, string.Empty, this);
                     }
