@@ -841,7 +841,7 @@ namespace NorbeBex
                 // SRCH_INVL is passed as the interval and maxSearchMSec as the overall limit, in
                 // milliseconds.
                 ret = (int)Net_StartSearchWifiScanner(cast, wk, SRCH_INVL, 3, maxSearchMSec);
-                if (ret != 0)
+                if (ret != SUCCESS)
                 {
                     Utility.writeErrorLog("Scn_StartSearchWifiScanner", string.Format("(Net_StartSearchWifiScanner)ret={0} cast={1} ip={2} SearchSec={3}", ret, cast, wk, maxSearchMSec));
                 }
@@ -881,7 +881,7 @@ namespace NorbeBex
                 // The raw reply is logged on both success and failure, with trailing NUL
                 // characters removed.
                 ret = (int)Net_GetSearchScanner(data);
-                if (ret != 0)
+                if (ret != SUCCESS)
                 {
                     Utility.writeErrorLog("Scn_GetSearchScanner", string.Format("(Net_GetSearchScanner)ret={0}", ret));
                     Utility.writeErrorLog("data:", System.Text.Encoding.UTF8.GetString(data).TrimEnd((char)0x00));
@@ -938,7 +938,7 @@ namespace NorbeBex
                 System.Threading.Thread.Sleep(SRCH_INVL);
             }
             // 通信正常
-            if (ret == 0)
+            if (ret == SUCCESS)
             {
                 try
                 {
@@ -1084,7 +1084,7 @@ namespace NorbeBex
                 // Cancel is sent even if no search is running. A non-zero result is logged and
                 // returned to the caller.
                 ret = (int)Net_CancelSearchScanner();
-                if (ret != 0)
+                if (ret != SUCCESS)
                 {
                     Utility.writeErrorLog("Scn_CancelSearchScanner", string.Format("ret={0}", ret));
                 }
