@@ -866,7 +866,7 @@ namespace NorbeBex
 				this.helpId = "";  //17(WLAN情報送信完了)
 				// Mode 0 selects IDS_MSG_NML_28 and any other mode selects IDS_MSG_NML_27. Screen
 				// 18 uses the same rule.
-				if (NorbeBexMain.mode == 0)	{
+				if (NorbeBexMain.mode == NorbeBexMain.FuncMode.Wizard)	{
 					this.lbl_pnl17_Guide3.Text = Resources.IDS_MSG_NML_28;
 				}else{
 					this.lbl_pnl17_Guide3.Text = Resources.IDS_MSG_NML_27;
@@ -881,7 +881,7 @@ namespace NorbeBex
 				// The previous button on screen 18 is hidden on this path.
 				this.btn_pnl18_Prev.Visible = false;	
 				this.helpId = "";  //18(WLAN情報送信完了(注意事項))
-				if (NorbeBexMain.mode == 0){
+				if (NorbeBexMain.mode == NorbeBexMain.FuncMode.Wizard){
 					this.lbl_pnl18_Guide3.Text = Resources.IDS_MSG_NML_28;
 				}else{
 					this.lbl_pnl18_Guide3.Text = Resources.IDS_MSG_NML_27;

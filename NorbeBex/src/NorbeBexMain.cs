@@ -35,8 +35,8 @@ namespace NorbeBex
             /// <summary>アップデートからの起動</summary>
             Update,
             /// <summary>
-            /// Older pieces test "mode == 0", "FuncMode.Default", "FuncMode.Wizard" and MODE_PC
-            /// for the same wording choice, so all four name the same value.
+            /// Older pieces test "FuncMode.Default", "FuncMode.Wizard" and MODE_PC for the same
+            /// wording choice, so all three name the same value.
             /// </summary>
             Default = Wizard,
         }
