@@ -35,14 +35,14 @@ namespace NorbeBex
             else if (ret == 3)
             {
                 //キャンセル
-                Utility.DispMessage((Form)this, "C0155");
+                Utility.DispMessage(this, "C0155");
                 Refresh();
                 this.DialogResult = DialogResult.OK;
             }
             else if (ret == 2)
             {
                 //動作モードエラー
-                Utility.DispMessage((Form)this, "C0139");
+                Utility.DispMessage(this, "C0139");
                 Refresh();
                 this.DialogResult = DialogResult.OK;
             }
@@ -51,7 +51,7 @@ namespace NorbeBex
                 //機器切り替え
                 if (Common.ScanVer != Common.ScanVerBk)
                 {
-                    Utility.DispMessage((Form)this, "C0139");
+                    Utility.DispMessage(this, "C0139");
                     Refresh();
                     this.DialogResult = DialogResult.OK;
                 }
@@ -610,8 +610,8 @@ namespace NorbeBex
                 lock (NorbeBexMain.syncObject)
                     NorbeBexMain.EndFlg = true;
                 this.TrdWait(thread);
-                thread = (Thread)null;
-                if (this.CheckChangeScanner((Control)this.pnlEasy38))
+                thread = null;
+                if (this.CheckChangeScanner(this.pnlEasy38))
                     return;
             }
             // A profile restore replaces the device-info query. A nonzero result returns without a
@@ -634,29 +634,29 @@ namespace NorbeBex
                 lock (NorbeBexMain.syncObject)
                     NorbeBexMain.EndFlg = true;
                 this.TrdWait(thread);
-                thread = (Thread)null;
+                thread = null;
             }
             // Codes 90 and 20 set ConnectErr so that the next attempt rereads the configuration
             // file.
             if (num != 0)
             {
-                Utility.DispMessage((Form)this, num);
+                Utility.DispMessage(this, num);
                 if (num == 90 || num == 20)
                     Common.ConnectErr = true;
             }
             else
             {
                 Common.ConnectErr = false;
-                if (this.CheckChangeScanner((Control)this.pnlEasy38))
+                if (this.CheckChangeScanner(this.pnlEasy38))
                     return;
                 this.DispItemInit();
-                this.AcceptButton = (IButtonControl)null;
-                this.AcceptButton = (IButtonControl)this.btn_pnl1_Next;
-                this.CancelButton = (IButtonControl)this.btn_pnl1_Cancel;
-                ((Control)this.btn_pnl1_Next).Select();
+                this.AcceptButton = null;
+                this.AcceptButton = this.btn_pnl1_Next;
+                this.CancelButton = this.btn_pnl1_Cancel;
+                this.btn_pnl1_Next.Select();
                 this.helpId = "WST_DSP_70101";
-                ((Control)this.pnlEasy1).Visible = true;
-                ((Control)this.pnlEasy38).Visible = false;
+                this.pnlEasy1.Visible = true;
+                this.pnlEasy38.Visible = false;
             }
         }
 

@@ -891,11 +891,11 @@ namespace NorbeBex
 				if (wifiPc != (int)WifiPc.ThisPc){
 					this.lbl_pnl18_Guide1.Text = Resources.IDS_MSG_NML_30;
 					this.lbl_pnl18_Guide4.Text = Resources.IDS_MSG_NML_32;
-					pic_pnl18_Guide1.Image=(System.Drawing.Image)Resources.guide62p;
+					pic_pnl18_Guide1.Image=Resources.guide62p;
 				}else{
 					this.lbl_pnl18_Guide1.Text = Resources.IDS_MSG_NML_29;
 					this.lbl_pnl18_Guide4.Text = Resources.IDS_MSG_NML_31;
-					pic_pnl18_Guide1.Image=(System.Drawing.Image)Resources.guide62g;
+					pic_pnl18_Guide1.Image=Resources.guide62g;
 				}
 				DoEvents();				
 				this.pnlEasy18.Visible = true;   //18(WLAN情報送信完了(注意事項))

@@ -20,7 +20,7 @@ namespace NorbeBex
         /// 0 means rdo_Select1 and 1 means rdo_Select2. The caller reads it after the dialog
         /// closes.
         /// </summary>
-        public int route = (int)0;
+        public int route = 0;
 
         public string select1Text = string.Empty;
 
@@ -87,7 +87,7 @@ namespace NorbeBex
             rdo_Select1.Text = select1Text;
             rdo_Select2.Checked = true;
             // Reset on each show. The value the caller gets comes from btn_Ok_Click.
-            this.route = (int)0;
+            this.route = 0;
 
             // A`[uꏊփtH[̃^CeBԂ܂B
             Activate();
@@ -106,11 +106,11 @@ namespace NorbeBex
             // If neither button is checked, route keeps whatever value it had before.
             if (rdo_Select1.Checked)
             {
-                route = (int)0;
+                route = 0;
             }
             else if (rdo_Select2.Checked)
             {
-                route = (int)1;
+                route = 1;
             }
             Utility.writeTraceLog("Message9Form", string.Format("Select={0}", route.ToString()));
 

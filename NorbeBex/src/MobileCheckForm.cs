@@ -191,7 +191,7 @@ namespace NorbeBex
             {
                 // The checks run in order: name, password, re-entry, then port. The first failure
                 // shows its message, focuses the field and stops the handler.
-                Utility.DispMessage((Form)this, "E0304");
+                Utility.DispMessage(this, "E0304");
                 this.txt_pnl10_Scannar.Select();
                 DoEvents();
                 return;
@@ -200,7 +200,7 @@ namespace NorbeBex
             //パスワードチェック
             if (false == Utility.IsPassword(this.txt_pnl10_Password.Text))
             {
-                Utility.DispMessage((Form)this, "E0305");
+                Utility.DispMessage(this, "E0305");
                 this.txt_pnl10_Password.Select();
                 DoEvents();
                 return;
@@ -209,7 +209,7 @@ namespace NorbeBex
             //パスワード再入力チェック
             if (false == Utility.IsRePassword(this.txt_pnl10_Password.Text, this.txt_pnl10_RePassword.Text))
             {
-                Utility.DispMessage((Form)this, "E0306");
+                Utility.DispMessage(this, "E0306");
                 // When the re-entry does not match, focus goes to the first password box, not the
                 // re-entry box.
                 this.txt_pnl10_Password.Select();
@@ -223,7 +223,7 @@ namespace NorbeBex
             // Common.IniPort value filled in on entry.
             if (false == Utility.IsPort(this.txt_pnl10_Port.Text, out NumPort))
             {
-                Utility.DispMessage((Form)this, "E0316");//入力された値はWi-Fi接続プロファイルのPCからの自動接続に利用するポート番号として正しくありません。
+                Utility.DispMessage(this, "E0316");//入力された値はWi-Fi接続プロファイルのPCからの自動接続に利用するポート番号として正しくありません。
                 this.txt_pnl10_Port.Select();
                 DoEvents();
                 return;
@@ -307,7 +307,7 @@ namespace NorbeBex
 
             if (ret != 0)
             {
-                Utility.DispMessage((Form)this, ret);
+                Utility.DispMessage(this, ret);
                 this.Refresh();
                 // Only 90 and 20 mark the link as lost. Other codes just show their message and
                 // leave ConnectErr as it was.
@@ -362,7 +362,7 @@ namespace NorbeBex
 
             // Only a Cancel answer keeps the user on panel 10. Any other answer releases the
             // scanner and moves to panel 14.
-            DialogResult msgRet = Utility.DispMessage(SystemIcons.Warning, Resources.IDS_MSG_NML_10, MessageForm.BtnType.YesNo, "", (Form)this);
+            DialogResult msgRet = Utility.DispMessage(SystemIcons.Warning, Resources.IDS_MSG_NML_10, MessageForm.BtnType.YesNo, "", this);
             if (msgRet == DialogResult.Cancel)
             {
                 DoEvents();
@@ -575,7 +575,7 @@ namespace NorbeBex
 
             if (ret != 0)
             {
-                Utility.DispMessage((Form)this, ret);
+                Utility.DispMessage(this, ret);
                 this.Refresh();
                 if (ret == 90 || ret == 20)
                     Common.ConnectErr = true;
@@ -1084,7 +1084,7 @@ namespace NorbeBex
 
             if (ret != 0)
             {
-                Utility.DispMessage((Form)this, ret);
+                Utility.DispMessage(this, ret);
                 this.Refresh();
                 if (ret == 90 || 
                     ret == 20)
@@ -1230,7 +1230,7 @@ namespace NorbeBex
 
             if (ret != 0)
             {
-                Utility.DispMessage((Form)this, ret);
+                Utility.DispMessage(this, ret);
                 this.Refresh();
                 if (ret == 90 || ret == 20)
                     Common.ConnectErr = true;
@@ -1342,7 +1342,7 @@ namespace NorbeBex
 
             if (ret != 0)
             {
-                Utility.DispMessage((Form)this, ret);
+                Utility.DispMessage(this, ret);
                 this.Refresh();
                 if (ret == 90 || ret == 20)
                     Common.ConnectErr = true;
@@ -1386,7 +1386,7 @@ namespace NorbeBex
             // query.
             if (Common.LinkType == (int)Common.LinkMode.Lan && Common.Ap_WifiMode == (int)Common.WifiMode.AP)
             {
-                Utility.DispMessage((Form)this, "C0154");
+                Utility.DispMessage(this, "C0154");
                 this.Refresh();
                 DoEvents();
                 this.DialogResult = DialogResult.OK;
@@ -1417,7 +1417,7 @@ namespace NorbeBex
 
             // Reached when CheckStartWifiMode succeeded but next is false, meaning the startup
             // mode does not fit this answer. The user sees a message and the dialog closes.
-            Utility.DispMessage((Form)this, "C0152");
+            Utility.DispMessage(this, "C0152");
             this.Refresh();
             DoEvents();
             this.DialogResult = DialogResult.OK;
@@ -1465,7 +1465,7 @@ namespace NorbeBex
                 return;
             }
 
-            Utility.DispMessage((Form)this, "C0151");
+            Utility.DispMessage(this, "C0151");
             Refresh();
             DoEvents();
             this.DialogResult = DialogResult.OK;
@@ -1582,14 +1582,14 @@ namespace NorbeBex
             else if (ret == 3)
             {
                 //キャンセル
-                Utility.DispMessage((Form)this, "C0155");
+                Utility.DispMessage(this, "C0155");
                 Refresh();
                 this.DialogResult = DialogResult.OK;
             }
             else if (ret == 2)
             {
                 //動作モードエラー
-                Utility.DispMessage((Form)this, "C0139");
+                Utility.DispMessage(this, "C0139");
                 Refresh();
                 this.DialogResult = DialogResult.OK;
             }
@@ -1598,7 +1598,7 @@ namespace NorbeBex
                 //機器切り替え
                 if (Common.ScanVer != Common.ScanVerBk)
                 {
-                    Utility.DispMessage((Form)this, "C0139");
+                    Utility.DispMessage(this, "C0139");
                     Refresh();
                     this.DialogResult = DialogResult.OK;
                 }
@@ -1672,7 +1672,7 @@ namespace NorbeBex
 
             if (ret != 0)
             {
-                Utility.DispMessage((Form)this, ret);
+                Utility.DispMessage(this, ret);
                 this.Refresh();
                 if (ret == 90 || ret == 20)
                     Common.ConnectErr = true;
@@ -1918,7 +1918,7 @@ namespace NorbeBex
 
                 if (ret != 0)
                 {
-                    Utility.DispMessage((Form)this, ret);
+                    Utility.DispMessage(this, ret);
                     this.Refresh();
                     if (ret == 90 || ret == 20)
                         Common.ConnectErr = true;
@@ -2182,7 +2182,7 @@ namespace NorbeBex
                     // taken for a cancel.
                     if (this.DialogResult != DialogResult.OK)
                     {
-                        DialogResult msgRet = Utility.DispMessage(SystemIcons.Warning, Resources.IDS_MSG_NML_13, MessageForm.BtnType.YesNo, "", (Form)this);
+                        DialogResult msgRet = Utility.DispMessage(SystemIcons.Warning, Resources.IDS_MSG_NML_13, MessageForm.BtnType.YesNo, "", this);
                         if (msgRet == DialogResult.Cancel)
                         {
                             e.Cancel = true;
