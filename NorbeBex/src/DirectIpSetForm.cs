@@ -249,7 +249,7 @@ namespace NorbeBex
             }
             else
             {
-                ip_address = txt_pnl9_IP1.Text + CHA_COLON + txt_pnl9_IP2.Text + CHA_COLON + txt_pnl9_IP3.Text + CHA_COLON + txt_pnl9_IP4.Text;
+                ip_address = txt_pnl9_IP1.Text + CHA_PERIOD + txt_pnl9_IP2.Text + CHA_PERIOD + txt_pnl9_IP3.Text + CHA_PERIOD + txt_pnl9_IP4.Text;
             }
 
             if (txt_pnl9_SN1.Text.Trim().Length == 0 && txt_pnl9_SN2.Text.Trim().Length == 0 && txt_pnl9_SN3.Text.Trim().Length == 0 && txt_pnl9_SN4.Text.Trim().Length == 0)
@@ -258,7 +258,7 @@ namespace NorbeBex
             }
             else
             {
-                ip_submask = txt_pnl9_SN1.Text + CHA_COLON + txt_pnl9_SN2.Text + CHA_COLON + txt_pnl9_SN3.Text + CHA_COLON + txt_pnl9_SN4.Text;
+                ip_submask = txt_pnl9_SN1.Text + CHA_PERIOD + txt_pnl9_SN2.Text + CHA_PERIOD + txt_pnl9_SN3.Text + CHA_PERIOD + txt_pnl9_SN4.Text;
             }
 
             if (chk_pnl9_Dhcp.Checked)
@@ -276,7 +276,7 @@ namespace NorbeBex
             }
             else
             {
-                dhcp_start = txt_pnl9_From1.Text + CHA_COLON + txt_pnl9_From2.Text + CHA_COLON + txt_pnl9_From3.Text + CHA_COLON + txt_pnl9_From4.Text;
+                dhcp_start = txt_pnl9_From1.Text + CHA_PERIOD + txt_pnl9_From2.Text + CHA_PERIOD + txt_pnl9_From3.Text + CHA_PERIOD + txt_pnl9_From4.Text;
             }
 
             if (txt_pnl9_To1.Text.Trim().Length == 0 && txt_pnl9_To2.Text.Trim().Length == 0 && txt_pnl9_To3.Text.Trim().Length == 0 && txt_pnl9_To4.Text.Trim().Length == 0)
@@ -285,7 +285,7 @@ namespace NorbeBex
             }
             else
             {
-                dhcp_end = txt_pnl9_To1.Text + CHA_COLON + txt_pnl9_To2.Text + CHA_COLON + txt_pnl9_To3.Text + CHA_COLON + txt_pnl9_To4.Text;
+                dhcp_end = txt_pnl9_To1.Text + CHA_PERIOD + txt_pnl9_To2.Text + CHA_PERIOD + txt_pnl9_To3.Text + CHA_PERIOD + txt_pnl9_To4.Text;
             }
 
             //IPアドレス評価
@@ -1520,10 +1520,9 @@ namespace NorbeBex
 
         #region フォームの変数
         /// <summary>
-        /// This holds a period, not a colon. It joins the octet boxes into one address string in
-        /// the Next handler.
+        /// Joins the octet boxes into one address string in the Next handler.
         /// </summary>
-        string CHA_COLON = PERIOD.ToString();
+        string CHA_PERIOD = PERIOD.ToString();
         string helpId = string.Empty;
         #endregion
     }

@@ -23,7 +23,7 @@ namespace NorbeBex
         /// <summary>
         /// 区切り文字
         /// </summary>
-        private string CHA_COLON = ".";
+        private string CHA_PERIOD = ".";
 
         /// <summary>
         /// 処理終了フラグ

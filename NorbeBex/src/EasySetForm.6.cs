@@ -150,8 +150,8 @@ namespace NorbeBex
             Thread thr = null;  // スレッド
 
             // If all four boxes are blank after trimming, the address is an empty string.
-            // Otherwise the four untrimmed texts are joined with CHA_COLON, e.g.
-            // "192","168","1","20" gives "192" + CHA_COLON + "168" + CHA_COLON + "1" + CHA_COLON +
+            // Otherwise the four untrimmed texts are joined with CHA_PERIOD, e.g.
+            // "192","168","1","20" gives "192" + CHA_PERIOD + "168" + CHA_PERIOD + "1" + CHA_PERIOD +
             // "20".
             if (txt_pnl9_IP1.Text.Trim().Length == 0 && 
                 txt_pnl9_IP2.Text.Trim().Length == 0 && 
@@ -162,7 +162,7 @@ namespace NorbeBex
             }
             else
             {
-                ipAddress = txt_pnl9_IP1.Text + CHA_COLON + txt_pnl9_IP2.Text + CHA_COLON + txt_pnl9_IP3.Text + CHA_COLON + txt_pnl9_IP4.Text;
+                ipAddress = txt_pnl9_IP1.Text + CHA_PERIOD + txt_pnl9_IP2.Text + CHA_PERIOD + txt_pnl9_IP3.Text + CHA_PERIOD + txt_pnl9_IP4.Text;
             }
 
             if (txt_pnl9_SN1.Text.Trim().Length == 0 && 
@@ -174,7 +174,7 @@ namespace NorbeBex
             }
             else
             {
-                subnetMask = txt_pnl9_SN1.Text + CHA_COLON + txt_pnl9_SN2.Text + CHA_COLON + txt_pnl9_SN3.Text +   CHA_COLON + txt_pnl9_SN4.Text;
+                subnetMask = txt_pnl9_SN1.Text + CHA_PERIOD + txt_pnl9_SN2.Text + CHA_PERIOD + txt_pnl9_SN3.Text +   CHA_PERIOD + txt_pnl9_SN4.Text;
             }
 
             if (txt_pnl9_GW1.Text.Trim().Length == 0 && 
@@ -186,7 +186,7 @@ namespace NorbeBex
             }
             else
             {
-                gateway = txt_pnl9_GW1.Text + CHA_COLON + txt_pnl9_GW2.Text + CHA_COLON + txt_pnl9_GW3.Text + CHA_COLON + txt_pnl9_GW4.Text;
+                gateway = txt_pnl9_GW1.Text + CHA_PERIOD + txt_pnl9_GW2.Text + CHA_PERIOD + txt_pnl9_GW3.Text + CHA_PERIOD + txt_pnl9_GW4.Text;
             }
 
             // The range and topology checks run only in manual mode and only after the octet

@@ -18,7 +18,7 @@ namespace NorbeBex
         public string IpAddress = String.Empty;
 
         // 表示文字用変数
-        private string CHA_COLON = ".";      // "."
+        private string CHA_PERIOD = ".";      // "."
         private string helpId = String.Empty;
 
         // コンストラクタ
@@ -117,9 +117,9 @@ namespace NorbeBex
             }
             else
             {
-                addr = this.txt_pnl9_IP1.Text + CHA_COLON
-                    + this.txt_pnl9_IP2.Text + CHA_COLON
-                    + this.txt_pnl9_IP3.Text + CHA_COLON
+                addr = this.txt_pnl9_IP1.Text + CHA_PERIOD
+                    + this.txt_pnl9_IP2.Text + CHA_PERIOD
+                    + this.txt_pnl9_IP3.Text + CHA_PERIOD
                     + this.txt_pnl9_IP4.Text;
             }
 

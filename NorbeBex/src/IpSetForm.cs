@@ -237,9 +237,8 @@ namespace NorbeBex
             }
             else
             {
-                // CHA_COLON holds ".", not a colon.
-                ipAddr = txt_pnl9_IP1.Text + CHA_COLON + txt_pnl9_IP2.Text + CHA_COLON +
-                         txt_pnl9_IP3.Text + CHA_COLON + txt_pnl9_IP4.Text;
+                ipAddr = txt_pnl9_IP1.Text + CHA_PERIOD + txt_pnl9_IP2.Text + CHA_PERIOD +
+                         txt_pnl9_IP3.Text + CHA_PERIOD + txt_pnl9_IP4.Text;
             }
             // サブネットマスクを取得
             if (txt_pnl9_SN1.Text.Trim().Length == 0 && txt_pnl9_SN2.Text.Trim().Length == 0 &&
@@ -249,8 +248,8 @@ namespace NorbeBex
             }
             else
             {
-                sMask = txt_pnl9_SN1.Text + CHA_COLON + txt_pnl9_SN2.Text + CHA_COLON +
-                        txt_pnl9_SN3.Text + CHA_COLON + txt_pnl9_SN4.Text;
+                sMask = txt_pnl9_SN1.Text + CHA_PERIOD + txt_pnl9_SN2.Text + CHA_PERIOD +
+                        txt_pnl9_SN3.Text + CHA_PERIOD + txt_pnl9_SN4.Text;
             }
             // ゲートウェイアドレスを取得
             if (txt_pnl9_GW1.Text.Trim().Length == 0 && txt_pnl9_GW2.Text.Trim().Length == 0 &&
@@ -260,8 +259,8 @@ namespace NorbeBex
             }
             else
             {
-                defGw = txt_pnl9_GW1.Text + CHA_COLON + txt_pnl9_GW2.Text + CHA_COLON +
-                        txt_pnl9_GW3.Text + CHA_COLON + txt_pnl9_GW4.Text;
+                defGw = txt_pnl9_GW1.Text + CHA_PERIOD + txt_pnl9_GW2.Text + CHA_PERIOD +
+                        txt_pnl9_GW3.Text + CHA_PERIOD + txt_pnl9_GW4.Text;
             }
             if (rdo_pnl9_Manual.Checked)
             {
@@ -504,7 +503,7 @@ namespace NorbeBex
             }
         }
 
-        private readonly string CHA_COLON = ".";
+        private readonly string CHA_PERIOD = ".";
 
         /// <summary>
         /// IPアドレス(追加)テキストボックスのキー押下イベント

@@ -973,8 +973,8 @@ namespace NorbeBex
                 }
                 else
                 {
-                    newIp = txt_pnl9_IP1.Text + CHA_COLON + txt_pnl9_IP2.Text
-                           + CHA_COLON + txt_pnl9_IP3.Text + CHA_COLON + txt_pnl9_IP4.Text;
+                    newIp = txt_pnl9_IP1.Text + CHA_PERIOD + txt_pnl9_IP2.Text
+                           + CHA_PERIOD + txt_pnl9_IP3.Text + CHA_PERIOD + txt_pnl9_IP4.Text;
                 }
 
                 //Create a subnet mask
@@ -987,8 +987,8 @@ namespace NorbeBex
                 }
                 else
                 {
-                    newSn = txt_pnl9_SN1.Text + CHA_COLON + txt_pnl9_SN2.Text
-                           + CHA_COLON + txt_pnl9_SN3.Text + CHA_COLON + txt_pnl9_SN4.Text;
+                    newSn = txt_pnl9_SN1.Text + CHA_PERIOD + txt_pnl9_SN2.Text
+                           + CHA_PERIOD + txt_pnl9_SN3.Text + CHA_PERIOD + txt_pnl9_SN4.Text;
                 }
 
 
@@ -1002,8 +1002,8 @@ namespace NorbeBex
                 }
                 else
                 {
-                    newGw = txt_pnl9_GW1.Text + CHA_COLON + txt_pnl9_GW2.Text
-                           + CHA_COLON + txt_pnl9_GW3.Text + CHA_COLON + txt_pnl9_GW4.Text;
+                    newGw = txt_pnl9_GW1.Text + CHA_PERIOD + txt_pnl9_GW2.Text
+                           + CHA_PERIOD + txt_pnl9_GW3.Text + CHA_PERIOD + txt_pnl9_GW4.Text;
                 }
             }
 

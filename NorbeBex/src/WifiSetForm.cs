@@ -80,9 +80,9 @@ namespace NorbeBex
         /// </summary>
         private bool wmClose = false;
         /// <summary>
-        /// CHA_COLON holds a period, not a colon.
+        /// The separator between the octets of a dotted address.
         /// </summary>
-        private string CHA_COLON = ".";
+        private string CHA_PERIOD = ".";
         private string pnl11_IpType = "0";
         private string helpId = String.Empty;
 
