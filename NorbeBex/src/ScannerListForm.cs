@@ -928,7 +928,7 @@ namespace NorbeBex
 
             DialogResult res = DialogResult.OK;
             String pwd = String.Empty;
-            bool kind = true;
+            bool firstPass = true;
 
             // spec_051
             Utility.writeTraceLog("ScannerListForm", "Connect");
@@ -940,11 +940,11 @@ namespace NorbeBex
                 pwd = Common.Tl_Pwd;
             }
 
-            // The first pass (kind) stops the background threads. Later passes only ask for the
-            // password again and retry.
+            // The first pass stops the background threads. Later passes only ask for the password
+            // again and retry.
             while (true)
             {
-                if (kind)
+                if (firstPass)
                 {
                     Common.UnderExecMsg = Properties.Resources.IDS_LBLWAIT05;
                     Common.UnderExecCancel = false;
@@ -994,7 +994,7 @@ namespace NorbeBex
 
                 }
 
-                kind = false;
+                firstPass = false;
                 if (pwd == String.Empty)
                 {
                     using (PasswordInputForm form = new PasswordInputForm())
