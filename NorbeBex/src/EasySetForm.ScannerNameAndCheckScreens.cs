@@ -836,7 +836,7 @@ namespace NorbeBex
 			Utility.writeTraceLog("EasySetForm", "[Sc25] Next");
 			// wifiPc 0 or 2 sends the WLAN settings from this PC and ends on screen 17. Any other
 			// value skips the send and shows the guidance on screen 18.
-			if(wifiPc == 0 || wifiPc == 2)	{
+			if(wifiPc == (int)WifiPc.NotSet || wifiPc == (int)WifiPc.OtherPc)	{
 				// WLAN設定を実施
 				if(!SetWifiConnctPC())	{
 					DoEvents();
@@ -866,7 +866,7 @@ namespace NorbeBex
 				this.helpId = "";  //17(WLAN情報送信完了)
 				// Mode 0 selects IDS_MSG_NML_28 and any other mode selects IDS_MSG_NML_27. Screen
 				// 18 uses the same rule.
-				if (NorbeBexMain.mode == 0)	{
+				if (NorbeBexMain.mode == NorbeBexMain.FuncMode.Wizard)	{
 					this.lbl_pnl17_Guide3.Text = Resources.IDS_MSG_NML_28;
 				}else{
 					this.lbl_pnl17_Guide3.Text = Resources.IDS_MSG_NML_27;
@@ -881,21 +881,21 @@ namespace NorbeBex
 				// The previous button on screen 18 is hidden on this path.
 				this.btn_pnl18_Prev.Visible = false;	
 				this.helpId = "";  //18(WLAN情報送信完了(注意事項))
-				if (NorbeBexMain.mode == 0){
+				if (NorbeBexMain.mode == NorbeBexMain.FuncMode.Wizard){
 					this.lbl_pnl18_Guide3.Text = Resources.IDS_MSG_NML_28;
 				}else{
 					this.lbl_pnl18_Guide3.Text = Resources.IDS_MSG_NML_27;
 				}
 				// Only wifiPc 1 gets the 29/31 texts and the guide62g image. Every other value on
 				// this path gets 30/32 and guide62p.
-				if (wifiPc != 1){
+				if (wifiPc != (int)WifiPc.ThisPc){
 					this.lbl_pnl18_Guide1.Text = Resources.IDS_MSG_NML_30;
 					this.lbl_pnl18_Guide4.Text = Resources.IDS_MSG_NML_32;
-					pic_pnl18_Guide1.Image=(System.Drawing.Image)Resources.guide62p;
+					pic_pnl18_Guide1.Image=Resources.guide62p;
 				}else{
 					this.lbl_pnl18_Guide1.Text = Resources.IDS_MSG_NML_29;
 					this.lbl_pnl18_Guide4.Text = Resources.IDS_MSG_NML_31;
-					pic_pnl18_Guide1.Image=(System.Drawing.Image)Resources.guide62g;
+					pic_pnl18_Guide1.Image=Resources.guide62g;
 				}
 				DoEvents();				
 				this.pnlEasy18.Visible = true;   //18(WLAN情報送信完了(注意事項))

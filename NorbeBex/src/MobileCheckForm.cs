@@ -191,7 +191,7 @@ namespace NorbeBex
             {
                 // The checks run in order: name, password, re-entry, then port. The first failure
                 // shows its message, focuses the field and stops the handler.
-                Utility.DispMessage((Form)this, "E0304");
+                Utility.DispMessage(this, "E0304");
                 this.txt_pnl10_Scannar.Select();
                 DoEvents();
                 return;
@@ -200,7 +200,7 @@ namespace NorbeBex
             //パスワードチェック
             if (false == Utility.IsPassword(this.txt_pnl10_Password.Text))
             {
-                Utility.DispMessage((Form)this, "E0305");
+                Utility.DispMessage(this, "E0305");
                 this.txt_pnl10_Password.Select();
                 DoEvents();
                 return;
@@ -209,7 +209,7 @@ namespace NorbeBex
             //パスワード再入力チェック
             if (false == Utility.IsRePassword(this.txt_pnl10_Password.Text, this.txt_pnl10_RePassword.Text))
             {
-                Utility.DispMessage((Form)this, "E0306");
+                Utility.DispMessage(this, "E0306");
                 // When the re-entry does not match, focus goes to the first password box, not the
                 // re-entry box.
                 this.txt_pnl10_Password.Select();
@@ -223,7 +223,7 @@ namespace NorbeBex
             // Common.IniPort value filled in on entry.
             if (false == Utility.IsPort(this.txt_pnl10_Port.Text, out NumPort))
             {
-                Utility.DispMessage((Form)this, "E0316");//入力された値はWi-Fi接続プロファイルのPCからの自動接続に利用するポート番号として正しくありません。
+                Utility.DispMessage(this, "E0316");//入力された値はWi-Fi接続プロファイルのPCからの自動接続に利用するポート番号として正しくありません。
                 this.txt_pnl10_Port.Select();
                 DoEvents();
                 return;
@@ -307,7 +307,7 @@ namespace NorbeBex
 
             if (ret != 0)
             {
-                Utility.DispMessage((Form)this, ret);
+                Utility.DispMessage(this, ret);
                 this.Refresh();
                 // Only 90 and 20 mark the link as lost. Other codes just show their message and
                 // leave ConnectErr as it was.
@@ -362,7 +362,7 @@ namespace NorbeBex
 
             // Only a Cancel answer keeps the user on panel 10. Any other answer releases the
             // scanner and moves to panel 14.
-            DialogResult msgRet = Utility.DispMessage(SystemIcons.Warning, Resources.IDS_MSG_NML_10, MessageForm.BtnType.YesNo, "", (Form)this);
+            DialogResult msgRet = Utility.DispMessage(SystemIcons.Warning, Resources.IDS_MSG_NML_10, MessageForm.BtnType.YesNo, "", this);
             if (msgRet == DialogResult.Cancel)
             {
                 DoEvents();
@@ -575,7 +575,7 @@ namespace NorbeBex
 
             if (ret != 0)
             {
-                Utility.DispMessage((Form)this, ret);
+                Utility.DispMessage(this, ret);
                 this.Refresh();
                 if (ret == 90 || ret == 20)
                     Common.ConnectErr = true;
@@ -701,7 +701,7 @@ namespace NorbeBex
             DataGridView dgv = (DataGridView)sender;
 
             //機種名
-            if (Utility.IsNewScanVersion("DIRECT") && Common.Ap_WifiMode == 1)
+            if (Utility.IsNewScanVersion("DIRECT") && Common.Ap_WifiMode == (int)Common.WifiMode.AP)
             {
                 //項目
                 if (e.ColumnIndex == 0)
@@ -1084,7 +1084,7 @@ namespace NorbeBex
 
             if (ret != 0)
             {
-                Utility.DispMessage((Form)this, ret);
+                Utility.DispMessage(this, ret);
                 this.Refresh();
                 if (ret == 90 || 
                     ret == 20)
@@ -1230,7 +1230,7 @@ namespace NorbeBex
 
             if (ret != 0)
             {
-                Utility.DispMessage((Form)this, ret);
+                Utility.DispMessage(this, ret);
                 this.Refresh();
                 if (ret == 90 || ret == 20)
                     Common.ConnectErr = true;
@@ -1342,7 +1342,7 @@ namespace NorbeBex
 
             if (ret != 0)
             {
-                Utility.DispMessage((Form)this, ret);
+                Utility.DispMessage(this, ret);
                 this.Refresh();
                 if (ret == 90 || ret == 20)
                     Common.ConnectErr = true;
@@ -1384,9 +1384,9 @@ namespace NorbeBex
 
             // LinkType 2 with Ap_WifiMode 1 ends the dialog with a message before any scanner
             // query.
-            if (Common.LinkType == 2 && Common.Ap_WifiMode == 1)
+            if (Common.LinkType == (int)Common.LinkMode.Lan && Common.Ap_WifiMode == (int)Common.WifiMode.AP)
             {
-                Utility.DispMessage((Form)this, "C0154");
+                Utility.DispMessage(this, "C0154");
                 this.Refresh();
                 DoEvents();
                 this.DialogResult = DialogResult.OK;
@@ -1417,7 +1417,7 @@ namespace NorbeBex
 
             // Reached when CheckStartWifiMode succeeded but next is false, meaning the startup
             // mode does not fit this answer. The user sees a message and the dialog closes.
-            Utility.DispMessage((Form)this, "C0152");
+            Utility.DispMessage(this, "C0152");
             this.Refresh();
             DoEvents();
             this.DialogResult = DialogResult.OK;
@@ -1465,7 +1465,7 @@ namespace NorbeBex
                 return;
             }
 
-            Utility.DispMessage((Form)this, "C0151");
+            Utility.DispMessage(this, "C0151");
             Refresh();
             DoEvents();
             this.DialogResult = DialogResult.OK;
@@ -1582,14 +1582,14 @@ namespace NorbeBex
             else if (ret == 3)
             {
                 //キャンセル
-                Utility.DispMessage((Form)this, "C0155");
+                Utility.DispMessage(this, "C0155");
                 Refresh();
                 this.DialogResult = DialogResult.OK;
             }
             else if (ret == 2)
             {
                 //動作モードエラー
-                Utility.DispMessage((Form)this, "C0139");
+                Utility.DispMessage(this, "C0139");
                 Refresh();
                 this.DialogResult = DialogResult.OK;
             }
@@ -1598,7 +1598,7 @@ namespace NorbeBex
                 //機器切り替え
                 if (Common.ScanVer != Common.ScanVerBk)
                 {
-                    Utility.DispMessage((Form)this, "C0139");
+                    Utility.DispMessage(this, "C0139");
                     Refresh();
                     this.DialogResult = DialogResult.OK;
                 }
@@ -1672,7 +1672,7 @@ namespace NorbeBex
 
             if (ret != 0)
             {
-                Utility.DispMessage((Form)this, ret);
+                Utility.DispMessage(this, ret);
                 this.Refresh();
                 if (ret == 90 || ret == 20)
                     Common.ConnectErr = true;
@@ -1685,14 +1685,14 @@ namespace NorbeBex
 
             // Startup mode 0 rejects guideMode 1, and startup mode 1 rejects guideMode 0. Startup
             // mode 2, or any other value, keeps next true for both answers.
-            if (Common.Ap_Startup_WifiMode == 0)
+            if (Common.Ap_Startup_WifiMode == (int)Common.WifiMode.STA)
             {
                 if (guideMode == 1)
                 {
                     next = false;
                 }
             }
-            else if (Common.Ap_Startup_WifiMode == 1)
+            else if (Common.Ap_Startup_WifiMode == (int)Common.WifiMode.AP)
             {
                 if (guideMode == 0)
                 {
@@ -1721,7 +1721,7 @@ namespace NorbeBex
 
             // Reset on every call so a mode chosen by an earlier attempt is not carried into this
             // one.
-            Common.Scan_WifiMode = 0;
+            Common.Scan_WifiMode = (int)Common.WifiMode.STA;
 
             //コネクションウィザード2.0の存在チェック
             result = Utility.ExistPcWifiConnectionWizard();
@@ -1767,7 +1767,7 @@ namespace NorbeBex
                     if (mode == 0)
                     {
                         //PC接続ガイド
-                        if (Common.LinkType == 1)
+                        if (Common.LinkType == (int)Common.LinkMode.Usb)
                         {
                             //プロファイル情報取得
                             ret = ScannerAccess.Scn_Profile_Info();
@@ -1813,7 +1813,7 @@ namespace NorbeBex
                                     // leaves the 0 set at the top of the method.
                                     if (Common.ApConn == "0")
                                     {
-                                        Common.Scan_WifiMode = 1;
+                                        Common.Scan_WifiMode = (int)Common.WifiMode.AP;
                                     }
                                 }
                                 else if (ret == 4097)
@@ -1821,7 +1821,7 @@ namespace NorbeBex
                                     // 4097 from the reflect step is not an error here. It selects
                                     // Scan_WifiMode 1, and ret is replaced by the result of
                                     // Scn_Ap_Setting_Info.
-                                    Common.Scan_WifiMode = 1;
+                                    Common.Scan_WifiMode = (int)Common.WifiMode.AP;
                                     ret = ScannerAccess.Scn_Ap_Setting_Info();
                                 }
                             }
@@ -1847,10 +1847,10 @@ namespace NorbeBex
                             // Startup mode 2 runs the same profile flow as guide mode 0. Every
                             // other startup mode goes straight to the access-point settings with
                             // Scan_WifiMode 1.
-                            if (Common.Ap_Startup_WifiMode == 2)
+                            if (Common.Ap_Startup_WifiMode == (int)Common.WifiMode.AUTO)
                             {
                                 //PC接続ガイド
-                                if (Common.LinkType == 1)
+                                if (Common.LinkType == (int)Common.LinkMode.Usb)
                                 {
                                     //プロファイル情報取得
                                     ret = ScannerAccess.Scn_Profile_Info();
@@ -1883,12 +1883,12 @@ namespace NorbeBex
                                             }
                                             if (Common.ApConn == "0")
                                             {
-                                                Common.Scan_WifiMode = 1;
+                                                Common.Scan_WifiMode = (int)Common.WifiMode.AP;
                                             }
                                         }
                                         else if (ret == 4097)
                                         {
-                                            Common.Scan_WifiMode = 1;
+                                            Common.Scan_WifiMode = (int)Common.WifiMode.AP;
                                             ret = ScannerAccess.Scn_Ap_Setting_Info();
                                         }
                                     }
@@ -1902,7 +1902,7 @@ namespace NorbeBex
                             }
                             else
                             {
-                                Common.Scan_WifiMode = 1;
+                                Common.Scan_WifiMode = (int)Common.WifiMode.AP;
                                 ret = ScannerAccess.Scn_Ap_Setting_Info();
                                 Utility.SetReconnection();
                             }
@@ -1918,7 +1918,7 @@ namespace NorbeBex
 
                 if (ret != 0)
                 {
-                    Utility.DispMessage((Form)this, ret);
+                    Utility.DispMessage(this, ret);
                     this.Refresh();
                     if (ret == 90 || ret == 20)
                         Common.ConnectErr = true;
@@ -1996,7 +1996,7 @@ namespace NorbeBex
             skip_pc = 0;
 
             //PC接続ガイドの場合は、反映確認まで
-            if (guideMode == 0 && Common.LinkType == 1)
+            if (guideMode == 0 && Common.LinkType == (int)Common.LinkMode.Usb)
             {
                 //アンダー実行
                 Common.UnderExecMsg = Resources.IDS_LBLWAIT05;//通信中
@@ -2007,7 +2007,7 @@ namespace NorbeBex
 
                 // When Ap_WifiMode is not 0, result is set to false without a ping, so the choice
                 // dialog below is always shown.
-                if (Common.Ap_WifiMode == 0)
+                if (Common.Ap_WifiMode == (int)Common.WifiMode.STA)
                 {
                     //スキャナのIPアドレスが「0.0.0.0」だったら、装置情報取得
                     if (Common.IpType == "1" && Common.IpAddr == BADIP)
@@ -2182,7 +2182,7 @@ namespace NorbeBex
                     // taken for a cancel.
                     if (this.DialogResult != DialogResult.OK)
                     {
-                        DialogResult msgRet = Utility.DispMessage(SystemIcons.Warning, Resources.IDS_MSG_NML_13, MessageForm.BtnType.YesNo, "", (Form)this);
+                        DialogResult msgRet = Utility.DispMessage(SystemIcons.Warning, Resources.IDS_MSG_NML_13, MessageForm.BtnType.YesNo, "", this);
                         if (msgRet == DialogResult.Cancel)
                         {
                             e.Cancel = true;

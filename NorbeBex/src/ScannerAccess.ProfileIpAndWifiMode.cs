@@ -338,12 +338,12 @@ namespace NorbeBex
                 System.Threading.Thread.Sleep(SRCH_INVL);
             }
 
-            // A LinkType of 1 is compared as a literal here. On success, SetWifiModeLocal(0)
+            // Only over a USB link: on success, SetWifiModeLocal(0)
             // records the local Wi-Fi mode as 0, and it does so only when a newer "DIRECT" scan
             // version is in use outside scanner mode.
-            if ((ret == 0) && (Common.LinkType == 1))
+            if ((ret == 0) && (Common.LinkType == (int)Common.LinkMode.Usb))
             {
-                SetWifiModeLocal(0);
+                SetWifiModeLocal((int)Common.WifiMode.STA);
             }
             return (ret);
         }
@@ -461,9 +461,9 @@ namespace NorbeBex
             }
             // Same local-mode update as after registering a profile: mode 0 on success over link
             // type 1.
-            if ((ret == 0) && (Common.LinkType == 1))
+            if ((ret == 0) && (Common.LinkType == (int)Common.LinkMode.Usb))
             {
-                SetWifiModeLocal(0);
+                SetWifiModeLocal((int)Common.WifiMode.STA);
             }
             return (ret);
         }
@@ -833,9 +833,9 @@ namespace NorbeBex
 
             // After AP settings succeed over link type 1, the local mode is recorded as 1 instead
             // of 0 (same version and mode conditions in SetWifiModeLocal).
-            if ((ret == 0) && (Common.LinkType == 1))
+            if ((ret == 0) && (Common.LinkType == (int)Common.LinkMode.Usb))
             {
-                SetWifiModeLocal(1);
+                SetWifiModeLocal((int)Common.WifiMode.AP);
             }
             return (ret);
         }

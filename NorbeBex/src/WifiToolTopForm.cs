@@ -1005,7 +1005,7 @@ namespace NorbeBex
                 // Otherwise they are disabled and show IDS_WIFIID05, or IDS_WIFIID04 when PCWIFI
                 // is supported.
                 if (Utility.IsNewScanVersion("DIRECT") == true &&
-                    Common.Ap_WifiMode == 1)
+                    Common.Ap_WifiMode == (int)Common.WifiMode.AP)
                 {
                     lbl_ID_Status.Text = Properties.Resources.IDS_WIFIID03;
                     btn_Mainte2.Enabled = true;
@@ -1304,7 +1304,7 @@ namespace NorbeBex
                     // and ret then carries the result of that read.
                     if(ret == ScannerAccess.SUCCESS)
                     {
-                        wifiPc = 1;
+                        wifiPc = (int)WifiPc.ThisPc;
                         ret = ScannerAccess.Scn_WifiConnectPC_Info();
                     }
                 }
@@ -1750,7 +1750,7 @@ namespace NorbeBex
             // The refusal happens only when TOOLWIFI is supported and LinkType is 2. The warning
             // is shown here, so callers just return.
             if ((Utility.IsNewScanVersion("TOOLWIFI") == true) &&
-                (Common.LinkType == 2))
+                (Common.LinkType == (int)Common.LinkMode.Lan))
             {
                 Utility.DispMessage(SystemIcons.Warning, Properties.Resources.IDS_MSG_C0143, MessageForm.BtnType.Ok, string.Empty, this);
                 this.Refresh();
@@ -2244,18 +2244,18 @@ namespace NorbeBex
                 {
                     // Display the message for the restart if necessary.
                     string strMsg = string.Empty;
-                    if (Common.Ap_Startup_WifiMode == 0)
+                    if (Common.Ap_Startup_WifiMode == (int)Common.WifiMode.STA)
                     {
                         strMsg = Properties.Resources.IDS_MSG_C0132;
                     }
-                    else if (Common.Ap_Startup_WifiMode == 1)
+                    else if (Common.Ap_Startup_WifiMode == (int)Common.WifiMode.AP)
                     {
                         strMsg = Properties.Resources.IDS_MSG_C0133;
                     }
 
                     // Ap_Startup_WifiMode 2 shows no notice; 0 and 1 each pick their own message
                     // above.
-                    if(Common.Ap_Startup_WifiMode != 2)
+                    if(Common.Ap_Startup_WifiMode != (int)Common.WifiMode.AUTO)
                     {
                         Utility.DispMessage(SystemIcons.Information, strMsg, MessageForm.BtnType.Ok, string.Empty, this);
                     }
