@@ -476,7 +476,7 @@ namespace NorbeBex
 					return;
 				}
 
-				//#6163 Mdf Start 2012.05.30
+				//Mdf Start 2012.05.30
 				txt_pnl19_Scannar.Text = Common.ScanName;
 
 				// The password is copied into both fields, so the re-entry already matches and its
@@ -496,9 +496,9 @@ namespace NorbeBex
 				{
 					chk_pnl19_Password.Checked = false;
 				}
-				//#6163 Mdf End 2012.05.30
+				//Mdf End 2012.05.30
 
-				txt_pnl19_Port.Text = Common.IniPort;		//#8163 スキャナ情報表示文言変更
+				txt_pnl19_Port.Text = Common.IniPort;		//スキャナ情報表示文言変更
 				DispFunctionVersion();
 				// 画面切り替え
 				AcceptButton = null;
@@ -697,7 +697,7 @@ namespace NorbeBex
 			}
 			// 20102T_WifiTool_要望48785(1.1.3) 対応 ここまで
 
-			//#6163 Mdf Start 2012.05.30
+			//Mdf Start 2012.05.30
 			txt_pnl10_Scannar.Text = Common.ScanName;
 			
 			txt_pnl10_Password.Text = Common.Password;
@@ -713,9 +713,9 @@ namespace NorbeBex
 			{
 				chk_pnl10_Password.Checked = false;
 			}
-			//#6163 Mdf End 2012.05.30
+			//Mdf End 2012.05.30
 			
-			txt_pnl10_Port.Text = Common.IniPort;		//#8163 スキャナ情報表示文言変更
+			txt_pnl10_Port.Text = Common.IniPort;		//スキャナ情報表示文言変更
 			DispFunctionVersion();
 			// 画面切り替え
 			AcceptButton = null;
