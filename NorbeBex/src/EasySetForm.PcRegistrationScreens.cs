@@ -21,9 +21,9 @@ namespace NorbeBex
             {
                 // The AcceptButton is cleared before it is assigned again. Every screen switch in
                 // this form does the same.
-                this.AcceptButton = (IButtonControl)null;
-                this.AcceptButton = (IButtonControl)this.btn_pnl17_Next;
-                ((Control)this.btn_pnl17_Next).Select();
+                this.AcceptButton = null;
+                this.AcceptButton = this.btn_pnl17_Next;
+                this.btn_pnl17_Next.Select();
                 this.helpId = "";
                 if (NorbeBexMain.mode == NorbeBexMain.FuncMode.Wizard)
                     this.lbl_pnl17_Guide3.Text = NorbeBex.Properties.Resources.IDS_MSG_NML_28;
@@ -32,17 +32,17 @@ namespace NorbeBex
                 // Pending window messages are pumped before the panel swap. The guide text set
                 // above is therefore applied while screen 25 is still shown.
                 this.DoEvents();
-                ((Control)this.pnlEasy17).Visible = true;
-                ((Control)this.pnlEasy25).Visible = false;
+                this.pnlEasy17.Visible = true;
+                this.pnlEasy25.Visible = false;
             }
             else
             {
                 // Screen 18 is the target for both wifiPc 1 and 2. Its Prev button is hidden here,
                 // so this path cannot step back.
-                this.AcceptButton = (IButtonControl)null;
-                this.AcceptButton = (IButtonControl)this.btn_pnl18_Next;
-                ((Control)this.btn_pnl18_Next).Select();
-                ((Control)this.btn_pnl18_Prev).Visible = false;
+                this.AcceptButton = null;
+                this.AcceptButton = this.btn_pnl18_Next;
+                this.btn_pnl18_Next.Select();
+                this.btn_pnl18_Prev.Visible = false;
                 this.helpId = "";
                 if (NorbeBexMain.mode == NorbeBexMain.FuncMode.Wizard)
                     this.lbl_pnl18_Guide3.Text = NorbeBex.Properties.Resources.IDS_MSG_NML_28;
@@ -63,8 +63,8 @@ namespace NorbeBex
                     this.pic_pnl18_Guide1.Image = (Image)NorbeBex.Properties.Resources.guide62g;
                 }
                 this.DoEvents();
-                ((Control)this.pnlEasy18).Visible = true;
-                ((Control)this.pnlEasy25).Visible = false;
+                this.pnlEasy18.Visible = true;
+                this.pnlEasy25.Visible = false;
             }
         }
 
@@ -75,7 +75,7 @@ namespace NorbeBex
         private void lnk_pnl25_Support_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
             Utility.writeTraceLog(nameof(EasySetForm), "[Sc25] Support");
-            ((LinkLabel)this.lnk_pnl25_Support).LinkVisited = true;
+            this.lnk_pnl25_Support.LinkVisited = true;
             string supportUrl = Utility.GetSupportURL();
             Process.Start(supportUrl);
         }
@@ -102,7 +102,7 @@ namespace NorbeBex
                         this.DoEvents();
                         return;
                     }
-                    if (this.CheckChangeScanner((Control)this.pnlEasy26))
+                    if (this.CheckChangeScanner(this.pnlEasy26))
                     {
                         this.DoEvents();
                         return;
@@ -112,7 +112,7 @@ namespace NorbeBex
                 // runs even when that stage fails, so a swapped device is caught before anything
                 // else.
                 bool wizardRet = this.ExecConnectionWizard_1(this.guideMode, ref fncRet2);
-                if (this.CheckChangeScanner((Control)this.pnlEasy26))
+                if (this.CheckChangeScanner(this.pnlEasy26))
                 {
                     this.DoEvents();
                     return;
@@ -124,7 +124,7 @@ namespace NorbeBex
                     // The ping runs only in guideMode 0. Its result code in fncRet1 is handed to
                     // the second stage. On this Next path the ping is called with true; the Cancel
                     // handlers pass false.
-                    if (this.guideMode == 0 && !this.CheckConnectPing(true, (Control)this.pnlEasy26, ref fncRet1))
+                    if (this.guideMode == 0 && !this.CheckConnectPing(true, this.pnlEasy26, ref fncRet1))
                     {
                         this.DoEvents();
                         return;
@@ -161,7 +161,7 @@ namespace NorbeBex
                         this.DoEvents();
                         return;
                     }
-                    if (this.CheckChangeScanner((Control)this.pnlEasy26))
+                    if (this.CheckChangeScanner(this.pnlEasy26))
                     {
                         this.DoEvents();
                         return;
@@ -174,18 +174,18 @@ namespace NorbeBex
                     }
                 }
                 // Screen 12 has no CancelButton, so Esc does nothing there.
-                this.AcceptButton = (IButtonControl)null;
-                this.AcceptButton = (IButtonControl)this.btn_pnl12_Next;
-                this.CancelButton = (IButtonControl)null;
-                ((Control)this.btn_pnl12_Next).Select();
+                this.AcceptButton = null;
+                this.AcceptButton = this.btn_pnl12_Next;
+                this.CancelButton = null;
+                this.btn_pnl12_Next.Select();
                 this.helpId = "";
                 // The info picture on screen 12 is hidden for the Japanese UI.
                 if (Utility.IsJapanese())
-                    ((Control)this.pic_pnl12_Info).Visible = false;
+                    this.pic_pnl12_Info.Visible = false;
                 this.DispImageScreen12();
                 this.DoEvents();
-                ((Control)this.pnlEasy12).Visible = true;
-                ((Control)this.pnlEasy26).Visible = false;
+                this.pnlEasy12.Visible = true;
+                this.pnlEasy26.Visible = false;
             }
         }
 
@@ -202,14 +202,14 @@ namespace NorbeBex
             {
                 int fncRet2 = 0;
                 bool wizardRet = this.ExecConnectionWizard_1(this.guideMode, ref fncRet2);
-                if (this.CheckChangeScanner((Control)this.pnlEasy26))
+                if (this.CheckChangeScanner(this.pnlEasy26))
                 {
                     this.DoEvents();
                     return;
                 }
                 if (wizardRet && fncRet2 != 2 && fncRet2 != 3)
                 {
-                    if (this.guideMode == 0 && !this.CheckConnectPing(false, (Control)this.pnlEasy26, ref fncRet1))
+                    if (this.guideMode == 0 && !this.CheckConnectPing(false, this.pnlEasy26, ref fncRet1))
                     {
                         this.DoEvents();
                         return;
@@ -236,16 +236,16 @@ namespace NorbeBex
             {
                 // On the other path, Cancel goes straight to screen 12 without setting the PC
                 // Wi-Fi connection. Unlike Next, it does not pump messages before the swap.
-                this.AcceptButton = (IButtonControl)null;
-                this.AcceptButton = (IButtonControl)this.btn_pnl12_Next;
-                this.CancelButton = (IButtonControl)null;
-                ((Control)this.btn_pnl12_Next).Select();
+                this.AcceptButton = null;
+                this.AcceptButton = this.btn_pnl12_Next;
+                this.CancelButton = null;
+                this.btn_pnl12_Next.Select();
                 this.helpId = "";
                 if (Utility.IsJapanese())
-                    ((Control)this.pic_pnl12_Info).Visible = false;
+                    this.pic_pnl12_Info.Visible = false;
                 this.DispImageScreen12();
-                ((Control)this.pnlEasy12).Visible = true;
-                ((Control)this.pnlEasy26).Visible = false;
+                this.pnlEasy12.Visible = true;
+                this.pnlEasy26.Visible = false;
             }
         }
 
@@ -285,7 +285,7 @@ namespace NorbeBex
                     NorbeBexMain.EndFlg = true;
                 this.TrdWait(thread);
                 thread = (Thread)null;
-                if (this.CheckChangeScanner((Control)this.pnlEasy26))
+                if (this.CheckChangeScanner(this.pnlEasy26))
                     return;
             }
             // When PROFILE is supported and the LAN was set, the backed-up profile list is
@@ -326,18 +326,18 @@ namespace NorbeBex
                 // The scanner-change check comes after a successful query, so a different device
                 // stops the switch to screen 1.
                 Common.ConnectErr = false;
-                if (this.CheckChangeScanner((Control)this.pnlEasy26))
+                if (this.CheckChangeScanner(this.pnlEasy26))
                     return;
                 // Screen 1 fields are reset before the screen is shown, so values entered earlier
                 // do not carry over.
                 this.DispItemInit();
-                this.AcceptButton = (IButtonControl)null;
-                this.AcceptButton = (IButtonControl)this.btn_pnl1_Next;
-                this.CancelButton = (IButtonControl)this.btn_pnl1_Cancel;
-                ((Control)this.btn_pnl1_Next).Select();
+                this.AcceptButton = null;
+                this.AcceptButton = this.btn_pnl1_Next;
+                this.CancelButton = this.btn_pnl1_Cancel;
+                this.btn_pnl1_Next.Select();
                 this.helpId = "WST_DSP_70101";
-                ((Control)this.pnlEasy1).Visible = true;
-                ((Control)this.pnlEasy26).Visible = false;
+                this.pnlEasy1.Visible = true;
+                this.pnlEasy26.Visible = false;
             }
         }
 
@@ -370,7 +370,7 @@ namespace NorbeBex
                     NorbeBexMain.EndFlg = true;
                 this.TrdWait(thread);
                 thread = (Thread)null;
-                if (this.CheckChangeScanner((Control)this.pnlEasy26))
+                if (this.CheckChangeScanner(this.pnlEasy26))
                     return;
             }
             // Unlike the other status links, this one does not query device info when no profile
@@ -380,21 +380,21 @@ namespace NorbeBex
                 num = this.SetBackupProfileList();
                 if (num != 0)
                     return;
-                if (this.CheckChangeScanner((Control)this.pnlEasy26))
+                if (this.CheckChangeScanner(this.pnlEasy26))
                     return;
             }
             // Returns without a switch when the access point list cannot be set.
             if (!this.SetAccessPointList(1))
                 return;
-            if (this.CheckChangeScanner((Control)this.pnlEasy26))
+            if (this.CheckChangeScanner(this.pnlEasy26))
                 return;
-            this.AcceptButton = (IButtonControl)null;
-            this.AcceptButton = (IButtonControl)this.btn_pnl6_Next;
-            this.CancelButton = (IButtonControl)this.btn_pnl6_Cancel;
-            ((Control)this.btn_pnl6_Next).Select();
+            this.AcceptButton = null;
+            this.AcceptButton = this.btn_pnl6_Next;
+            this.CancelButton = this.btn_pnl6_Cancel;
+            this.btn_pnl6_Next.Select();
             this.helpId = "WST_DSP_70102";
-            ((Control)this.pnlEasy6).Visible = true;
-            ((Control)this.pnlEasy26).Visible = false;
+            this.pnlEasy6.Visible = true;
+            this.pnlEasy26.Visible = false;
         }
 
         /// <summary>
@@ -427,7 +427,7 @@ namespace NorbeBex
                     NorbeBexMain.EndFlg = true;
                 this.TrdWait(thread);
                 thread = (Thread)null;
-                if (this.CheckChangeScanner((Control)this.pnlEasy26))
+                if (this.CheckChangeScanner(this.pnlEasy26))
                     return;
             }
             else
@@ -448,28 +448,28 @@ namespace NorbeBex
             else
             {
                 Common.ConnectErr = false;
-                if (this.CheckChangeScanner((Control)this.pnlEasy26))
+                if (this.CheckChangeScanner(this.pnlEasy26))
                     return;
                 // The current IP settings are shown first. Focus then goes to whichever radio
                 // button is checked, manual or DHCP.
                 this.DispIpAddress();
-                this.AcceptButton = (IButtonControl)null;
-                this.AcceptButton = (IButtonControl)this.btn_pnl9_Next;
-                this.CancelButton = (IButtonControl)this.btn_pnl9_Cancel;
-                if (((RadioButton)this.rdo_pnl9_Manual).Checked)
-                    ((Control)this.rdo_pnl9_Manual).Select();
+                this.AcceptButton = null;
+                this.AcceptButton = this.btn_pnl9_Next;
+                this.CancelButton = this.btn_pnl9_Cancel;
+                if (this.rdo_pnl9_Manual.Checked)
+                    this.rdo_pnl9_Manual.Select();
                 else
-                    ((Control)this.rdo_pnl9_DHCP).Select();
+                    this.rdo_pnl9_DHCP.Select();
                 this.helpId = "WST_DSP_70109";
-                ((Control)this.pnlEasy9).Visible = true;
-                ((Control)this.pnlEasy26).Visible = false;
+                this.pnlEasy9.Visible = true;
+                this.pnlEasy26.Visible = false;
             }
         }
 
         private void lnk_pnl26_Support_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
             Utility.writeTraceLog(nameof(EasySetForm), "[Sc26] Support");
-            ((LinkLabel)this.lnk_pnl26_Support).LinkVisited = true;
+            this.lnk_pnl26_Support.LinkVisited = true;
             string supportUrl = Utility.GetSupportURL();
             Process.Start(supportUrl);
         }
@@ -492,7 +492,7 @@ namespace NorbeBex
                     return;
                 }
                 // The scanner-change check here is made against screen 25.
-                if (this.CheckChangeScanner((Control)this.pnlEasy25))
+                if (this.CheckChangeScanner(this.pnlEasy25))
                 {
                     this.DoEvents();
                     return;
@@ -503,24 +503,24 @@ namespace NorbeBex
                         ((Form)message6Form).ShowDialog((IWin32Window)this);
                     this.Refresh();
                 }
-                this.AcceptButton = (IButtonControl)null;
-                this.AcceptButton = (IButtonControl)this.btn_pnl17_Next;
-                ((Control)this.btn_pnl17_Next).Select();
+                this.AcceptButton = null;
+                this.AcceptButton = this.btn_pnl17_Next;
+                this.btn_pnl17_Next.Select();
                 this.helpId = "";
                 if (NorbeBexMain.mode == NorbeBexMain.FuncMode.Wizard)
                     this.lbl_pnl17_Guide3.Text = NorbeBex.Properties.Resources.IDS_MSG_NML_28;
                 else
                     this.lbl_pnl17_Guide3.Text = NorbeBex.Properties.Resources.IDS_MSG_NML_27;
                 this.DoEvents();
-                ((Control)this.pnlEasy17).Visible = true;
-                ((Control)this.pnlEasy27).Visible = false;
+                this.pnlEasy17.Visible = true;
+                this.pnlEasy27.Visible = false;
             }
             else
             {
-                this.AcceptButton = (IButtonControl)null;
-                this.AcceptButton = (IButtonControl)this.btn_pnl18_Next;
-                ((Control)this.btn_pnl18_Next).Select();
-                ((Control)this.btn_pnl18_Prev).Visible = false;
+                this.AcceptButton = null;
+                this.AcceptButton = this.btn_pnl18_Next;
+                this.btn_pnl18_Next.Select();
+                this.btn_pnl18_Prev.Visible = false;
                 this.helpId = "";
                 if (NorbeBexMain.mode == NorbeBexMain.FuncMode.Wizard)
                     this.lbl_pnl18_Guide3.Text = NorbeBex.Properties.Resources.IDS_MSG_NML_28;
@@ -539,8 +539,8 @@ namespace NorbeBex
                     this.pic_pnl18_Guide1.Image = (Image)NorbeBex.Properties.Resources.guide62g;
                 }
                 this.DoEvents();
-                ((Control)this.pnlEasy18).Visible = true;
-                ((Control)this.pnlEasy27).Visible = false;
+                this.pnlEasy18.Visible = true;
+                this.pnlEasy27.Visible = false;
             }
             // This runs after the panel swap, on both branches.
             ScannerAccess.Scn_Possession_Cancel();
@@ -556,10 +556,10 @@ namespace NorbeBex
                 return;
             Utility.writeTraceLog(nameof(EasySetForm), "[Sc27] Cancel");
             ScannerAccess.Scn_Possession_Cancel();
-            this.AcceptButton = (IButtonControl)null;
-            this.AcceptButton = (IButtonControl)this.btn_pnl18_Next;
-            ((Control)this.btn_pnl18_Next).Select();
-            ((Control)this.btn_pnl18_Prev).Visible = false;
+            this.AcceptButton = null;
+            this.AcceptButton = this.btn_pnl18_Next;
+            this.btn_pnl18_Next.Select();
+            this.btn_pnl18_Prev.Visible = false;
             this.helpId = "";
             if (NorbeBexMain.mode == NorbeBexMain.FuncMode.Wizard)
                 this.lbl_pnl18_Guide3.Text = NorbeBex.Properties.Resources.IDS_MSG_NML_28;
@@ -578,8 +578,8 @@ namespace NorbeBex
                 this.pic_pnl18_Guide1.Image = (Image)NorbeBex.Properties.Resources.guide62g;
             }
             this.DoEvents();
-            ((Control)this.pnlEasy18).Visible = true;
-            ((Control)this.pnlEasy27).Visible = false;
+            this.pnlEasy18.Visible = true;
+            this.pnlEasy27.Visible = false;
         }
 
         /// <summary>
@@ -603,21 +603,21 @@ namespace NorbeBex
                         this.DoEvents();
                         return;
                     }
-                    if (this.CheckChangeScanner((Control)this.pnlEasy28))
+                    if (this.CheckChangeScanner(this.pnlEasy28))
                     {
                         this.DoEvents();
                         return;
                     }
                 }
                 bool wizardRet = this.ExecConnectionWizard_1(this.guideMode, ref fncRet3);
-                if (this.CheckChangeScanner((Control)this.pnlEasy28))
+                if (this.CheckChangeScanner(this.pnlEasy28))
                 {
                     this.DoEvents();
                     return;
                 }
                 if (wizardRet && fncRet3 != 2 && fncRet3 != 3)
                 {
-                    if (this.guideMode == 0 && !this.CheckConnectPing(true, (Control)this.pnlEasy28, ref fncRet1))
+                    if (this.guideMode == 0 && !this.CheckConnectPing(true, this.pnlEasy28, ref fncRet1))
                     {
                         this.DoEvents();
                         return;
@@ -650,7 +650,7 @@ namespace NorbeBex
                         this.DoEvents();
                         return;
                     }
-                    if (this.CheckChangeScanner((Control)this.pnlEasy26))
+                    if (this.CheckChangeScanner(this.pnlEasy26))
                     {
                         this.DoEvents();
                         return;
@@ -681,7 +681,7 @@ namespace NorbeBex
                         NorbeBexMain.EndFlg = true;
                     this.TrdWait(thread);
                     thread = (Thread)null;
-                    if (this.CheckChangeScanner((Control)this.pnlEasy28))
+                    if (this.CheckChangeScanner(this.pnlEasy28))
                     {
                         this.DoEvents();
                         return;
@@ -708,23 +708,23 @@ namespace NorbeBex
                 else
                 {
                     Common.ConnectErr = false;
-                    if (this.CheckChangeScanner((Control)this.pnlEasy28))
+                    if (this.CheckChangeScanner(this.pnlEasy28))
                     {
                         this.DoEvents();
                     }
                     else
                     {
-                        this.AcceptButton = (IButtonControl)null;
-                        this.AcceptButton = (IButtonControl)this.btn_pnl12_Next;
-                        this.CancelButton = (IButtonControl)null;
-                        ((Control)this.btn_pnl12_Next).Select();
+                        this.AcceptButton = null;
+                        this.AcceptButton = this.btn_pnl12_Next;
+                        this.CancelButton = null;
+                        this.btn_pnl12_Next.Select();
                         this.helpId = "";
                         if (Utility.IsJapanese())
-                            ((Control)this.pic_pnl12_Info).Visible = false;
+                            this.pic_pnl12_Info.Visible = false;
                         this.DispImageScreen12();
                         this.DoEvents();
-                        ((Control)this.pnlEasy12).Visible = true;
-                        ((Control)this.pnlEasy28).Visible = false;
+                        this.pnlEasy12.Visible = true;
+                        this.pnlEasy28.Visible = false;
                     }
                 }
             }
@@ -741,14 +741,14 @@ namespace NorbeBex
             {
                 int fncRet2 = 0;
                 bool wizardRet = this.ExecConnectionWizard_1(this.guideMode, ref fncRet2);
-                if (this.CheckChangeScanner((Control)this.pnlEasy28))
+                if (this.CheckChangeScanner(this.pnlEasy28))
                 {
                     this.DoEvents();
                     return;
                 }
                 if (wizardRet && fncRet2 != 2 && fncRet2 != 3)
                 {
-                    if (this.guideMode == 0 && !this.CheckConnectPing(false, (Control)this.pnlEasy28, ref fncRet1))
+                    if (this.guideMode == 0 && !this.CheckConnectPing(false, this.pnlEasy28, ref fncRet1))
                     {
                         this.DoEvents();
                         return;
@@ -772,16 +772,16 @@ namespace NorbeBex
             }
             else
             {
-                this.AcceptButton = (IButtonControl)null;
-                this.AcceptButton = (IButtonControl)this.btn_pnl12_Next;
-                this.CancelButton = (IButtonControl)null;
-                ((Control)this.btn_pnl12_Next).Select();
+                this.AcceptButton = null;
+                this.AcceptButton = this.btn_pnl12_Next;
+                this.CancelButton = null;
+                this.btn_pnl12_Next.Select();
                 this.helpId = "";
                 if (Utility.IsJapanese())
-                    ((Control)this.pic_pnl12_Info).Visible = false;
+                    this.pic_pnl12_Info.Visible = false;
                 this.DispImageScreen12();
-                ((Control)this.pnlEasy12).Visible = true;
-                ((Control)this.pnlEasy28).Visible = false;
+                this.pnlEasy12.Visible = true;
+                this.pnlEasy28.Visible = false;
             }
         }
 
@@ -814,7 +814,7 @@ namespace NorbeBex
                     NorbeBexMain.EndFlg = true;
                 this.TrdWait(thread);
                 thread = (Thread)null;
-                if (this.CheckChangeScanner((Control)this.pnlEasy28))
+                if (this.CheckChangeScanner(this.pnlEasy28))
                     return;
             }
             // A profile restore replaces the device-info query. A nonzero result returns without a
@@ -850,16 +850,16 @@ namespace NorbeBex
             else
             {
                 Common.ConnectErr = false;
-                if (this.CheckChangeScanner((Control)this.pnlEasy28))
+                if (this.CheckChangeScanner(this.pnlEasy28))
                     return;
                 this.DispItemInit();
-                this.AcceptButton = (IButtonControl)null;
-                this.AcceptButton = (IButtonControl)this.btn_pnl1_Next;
-                this.CancelButton = (IButtonControl)this.btn_pnl1_Cancel;
-                ((Control)this.btn_pnl1_Next).Select();
+                this.AcceptButton = null;
+                this.AcceptButton = this.btn_pnl1_Next;
+                this.CancelButton = this.btn_pnl1_Cancel;
+                this.btn_pnl1_Next.Select();
                 this.helpId = "WST_DSP_70101";
-                ((Control)this.pnlEasy1).Visible = true;
-                ((Control)this.pnlEasy28).Visible = false;
+                this.pnlEasy1.Visible = true;
+                this.pnlEasy28.Visible = false;
             }
         }
     }
