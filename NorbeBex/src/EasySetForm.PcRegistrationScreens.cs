@@ -54,13 +54,13 @@ namespace NorbeBex
                 {
                     this.lbl_pnl18_Guide1.Text = NorbeBex.Properties.Resources.IDS_MSG_NML_30;
                     this.lbl_pnl18_Guide4.Text = NorbeBex.Properties.Resources.IDS_MSG_NML_32;
-                    this.pic_pnl18_Guide1.Image = (Image)NorbeBex.Properties.Resources.guide62p;
+                    this.pic_pnl18_Guide1.Image = NorbeBex.Properties.Resources.guide62p;
                 }
                 else
                 {
                     this.lbl_pnl18_Guide1.Text = NorbeBex.Properties.Resources.IDS_MSG_NML_29;
                     this.lbl_pnl18_Guide4.Text = NorbeBex.Properties.Resources.IDS_MSG_NML_31;
-                    this.pic_pnl18_Guide1.Image = (Image)NorbeBex.Properties.Resources.guide62g;
+                    this.pic_pnl18_Guide1.Image = NorbeBex.Properties.Resources.guide62g;
                 }
                 this.DoEvents();
                 this.pnlEasy18.Visible = true;
@@ -169,7 +169,7 @@ namespace NorbeBex
                     if (Utility.IsNewScanVersion("PCWIFI"))
                     {
                         using (Message6Form message6Form = new Message6Form(NorbeBex.Properties.Resources.IDS_MSG_NML_25, NorbeBex.Properties.Resources.IDS_MSG_NML_26))
-                            ((Form)message6Form).ShowDialog((IWin32Window)this);
+                            message6Form.ShowDialog(this);
                         this.Refresh();
                     }
                 }
@@ -284,7 +284,7 @@ namespace NorbeBex
                 lock (NorbeBexMain.syncObject)
                     NorbeBexMain.EndFlg = true;
                 this.TrdWait(thread);
-                thread = (Thread)null;
+                thread = null;
                 if (this.CheckChangeScanner(this.pnlEasy26))
                     return;
             }
@@ -311,13 +311,13 @@ namespace NorbeBex
                 lock (NorbeBexMain.syncObject)
                     NorbeBexMain.EndFlg = true;
                 this.TrdWait(thread);
-                thread = (Thread)null;
+                thread = null;
             }
             // Codes 90 and 20 set ConnectErr. The next status link or Next click then rereads the
             // configuration file before going on.
             if (num != 0)
             {
-                Utility.DispMessage((Form)this, num);
+                Utility.DispMessage(this, num);
                 if (num == 90 || num == 20)
                     Common.ConnectErr = true;
             }
@@ -369,7 +369,7 @@ namespace NorbeBex
                 lock (NorbeBexMain.syncObject)
                     NorbeBexMain.EndFlg = true;
                 this.TrdWait(thread);
-                thread = (Thread)null;
+                thread = null;
                 if (this.CheckChangeScanner(this.pnlEasy26))
                     return;
             }
@@ -426,7 +426,7 @@ namespace NorbeBex
                 lock (NorbeBexMain.syncObject)
                     NorbeBexMain.EndFlg = true;
                 this.TrdWait(thread);
-                thread = (Thread)null;
+                thread = null;
                 if (this.CheckChangeScanner(this.pnlEasy26))
                     return;
             }
@@ -438,10 +438,10 @@ namespace NorbeBex
             lock (NorbeBexMain.syncObject)
                 NorbeBexMain.EndFlg = true;
             this.TrdWait(thread);
-            thread = (Thread)null;
+            thread = null;
             if (num != 0)
             {
-                Utility.DispMessage((Form)this, num);
+                Utility.DispMessage(this, num);
                 if (num == 90 || num == 20)
                     Common.ConnectErr = true;
             }
@@ -500,7 +500,7 @@ namespace NorbeBex
                 if (Utility.IsNewScanVersion("PCWIFI"))
                 {
                     using (Message6Form message6Form = new Message6Form(NorbeBex.Properties.Resources.IDS_MSG_NML_25, NorbeBex.Properties.Resources.IDS_MSG_NML_26))
-                        ((Form)message6Form).ShowDialog((IWin32Window)this);
+                        message6Form.ShowDialog(this);
                     this.Refresh();
                 }
                 this.AcceptButton = null;
@@ -530,13 +530,13 @@ namespace NorbeBex
                 {
                     this.lbl_pnl18_Guide1.Text = NorbeBex.Properties.Resources.IDS_MSG_NML_30;
                     this.lbl_pnl18_Guide4.Text = NorbeBex.Properties.Resources.IDS_MSG_NML_32;
-                    this.pic_pnl18_Guide1.Image = (Image)NorbeBex.Properties.Resources.guide62p;
+                    this.pic_pnl18_Guide1.Image = NorbeBex.Properties.Resources.guide62p;
                 }
                 else
                 {
                     this.lbl_pnl18_Guide1.Text = NorbeBex.Properties.Resources.IDS_MSG_NML_29;
                     this.lbl_pnl18_Guide4.Text = NorbeBex.Properties.Resources.IDS_MSG_NML_31;
-                    this.pic_pnl18_Guide1.Image = (Image)NorbeBex.Properties.Resources.guide62g;
+                    this.pic_pnl18_Guide1.Image = NorbeBex.Properties.Resources.guide62g;
                 }
                 this.DoEvents();
                 this.pnlEasy18.Visible = true;
@@ -569,13 +569,13 @@ namespace NorbeBex
             {
                 this.lbl_pnl18_Guide1.Text = NorbeBex.Properties.Resources.IDS_MSG_NML_30;
                 this.lbl_pnl18_Guide4.Text = NorbeBex.Properties.Resources.IDS_MSG_NML_32;
-                this.pic_pnl18_Guide1.Image = (Image)NorbeBex.Properties.Resources.guide62p;
+                this.pic_pnl18_Guide1.Image = NorbeBex.Properties.Resources.guide62p;
             }
             else
             {
                 this.lbl_pnl18_Guide1.Text = NorbeBex.Properties.Resources.IDS_MSG_NML_29;
                 this.lbl_pnl18_Guide4.Text = NorbeBex.Properties.Resources.IDS_MSG_NML_31;
-                this.pic_pnl18_Guide1.Image = (Image)NorbeBex.Properties.Resources.guide62g;
+                this.pic_pnl18_Guide1.Image = NorbeBex.Properties.Resources.guide62g;
             }
             this.DoEvents();
             this.pnlEasy18.Visible = true;
@@ -658,7 +658,7 @@ namespace NorbeBex
                     if (Utility.IsNewScanVersion("PCWIFI"))
                     {
                         using (Message6Form message6Form = new Message6Form(NorbeBex.Properties.Resources.IDS_MSG_NML_25, NorbeBex.Properties.Resources.IDS_MSG_NML_26))
-                            ((Form)message6Form).ShowDialog((IWin32Window)this);
+                            message6Form.ShowDialog(this);
                         this.Refresh();
                     }
                 }
@@ -680,7 +680,7 @@ namespace NorbeBex
                     lock (NorbeBexMain.syncObject)
                         NorbeBexMain.EndFlg = true;
                     this.TrdWait(thread);
-                    thread = (Thread)null;
+                    thread = null;
                     if (this.CheckChangeScanner(this.pnlEasy28))
                     {
                         this.DoEvents();
@@ -695,12 +695,12 @@ namespace NorbeBex
                 lock (NorbeBexMain.syncObject)
                     NorbeBexMain.EndFlg = true;
                 this.TrdWait(thread);
-                thread = (Thread)null;
+                thread = null;
                 // On failure the message is shown and the step stays on screen 28. Codes 90 and 20
                 // mark a connection error for the next attempt.
                 if (fncRet2 != 0)
                 {
-                    Utility.DispMessage((Form)this, fncRet2);
+                    Utility.DispMessage(this, fncRet2);
                     if (fncRet2 == 90 || fncRet2 == 20)
                         Common.ConnectErr = true;
                     this.DoEvents();
@@ -813,7 +813,7 @@ namespace NorbeBex
                 lock (NorbeBexMain.syncObject)
                     NorbeBexMain.EndFlg = true;
                 this.TrdWait(thread);
-                thread = (Thread)null;
+                thread = null;
                 if (this.CheckChangeScanner(this.pnlEasy28))
                     return;
             }
@@ -837,13 +837,13 @@ namespace NorbeBex
                 lock (NorbeBexMain.syncObject)
                     NorbeBexMain.EndFlg = true;
                 this.TrdWait(thread);
-                thread = (Thread)null;
+                thread = null;
             }
             // Codes 90 and 20 set ConnectErr so that the next attempt rereads the configuration
             // file.
             if (num != 0)
             {
-                Utility.DispMessage((Form)this, num);
+                Utility.DispMessage(this, num);
                 if (num == 90 || num == 20)
                     Common.ConnectErr = true;
             }
