@@ -256,7 +256,7 @@ namespace NorbeBex
         private void lnk_pnl26_Status1_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
             Utility.writeTraceLog(nameof(EasySetForm), "[Sc26] St1Click");
-            int num = 0;
+            int ret = 0;
             if (this.DispReset(EasySetForm.State.Not_Set) != DialogResult.OK)
                 return;
             // After an earlier connection error, the configuration file is read again behind the
@@ -293,8 +293,8 @@ namespace NorbeBex
             // message here.
             if (Utility.IsNewScanVersion("PROFILE") && this.lanSetFlg)
             {
-                num = this.SetBackupProfileList();
-                if (num != 0)
+                ret = this.SetBackupProfileList();
+                if (ret != 0)
                     return;
             }
             else
@@ -304,7 +304,7 @@ namespace NorbeBex
                 lock (NorbeBexMain.syncObject)
                     NorbeBexMain.EndFlg = false;
                 Thread thread = this.TrdStart();
-                num = ScannerAccess.Scn_Device_Info();
+                ret = ScannerAccess.Scn_Device_Info();
                 // Reconnection is prepared immediately after the device-info query, while the wait
                 // display is still up.
                 Utility.SetReconnection();
@@ -315,10 +315,10 @@ namespace NorbeBex
             }
             // Codes 90 and 20 set ConnectErr. The next status link or Next click then rereads the
             // configuration file before going on.
-            if (num != 0)
+            if (ret != 0)
             {
-                Utility.DispMessage(this, num);
-                if (num == 90 || num == 20)
+                Utility.DispMessage(this, ret);
+                if (ret == 90 || ret == 20)
                     Common.ConnectErr = true;
             }
             else
@@ -348,7 +348,7 @@ namespace NorbeBex
         private void lnk_pnl26_Status2_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
             Utility.writeTraceLog(nameof(EasySetForm), "[Sc26] St2Click");
-            int num = 0;
+            int ret = 0;
             if (this.DispReset(EasySetForm.State.Wifi_Set) != DialogResult.OK)
                 return;
             if (Common.ConnectErr)
@@ -377,8 +377,8 @@ namespace NorbeBex
             // is restored. It goes straight to the access point list.
             if (Utility.IsNewScanVersion("PROFILE") && this.lanSetFlg)
             {
-                num = this.SetBackupProfileList();
-                if (num != 0)
+                ret = this.SetBackupProfileList();
+                if (ret != 0)
                     return;
                 if (this.CheckChangeScanner(this.pnlEasy26))
                     return;
@@ -405,7 +405,7 @@ namespace NorbeBex
         private void lnk_pnl26_Status3_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
             Utility.writeTraceLog(nameof(EasySetForm), "[Sc26] St3Click");
-            int num = 0;
+            int ret = 0;
             if (this.DispReset(EasySetForm.State.Ip_Set) != DialogResult.OK)
                 return;
             Common.UnderExecMsg = NorbeBex.Properties.Resources.IDS_LBLWAIT05;
@@ -415,8 +415,8 @@ namespace NorbeBex
             Thread thread = this.TrdStart();
             if (Common.ConnectErr)
             {
-                num = ScannerAccess.Scn_Possession_ConfigFile();
-                if (num == 0)
+                ret = ScannerAccess.Scn_Possession_ConfigFile();
+                if (ret == 0)
                 {
                     Common.ReConExec = true;
                     Common.ConnectErr = false;
@@ -432,17 +432,17 @@ namespace NorbeBex
             }
             else
             {
-                num = ScannerAccess.Scn_Device_Info();
+                ret = ScannerAccess.Scn_Device_Info();
                 Utility.SetReconnection();
             }
             lock (NorbeBexMain.syncObject)
                 NorbeBexMain.EndFlg = true;
             this.TrdWait(thread);
             thread = null;
-            if (num != 0)
+            if (ret != 0)
             {
-                Utility.DispMessage(this, num);
-                if (num == 90 || num == 20)
+                Utility.DispMessage(this, ret);
+                if (ret == 90 || ret == 20)
                     Common.ConnectErr = true;
             }
             else
@@ -792,7 +792,7 @@ namespace NorbeBex
         private void lnk_pnl28_Status1_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
             Utility.writeTraceLog(nameof(EasySetForm), "[Sc28] St1Click");
-            int num = 0;
+            int ret = 0;
             if (this.DispReset(EasySetForm.State.Not_Set) != DialogResult.OK)
                 return;
             if (Common.ConnectErr)
@@ -821,8 +821,8 @@ namespace NorbeBex
             // message.
             if (Utility.IsNewScanVersion("PROFILE") && this.lanSetFlg)
             {
-                num = this.SetBackupProfileList();
-                if (num != 0)
+                ret = this.SetBackupProfileList();
+                if (ret != 0)
                     return;
             }
             else
@@ -832,7 +832,7 @@ namespace NorbeBex
                 lock (NorbeBexMain.syncObject)
                     NorbeBexMain.EndFlg = false;
                 Thread thread = this.TrdStart();
-                num = ScannerAccess.Scn_Device_Info();
+                ret = ScannerAccess.Scn_Device_Info();
                 Utility.SetReconnection();
                 lock (NorbeBexMain.syncObject)
                     NorbeBexMain.EndFlg = true;
@@ -841,10 +841,10 @@ namespace NorbeBex
             }
             // Codes 90 and 20 set ConnectErr so that the next attempt rereads the configuration
             // file.
-            if (num != 0)
+            if (ret != 0)
             {
-                Utility.DispMessage(this, num);
-                if (num == 90 || num == 20)
+                Utility.DispMessage(this, ret);
+                if (ret == 90 || ret == 20)
                     Common.ConnectErr = true;
             }
             else
