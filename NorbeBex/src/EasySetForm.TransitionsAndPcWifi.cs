@@ -589,7 +589,7 @@ namespace NorbeBex
         private void lnk_pnl38_Status1_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
             Utility.writeTraceLog(nameof(EasySetForm), "[Sc38] St1Click");
-            int num = 0;
+            int ret = 0;
             if (this.DispReset(EasySetForm.State.Not_Set) != DialogResult.OK)
                 return;
             if (Common.ConnectErr)
@@ -618,8 +618,8 @@ namespace NorbeBex
             // message.
             if (Utility.IsNewScanVersion("PROFILE") && this.lanSetFlg)
             {
-                num = this.SetBackupProfileList();
-                if (num != 0)
+                ret = this.SetBackupProfileList();
+                if (ret != 0)
                     return;
             }
             else
@@ -629,7 +629,7 @@ namespace NorbeBex
                 lock (NorbeBexMain.syncObject)
                     NorbeBexMain.EndFlg = false;
                 Thread thread = this.TrdStart();
-                num = ScannerAccess.Scn_Device_Info();
+                ret = ScannerAccess.Scn_Device_Info();
                 Utility.SetReconnection();
                 lock (NorbeBexMain.syncObject)
                     NorbeBexMain.EndFlg = true;
@@ -638,10 +638,10 @@ namespace NorbeBex
             }
             // Codes 90 and 20 set ConnectErr so that the next attempt rereads the configuration
             // file.
-            if (num != 0)
+            if (ret != 0)
             {
-                Utility.DispMessage(this, num);
-                if (num == 90 || num == 20)
+                Utility.DispMessage(this, ret);
+                if (ret == 90 || ret == 20)
                     Common.ConnectErr = true;
             }
             else
@@ -666,7 +666,7 @@ namespace NorbeBex
         private void lnk_pnl38_Status2_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
             Utility.writeTraceLog("EasySetForm", "[Sc38] St2Click");
-            int num = 0;
+            int ret = 0;
             // DispReset asks the user to confirm going back to the Wi-Fi step; anything other than
             // OK leaves the wizard on this screen untouched.
             DialogResult dialogResult = this.DispReset(EasySetForm.State.Wifi_Set);
@@ -692,8 +692,8 @@ namespace NorbeBex
                         Monitor.Exit(obj);
                     }
                     Thread thread = this.TrdStart();
-                    num = ScannerAccess.Scn_Possession_ConfigFile();
-                    if (num == 0)
+                    ret = ScannerAccess.Scn_Possession_ConfigFile();
+                    if (ret == 0)
                     {
                         Common.ReConExec = true;
                         Common.ConnectErr = false;
@@ -729,8 +729,8 @@ namespace NorbeBex
                 // and only once the LAN has been set in this session (lanSetFlg).
                 if (Utility.IsNewScanVersion("PROFILE") && this.lanSetFlg)
                 {
-                    num = this.SetBackupProfileList();
-                    if (num != 0)
+                    ret = this.SetBackupProfileList();
+                    if (ret != 0)
                     {
                         return;
                     }
@@ -765,7 +765,7 @@ namespace NorbeBex
         private void lnk_pnl38_Status3_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
             Utility.writeTraceLog("EasySetForm", "[Sc38] St3Click");
-            int num = 0;
+            int ret = 0;
             DialogResult dialogResult = this.DispReset(EasySetForm.State.Ip_Set);
             if (dialogResult == DialogResult.OK)
             {
@@ -787,8 +787,8 @@ namespace NorbeBex
                 // current values.
                 if (Common.ConnectErr)
                 {
-                    num = ScannerAccess.Scn_Possession_ConfigFile();
-                    if (num == 0)
+                    ret = ScannerAccess.Scn_Possession_ConfigFile();
+                    if (ret == 0)
                     {
                         Common.ReConExec = true;
                         Common.ConnectErr = false;
@@ -816,7 +816,7 @@ namespace NorbeBex
                 }
                 else
                 {
-                    num = ScannerAccess.Scn_Device_Info();
+                    ret = ScannerAccess.Scn_Device_Info();
                     Utility.SetReconnection();
                 }
                 // EndFlg is set again here for the else branch; in the error branch it was already
@@ -834,12 +834,12 @@ namespace NorbeBex
                 }
                 base.TrdWait(thread);
                 thread = null;
-                if (num != 0)
+                if (ret != 0)
                 {
-                    Utility.DispMessage(this, num);
+                    Utility.DispMessage(this, ret);
                     // Codes 90 and 20 mark the connection as broken so the next action tries a
                     // reconnect first.
-                    if (num == 90 || num == 20)
+                    if (ret == 90 || ret == 20)
                     {
                         Common.ConnectErr = true;
                     }
