@@ -12,7 +12,7 @@ namespace NorbeBex
 		private void lnk_pnl28_Status2_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
 		{
 			Utility.writeTraceLog("EasySetForm", "[Sc28] St2Click");
-			int num = 0;
+			int ret = 0;
 			// DispReset asks the user to confirm going back to the Wi-Fi step; anything other than
 			// OK leaves the wizard on this screen untouched.
 			DialogResult dialogResult = this.DispReset(EasySetForm.State.Wifi_Set);
@@ -38,8 +38,8 @@ namespace NorbeBex
 						Monitor.Exit(obj);
 					}
 					Thread thread = this.TrdStart();
-					num = ScannerAccess.Scn_Possession_ConfigFile();
-					if (num == 0)
+					ret = ScannerAccess.Scn_Possession_ConfigFile();
+					if (ret == 0)
 					{
 						Common.ReConExec = true;
 						Common.ConnectErr = false;
@@ -75,8 +75,8 @@ namespace NorbeBex
 				// and only once the LAN has been set in this session (lanSetFlg).
 				if (Utility.IsNewScanVersion("PROFILE") && this.lanSetFlg)
 				{
-					num = this.SetBackupProfileList();
-					if (num != 0)
+					ret = this.SetBackupProfileList();
+					if (ret != 0)
 					{
 						return;
 					}
@@ -108,7 +108,7 @@ namespace NorbeBex
 		private void lnk_pnl28_Status3_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
 		{
 			Utility.writeTraceLog("EasySetForm", "[Sc28] St3Click");
-			int num = 0;
+			int ret = 0;
 			DialogResult dialogResult = this.DispReset(EasySetForm.State.Ip_Set);
 			if (dialogResult == DialogResult.OK)
 			{
@@ -130,8 +130,8 @@ namespace NorbeBex
 				// current values.
 				if (Common.ConnectErr)
 				{
-					num = ScannerAccess.Scn_Possession_ConfigFile();
-					if (num == 0)
+					ret = ScannerAccess.Scn_Possession_ConfigFile();
+					if (ret == 0)
 					{
 						Common.ReConExec = true;
 						Common.ConnectErr = false;
@@ -159,7 +159,7 @@ namespace NorbeBex
 				}
 				else
 				{
-					num = ScannerAccess.Scn_Device_Info();
+					ret = ScannerAccess.Scn_Device_Info();
 					Utility.SetReconnection();
 				}
 				// EndFlg is set again here for the else branch; in the error branch it was already
@@ -177,12 +177,12 @@ namespace NorbeBex
 				}
 				base.TrdWait(thread);
 				thread = null;
-				if (num != 0)
+				if (ret != 0)
 				{
-					Utility.DispMessage(this, num);
+					Utility.DispMessage(this, ret);
 					// Codes 90 and 20 mark the connection as broken so the next action tries a
 					// reconnect first.
-					if (num == 90 || num == 20)
+					if (ret == 90 || ret == 20)
 					{
 						Common.ConnectErr = true;
 					}
@@ -435,7 +435,7 @@ namespace NorbeBex
 		private void linkLabel1_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
 		{
 			Utility.writeTraceLog("EasySetForm", "[Sc29] St1Click");
-			int num = 0;
+			int ret = 0;
 			DialogResult dialogResult = this.DispReset(EasySetForm.State.Not_Set);
 			if (dialogResult == DialogResult.OK)
 			{
@@ -454,8 +454,8 @@ namespace NorbeBex
 				Thread thread = this.TrdStart();
 				if (Common.ConnectErr)
 				{
-					num = ScannerAccess.Scn_Possession_ConfigFile();
-					if (num == 0)
+					ret = ScannerAccess.Scn_Possession_ConfigFile();
+					if (ret == 0)
 					{
 						Common.ReConExec = true;
 						Common.ConnectErr = false;
@@ -483,7 +483,7 @@ namespace NorbeBex
 				}
 				else
 				{
-					num = ScannerAccess.Scn_Device_Info();
+					ret = ScannerAccess.Scn_Device_Info();
 					Utility.SetReconnection();
 				}
 				object obj3;
@@ -498,10 +498,10 @@ namespace NorbeBex
 				}
 				base.TrdWait(thread);
 				thread = null;
-				if (num != 0)
+				if (ret != 0)
 				{
-					Utility.DispMessage(this, num);
-					if (num == 90 || num == 20)
+					Utility.DispMessage(this, ret);
+					if (ret == 90 || ret == 20)
 					{
 						Common.ConnectErr = true;
 					}
@@ -566,11 +566,11 @@ namespace NorbeBex
 		private void btn_pnl36_Next_Click(object sender, EventArgs e)
 		{
 			Utility.writeTraceLog("EasySetForm", "[Sc36] Next");
-			int num = 0;
+			int ret = 0;
 			// A non-zero result from stopSSManager closes the whole wizard with OK rather than
 			// continuing.
-			num = Utility.stopSSManager(this);
-			if (num != 0)
+			ret = Utility.stopSSManager(this);
+			if (ret != 0)
 			{
 				base.DialogResult = DialogResult.OK;
 			}
@@ -591,7 +591,7 @@ namespace NorbeBex
 						Monitor.Exit(obj);
 					}
 					Thread thread = this.TrdStart();
-					num = ScannerAccess.Scn_Device_Info();
+					ret = ScannerAccess.Scn_Device_Info();
 					Utility.SetReconnection();
 					object obj2;
 					Monitor.Enter(obj2 = NorbeBexMain.syncObject);
@@ -628,7 +628,7 @@ namespace NorbeBex
 						Monitor.Exit(obj3);
 					}
 					Thread thread2 = this.TrdStart();
-					num = this.GetScannerInfoAll();
+					ret = this.GetScannerInfoAll();
 					object obj4;
 					Monitor.Enter(obj4 = NorbeBexMain.syncObject);
 					try
@@ -644,7 +644,7 @@ namespace NorbeBex
 					// These codes stop on this screen after showing the message; any other
 					// non-zero code still moves to panel 1, with Next disabled and the connect
 					// timer polling until ConFlg is set.
-					switch (num)
+					switch (ret)
 					{
 					case 1:
 					case 91:
@@ -653,7 +653,7 @@ namespace NorbeBex
 					case 94:
 					case 95:
 					case 99:
-						Utility.DispMessage(this, num);
+						Utility.DispMessage(this, ret);
 						return;
 					}
 				}
@@ -664,7 +664,7 @@ namespace NorbeBex
 				this.helpId = "WST_DSP_70101";
 				this.pnlEasy1.Visible = true;
 				this.pnlEasy36.Visible = false;
-				if (num != 0)
+				if (ret != 0)
 				{
 					this.btn_pnl1_Next.Enabled = false;
 					object obj5;
@@ -716,13 +716,13 @@ namespace NorbeBex
 				return;
 			}
 			Utility.writeTraceLog("EasySetForm", "[Sc37] Yes");
-			int num = this.GetProfileInfoOnly();
+			int ret = this.GetProfileInfoOnly();
 			if (this.CheckChangeScanner(this.pnlEasy37))
 			{
 				base.DoEvents();
 				return;
 			}
-			if (num != 0)
+			if (ret != 0)
 			{
 				base.DoEvents();
 				return;
@@ -813,7 +813,7 @@ namespace NorbeBex
 		private void lnk_pnl37_Status1_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
 		{
 			Utility.writeTraceLog("EasySetForm", "[Sc37] St1Click");
-			int num = 0;
+			int ret = 0;
 			DialogResult dialogResult = this.DispReset(EasySetForm.State.Not_Set);
 			if (dialogResult == DialogResult.OK)
 			{
@@ -832,8 +832,8 @@ namespace NorbeBex
 				Thread thread = this.TrdStart();
 				if (Common.ConnectErr)
 				{
-					num = ScannerAccess.Scn_Possession_ConfigFile();
-					if (num == 0)
+					ret = ScannerAccess.Scn_Possession_ConfigFile();
+					if (ret == 0)
 					{
 						Common.ReConExec = true;
 						Common.ConnectErr = false;
@@ -861,7 +861,7 @@ namespace NorbeBex
 				}
 				else
 				{
-					num = ScannerAccess.Scn_Device_Info();
+					ret = ScannerAccess.Scn_Device_Info();
 					Utility.SetReconnection();
 				}
 				object obj3;
@@ -876,10 +876,10 @@ namespace NorbeBex
 				}
 				base.TrdWait(thread);
 				thread = null;
-				if (num != 0)
+				if (ret != 0)
 				{
-					Utility.DispMessage(this, num);
-					if (num == 90 || num == 20)
+					Utility.DispMessage(this, ret);
+					if (ret == 90 || ret == 20)
 					{
 						Common.ConnectErr = true;
 					}
