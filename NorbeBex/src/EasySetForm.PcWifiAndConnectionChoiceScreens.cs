@@ -218,28 +218,28 @@ namespace NorbeBex
 				return;
 			}
 			Utility.writeTraceLog("EasySetForm", "[Sc29] Yes");
-			int num = 0;
-			int num2 = 0;
+			int ret = 0;
+			int keyRet = 0;
 			DialogResult dialogResult = DialogResult.OK;
-			bool flag = true;
-			string text = this.PC_pass;
-			bool flag2 = true;
+			bool ipflg = true;
+			string securityKey = this.PC_pass;
+			bool keyOk = true;
 			// A stored profile key may be saved protected; it is decrypted with its encryption
 			// type and then checked against that type's key rules. A failure at either step shows
 			// E0212 and skips sending the settings, falling through to the access point list.
 			if (this.PC_protect == "true")
 			{
 				string altkey;
-				flag2 = Utility.DecryptKey(this.PC_pass, this.PC_enctype, out altkey);
-				if (flag2)
+				keyOk = Utility.DecryptKey(this.PC_pass, this.PC_enctype, out altkey);
+				if (keyOk)
 				{
-					text = altkey;
-					num2 = Utility.IsSequrityKeyStr(this.PC_enctype, text);
-					if (num2 != 0)
+					securityKey = altkey;
+					keyRet = Utility.IsSequrityKeyStr(this.PC_enctype, securityKey);
+					if (keyRet != 0)
 					{
 						Utility.DispMessage(this, "E0212");
 						base.Refresh();
-						flag2 = false;
+						keyOk = false;
 					}
 				}
 				else
@@ -248,19 +248,19 @@ namespace NorbeBex
 					base.Refresh();
 				}
 			}
-			if (flag2)
+			if (keyOk)
 			{
 				// WifiAllience may rewrite the security and encryption types by reference, so it
 				// runs before they are passed to SetWifiSetting and before they are copied into
 				// Common.
 				this.WifiAllience(ref this.PC_seqtype, ref this.PC_enctype);
-				num = this.SetWifiSetting(this.PC_ssid, this.PC_seqtype, this.PC_enctype, string.Empty, text, string.Empty, string.Empty, string.Empty, 0);
-				if (num != 0)
+				ret = this.SetWifiSetting(this.PC_ssid, this.PC_seqtype, this.PC_enctype, string.Empty, securityKey, string.Empty, string.Empty, string.Empty, 0);
+				if (ret != 0)
 				{
 					// 4097 is not treated as a failure: on "PROFILE" scanners the user is asked
 					// through a dialog that can return Retry; older scanners only get message
 					// C0121 and continue as if OK.
-					if (num == 4097)
+					if (ret == 4097)
 					{
 						if (Utility.IsNewScanVersion("PROFILE"))
 						{
@@ -280,11 +280,11 @@ namespace NorbeBex
 					}
 					else
 					{
-						Utility.DispMessage(this, num);
+						Utility.DispMessage(this, ret);
 						base.Refresh();
 						// Every other non-zero code ends the handler on this screen; 90 and 20
 						// also flag the connection as lost.
-						if (num == 90 || num == 20)
+						if (ret == 90 || ret == 20)
 						{
 							Common.ConnectErr = true;
 						}
@@ -312,13 +312,13 @@ namespace NorbeBex
 				if (dialogResult != DialogResult.Retry)
 				{
 					this.lanSetFlg = true;
-					flag = this.WaitIpSetTime(NorbeBex.Properties.Resources.IDS_LBLWAIT05);
+					ipflg = this.WaitIpSetTime(NorbeBex.Properties.Resources.IDS_LBLWAIT05);
 					if (this.CheckChangeScanner(this.pnlEasy29))
 					{
 						return;
 					}
 					this.SetWifiConnectConfig();
-					if (flag)
+					if (ipflg)
 					{
 						this.DispIpAddress();
 						base.AcceptButton = null;
@@ -362,12 +362,12 @@ namespace NorbeBex
 				// access point list again; a non-zero result stays on this screen.
 				if (Utility.IsNewScanVersion("PROFILE"))
 				{
-					num = this.SetBackupProfileList();
+					ret = this.SetBackupProfileList();
 					if (this.CheckChangeScanner(this.pnlEasy29))
 					{
 						return;
 					}
-					if (num != 0)
+					if (ret != 0)
 					{
 						return;
 					}
