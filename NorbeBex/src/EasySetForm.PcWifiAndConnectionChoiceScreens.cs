@@ -903,9 +903,9 @@ namespace NorbeBex
 
 		private void btn_pnl38_Next_Click(object sender, EventArgs e)
 		{
-			bool flag = false;
-			int num = 0;
-			int num2 = 0;
+			bool wizardRet = false;
+			int skip_pc = 0;
+			int kind = 0;
 			if (this.IsBtnClk())
 			{
 				return;
@@ -940,24 +940,24 @@ namespace NorbeBex
 					return;
 				}
 			}
-			flag = this.ExecConnectionWizard_1(this.guideMode, ref num2);
+			wizardRet = this.ExecConnectionWizard_1(this.guideMode, ref kind);
 			if (this.CheckChangeScanner(this.pnlEasy38))
 			{
 				base.DoEvents();
 				return;
 			}
 			// Sub-results 2 and 3 from the first connection step skip the ping check and second
-			// step, yet a true flag still completes the wizard.
-			if (flag && num2 != 2 && num2 != 3)
+			// step, yet a true wizardRet still completes the wizard.
+			if (wizardRet && kind != 2 && kind != 3)
 			{
-				if (this.guideMode == 0 && !this.CheckConnectPing(true, this.pnlEasy38, ref num))
+				if (this.guideMode == 0 && !this.CheckConnectPing(true, this.pnlEasy38, ref skip_pc))
 				{
 					base.DoEvents();
 					return;
 				}
-				flag = this.ExecConnectionWizard_2(this.guideMode, num, 0, 0);
+				wizardRet = this.ExecConnectionWizard_2(this.guideMode, skip_pc, 0, 0);
 			}
-			if (flag)
+			if (wizardRet)
 			{
 				this.StateFlg = EasySetForm.State.Complete;
 				this.skipFlg = false;
@@ -986,26 +986,26 @@ namespace NorbeBex
 				return;
 			}
 			Utility.writeTraceLog("EasySetForm", "[Sc38] No");
-			int num = 0;
-			int num2 = 0;
-			bool flag = this.ExecConnectionWizard_1(this.guideMode, ref num2);
+			int skip_pc = 0;
+			int kind = 0;
+			bool wizardRet = this.ExecConnectionWizard_1(this.guideMode, ref kind);
 			if (this.CheckChangeScanner(this.pnlEasy38))
 			{
 				base.DoEvents();
 				return;
 			}
-			if (flag && num2 != 2 && num2 != 3)
+			if (wizardRet && kind != 2 && kind != 3)
 			{
-				if (this.guideMode == 0 && !this.CheckConnectPing(false, this.pnlEasy38, ref num))
+				if (this.guideMode == 0 && !this.CheckConnectPing(false, this.pnlEasy38, ref skip_pc))
 				{
 					base.DoEvents();
 					return;
 				}
 				// The No path passes 1 instead of the ping result to the second step, while Next
 				// forwards what CheckConnectPing returned.
-				flag = this.ExecConnectionWizard_2(this.guideMode, 1, 0, 0);
+				wizardRet = this.ExecConnectionWizard_2(this.guideMode, 1, 0, 0);
 			}
-			if (flag)
+			if (wizardRet)
 			{
 				this.StateFlg = EasySetForm.State.Complete;
 				this.skipFlg = false;
