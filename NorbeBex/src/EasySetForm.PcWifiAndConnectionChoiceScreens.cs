@@ -12,7 +12,7 @@ namespace NorbeBex
 		private void lnk_pnl28_Status2_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
 		{
 			Utility.writeTraceLog("EasySetForm", "[Sc28] St2Click");
-			int num = 0;
+			int ret = 0;
 			// DispReset asks the user to confirm going back to the Wi-Fi step; anything other than
 			// OK leaves the wizard on this screen untouched.
 			DialogResult dialogResult = this.DispReset(EasySetForm.State.Wifi_Set);
@@ -38,8 +38,8 @@ namespace NorbeBex
 						Monitor.Exit(obj);
 					}
 					Thread thread = this.TrdStart();
-					num = ScannerAccess.Scn_Possession_ConfigFile();
-					if (num == 0)
+					ret = ScannerAccess.Scn_Possession_ConfigFile();
+					if (ret == 0)
 					{
 						Common.ReConExec = true;
 						Common.ConnectErr = false;
@@ -75,8 +75,8 @@ namespace NorbeBex
 				// and only once the LAN has been set in this session (lanSetFlg).
 				if (Utility.IsNewScanVersion("PROFILE") && this.lanSetFlg)
 				{
-					num = this.SetBackupProfileList();
-					if (num != 0)
+					ret = this.SetBackupProfileList();
+					if (ret != 0)
 					{
 						return;
 					}
@@ -108,7 +108,7 @@ namespace NorbeBex
 		private void lnk_pnl28_Status3_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
 		{
 			Utility.writeTraceLog("EasySetForm", "[Sc28] St3Click");
-			int num = 0;
+			int ret = 0;
 			DialogResult dialogResult = this.DispReset(EasySetForm.State.Ip_Set);
 			if (dialogResult == DialogResult.OK)
 			{
@@ -130,8 +130,8 @@ namespace NorbeBex
 				// current values.
 				if (Common.ConnectErr)
 				{
-					num = ScannerAccess.Scn_Possession_ConfigFile();
-					if (num == 0)
+					ret = ScannerAccess.Scn_Possession_ConfigFile();
+					if (ret == 0)
 					{
 						Common.ReConExec = true;
 						Common.ConnectErr = false;
@@ -159,7 +159,7 @@ namespace NorbeBex
 				}
 				else
 				{
-					num = ScannerAccess.Scn_Device_Info();
+					ret = ScannerAccess.Scn_Device_Info();
 					Utility.SetReconnection();
 				}
 				// EndFlg is set again here for the else branch; in the error branch it was already
@@ -177,12 +177,12 @@ namespace NorbeBex
 				}
 				base.TrdWait(thread);
 				thread = null;
-				if (num != 0)
+				if (ret != 0)
 				{
-					Utility.DispMessage(this, num);
+					Utility.DispMessage(this, ret);
 					// Codes 90 and 20 mark the connection as broken so the next action tries a
 					// reconnect first.
-					if (num == 90 || num == 20)
+					if (ret == 90 || ret == 20)
 					{
 						Common.ConnectErr = true;
 					}
@@ -218,28 +218,28 @@ namespace NorbeBex
 				return;
 			}
 			Utility.writeTraceLog("EasySetForm", "[Sc29] Yes");
-			int num = 0;
-			int num2 = 0;
+			int ret = 0;
+			int keyRet = 0;
 			DialogResult dialogResult = DialogResult.OK;
-			bool flag = true;
-			string text = this.PC_pass;
-			bool flag2 = true;
+			bool ipflg = true;
+			string securityKey = this.PC_pass;
+			bool keyOk = true;
 			// A stored profile key may be saved protected; it is decrypted with its encryption
 			// type and then checked against that type's key rules. A failure at either step shows
 			// E0212 and skips sending the settings, falling through to the access point list.
 			if (this.PC_protect == "true")
 			{
 				string altkey;
-				flag2 = Utility.DecryptKey(this.PC_pass, this.PC_enctype, out altkey);
-				if (flag2)
+				keyOk = Utility.DecryptKey(this.PC_pass, this.PC_enctype, out altkey);
+				if (keyOk)
 				{
-					text = altkey;
-					num2 = Utility.IsSequrityKeyStr(this.PC_enctype, text);
-					if (num2 != 0)
+					securityKey = altkey;
+					keyRet = Utility.IsSequrityKeyStr(this.PC_enctype, securityKey);
+					if (keyRet != 0)
 					{
 						Utility.DispMessage(this, "E0212");
 						base.Refresh();
-						flag2 = false;
+						keyOk = false;
 					}
 				}
 				else
@@ -248,19 +248,19 @@ namespace NorbeBex
 					base.Refresh();
 				}
 			}
-			if (flag2)
+			if (keyOk)
 			{
 				// WifiAllience may rewrite the security and encryption types by reference, so it
 				// runs before they are passed to SetWifiSetting and before they are copied into
 				// Common.
 				this.WifiAllience(ref this.PC_seqtype, ref this.PC_enctype);
-				num = this.SetWifiSetting(this.PC_ssid, this.PC_seqtype, this.PC_enctype, string.Empty, text, string.Empty, string.Empty, string.Empty, 0);
-				if (num != 0)
+				ret = this.SetWifiSetting(this.PC_ssid, this.PC_seqtype, this.PC_enctype, string.Empty, securityKey, string.Empty, string.Empty, string.Empty, 0);
+				if (ret != 0)
 				{
 					// 4097 is not treated as a failure: on "PROFILE" scanners the user is asked
 					// through a dialog that can return Retry; older scanners only get message
 					// C0121 and continue as if OK.
-					if (num == 4097)
+					if (ret == 4097)
 					{
 						if (Utility.IsNewScanVersion("PROFILE"))
 						{
@@ -280,11 +280,11 @@ namespace NorbeBex
 					}
 					else
 					{
-						Utility.DispMessage(this, num);
+						Utility.DispMessage(this, ret);
 						base.Refresh();
 						// Every other non-zero code ends the handler on this screen; 90 and 20
 						// also flag the connection as lost.
-						if (num == 90 || num == 20)
+						if (ret == 90 || ret == 20)
 						{
 							Common.ConnectErr = true;
 						}
@@ -312,13 +312,13 @@ namespace NorbeBex
 				if (dialogResult != DialogResult.Retry)
 				{
 					this.lanSetFlg = true;
-					flag = this.WaitIpSetTime(NorbeBex.Properties.Resources.IDS_LBLWAIT05);
+					ipflg = this.WaitIpSetTime(NorbeBex.Properties.Resources.IDS_LBLWAIT05);
 					if (this.CheckChangeScanner(this.pnlEasy29))
 					{
 						return;
 					}
 					this.SetWifiConnectConfig();
-					if (flag)
+					if (ipflg)
 					{
 						this.DispIpAddress();
 						base.AcceptButton = null;
@@ -362,12 +362,12 @@ namespace NorbeBex
 				// access point list again; a non-zero result stays on this screen.
 				if (Utility.IsNewScanVersion("PROFILE"))
 				{
-					num = this.SetBackupProfileList();
+					ret = this.SetBackupProfileList();
 					if (this.CheckChangeScanner(this.pnlEasy29))
 					{
 						return;
 					}
-					if (num != 0)
+					if (ret != 0)
 					{
 						return;
 					}
@@ -435,7 +435,7 @@ namespace NorbeBex
 		private void linkLabel1_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
 		{
 			Utility.writeTraceLog("EasySetForm", "[Sc29] St1Click");
-			int num = 0;
+			int ret = 0;
 			DialogResult dialogResult = this.DispReset(EasySetForm.State.Not_Set);
 			if (dialogResult == DialogResult.OK)
 			{
@@ -454,8 +454,8 @@ namespace NorbeBex
 				Thread thread = this.TrdStart();
 				if (Common.ConnectErr)
 				{
-					num = ScannerAccess.Scn_Possession_ConfigFile();
-					if (num == 0)
+					ret = ScannerAccess.Scn_Possession_ConfigFile();
+					if (ret == 0)
 					{
 						Common.ReConExec = true;
 						Common.ConnectErr = false;
@@ -483,7 +483,7 @@ namespace NorbeBex
 				}
 				else
 				{
-					num = ScannerAccess.Scn_Device_Info();
+					ret = ScannerAccess.Scn_Device_Info();
 					Utility.SetReconnection();
 				}
 				object obj3;
@@ -498,10 +498,10 @@ namespace NorbeBex
 				}
 				base.TrdWait(thread);
 				thread = null;
-				if (num != 0)
+				if (ret != 0)
 				{
-					Utility.DispMessage(this, num);
-					if (num == 90 || num == 20)
+					Utility.DispMessage(this, ret);
+					if (ret == 90 || ret == 20)
 					{
 						Common.ConnectErr = true;
 					}
@@ -566,11 +566,11 @@ namespace NorbeBex
 		private void btn_pnl36_Next_Click(object sender, EventArgs e)
 		{
 			Utility.writeTraceLog("EasySetForm", "[Sc36] Next");
-			int num = 0;
+			int ret = 0;
 			// A non-zero result from stopSSManager closes the whole wizard with OK rather than
 			// continuing.
-			num = Utility.stopSSManager(this);
-			if (num != 0)
+			ret = Utility.stopSSManager(this);
+			if (ret != 0)
 			{
 				base.DialogResult = DialogResult.OK;
 			}
@@ -591,7 +591,7 @@ namespace NorbeBex
 						Monitor.Exit(obj);
 					}
 					Thread thread = this.TrdStart();
-					num = ScannerAccess.Scn_Device_Info();
+					ret = ScannerAccess.Scn_Device_Info();
 					Utility.SetReconnection();
 					object obj2;
 					Monitor.Enter(obj2 = NorbeBexMain.syncObject);
@@ -628,7 +628,7 @@ namespace NorbeBex
 						Monitor.Exit(obj3);
 					}
 					Thread thread2 = this.TrdStart();
-					num = this.GetScannerInfoAll();
+					ret = this.GetScannerInfoAll();
 					object obj4;
 					Monitor.Enter(obj4 = NorbeBexMain.syncObject);
 					try
@@ -644,7 +644,7 @@ namespace NorbeBex
 					// These codes stop on this screen after showing the message; any other
 					// non-zero code still moves to panel 1, with Next disabled and the connect
 					// timer polling until ConFlg is set.
-					switch (num)
+					switch (ret)
 					{
 					case 1:
 					case 91:
@@ -653,7 +653,7 @@ namespace NorbeBex
 					case 94:
 					case 95:
 					case 99:
-						Utility.DispMessage(this, num);
+						Utility.DispMessage(this, ret);
 						return;
 					}
 				}
@@ -664,7 +664,7 @@ namespace NorbeBex
 				this.helpId = "WST_DSP_70101";
 				this.pnlEasy1.Visible = true;
 				this.pnlEasy36.Visible = false;
-				if (num != 0)
+				if (ret != 0)
 				{
 					this.btn_pnl1_Next.Enabled = false;
 					object obj5;
@@ -716,13 +716,13 @@ namespace NorbeBex
 				return;
 			}
 			Utility.writeTraceLog("EasySetForm", "[Sc37] Yes");
-			int num = this.GetProfileInfoOnly();
+			int ret = this.GetProfileInfoOnly();
 			if (this.CheckChangeScanner(this.pnlEasy37))
 			{
 				base.DoEvents();
 				return;
 			}
-			if (num != 0)
+			if (ret != 0)
 			{
 				base.DoEvents();
 				return;
@@ -813,7 +813,7 @@ namespace NorbeBex
 		private void lnk_pnl37_Status1_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
 		{
 			Utility.writeTraceLog("EasySetForm", "[Sc37] St1Click");
-			int num = 0;
+			int ret = 0;
 			DialogResult dialogResult = this.DispReset(EasySetForm.State.Not_Set);
 			if (dialogResult == DialogResult.OK)
 			{
@@ -832,8 +832,8 @@ namespace NorbeBex
 				Thread thread = this.TrdStart();
 				if (Common.ConnectErr)
 				{
-					num = ScannerAccess.Scn_Possession_ConfigFile();
-					if (num == 0)
+					ret = ScannerAccess.Scn_Possession_ConfigFile();
+					if (ret == 0)
 					{
 						Common.ReConExec = true;
 						Common.ConnectErr = false;
@@ -861,7 +861,7 @@ namespace NorbeBex
 				}
 				else
 				{
-					num = ScannerAccess.Scn_Device_Info();
+					ret = ScannerAccess.Scn_Device_Info();
 					Utility.SetReconnection();
 				}
 				object obj3;
@@ -876,10 +876,10 @@ namespace NorbeBex
 				}
 				base.TrdWait(thread);
 				thread = null;
-				if (num != 0)
+				if (ret != 0)
 				{
-					Utility.DispMessage(this, num);
-					if (num == 90 || num == 20)
+					Utility.DispMessage(this, ret);
+					if (ret == 90 || ret == 20)
 					{
 						Common.ConnectErr = true;
 					}
@@ -903,9 +903,9 @@ namespace NorbeBex
 
 		private void btn_pnl38_Next_Click(object sender, EventArgs e)
 		{
-			bool flag = false;
-			int num = 0;
-			int num2 = 0;
+			bool wizardRet = false;
+			int skip_pc = 0;
+			int kind = 0;
 			if (this.IsBtnClk())
 			{
 				return;
@@ -940,24 +940,24 @@ namespace NorbeBex
 					return;
 				}
 			}
-			flag = this.ExecConnectionWizard_1(this.guideMode, ref num2);
+			wizardRet = this.ExecConnectionWizard_1(this.guideMode, ref kind);
 			if (this.CheckChangeScanner(this.pnlEasy38))
 			{
 				base.DoEvents();
 				return;
 			}
 			// Sub-results 2 and 3 from the first connection step skip the ping check and second
-			// step, yet a true flag still completes the wizard.
-			if (flag && num2 != 2 && num2 != 3)
+			// step, yet a true wizardRet still completes the wizard.
+			if (wizardRet && kind != 2 && kind != 3)
 			{
-				if (this.guideMode == 0 && !this.CheckConnectPing(true, this.pnlEasy38, ref num))
+				if (this.guideMode == 0 && !this.CheckConnectPing(true, this.pnlEasy38, ref skip_pc))
 				{
 					base.DoEvents();
 					return;
 				}
-				flag = this.ExecConnectionWizard_2(this.guideMode, num, 0, 0);
+				wizardRet = this.ExecConnectionWizard_2(this.guideMode, skip_pc, 0, 0);
 			}
-			if (flag)
+			if (wizardRet)
 			{
 				this.StateFlg = EasySetForm.State.Complete;
 				this.skipFlg = false;
@@ -986,26 +986,26 @@ namespace NorbeBex
 				return;
 			}
 			Utility.writeTraceLog("EasySetForm", "[Sc38] No");
-			int num = 0;
-			int num2 = 0;
-			bool flag = this.ExecConnectionWizard_1(this.guideMode, ref num2);
+			int skip_pc = 0;
+			int kind = 0;
+			bool wizardRet = this.ExecConnectionWizard_1(this.guideMode, ref kind);
 			if (this.CheckChangeScanner(this.pnlEasy38))
 			{
 				base.DoEvents();
 				return;
 			}
-			if (flag && num2 != 2 && num2 != 3)
+			if (wizardRet && kind != 2 && kind != 3)
 			{
-				if (this.guideMode == 0 && !this.CheckConnectPing(false, this.pnlEasy38, ref num))
+				if (this.guideMode == 0 && !this.CheckConnectPing(false, this.pnlEasy38, ref skip_pc))
 				{
 					base.DoEvents();
 					return;
 				}
 				// The No path passes 1 instead of the ping result to the second step, while Next
 				// forwards what CheckConnectPing returned.
-				flag = this.ExecConnectionWizard_2(this.guideMode, 1, 0, 0);
+				wizardRet = this.ExecConnectionWizard_2(this.guideMode, 1, 0, 0);
 			}
-			if (flag)
+			if (wizardRet)
 			{
 				this.StateFlg = EasySetForm.State.Complete;
 				this.skipFlg = false;
