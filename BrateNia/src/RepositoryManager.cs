@@ -675,14 +675,11 @@ namespace BrateNia
                                         totalCnt = searchResult.TotalItems;
 
                                         int lineMax = maxDt.Rows.Count;
-                                        // Array width matches the table, but the loop stops one
-                                        // column short, so the last column of each row is left
-                                        // null.
                                         result = new string[lineMax, maxDt.Columns.Count];
                                         for (int i = 0; i < lineMax; i++)
                                         {
                                             DataRow row = maxDt.Rows[i];
-                                            for (int j = 0; j < maxDt.Columns.Count - 1; j++)
+                                            for (int j = 0; j < maxDt.Columns.Count; j++)
                                             {
                                                 if (row[j] != DBNull.Value)
                                                 {
@@ -2498,7 +2495,7 @@ namespace BrateNia
                         {
                             client = UnadillaController.GetRepositoryService(mEndpoint);
                             request.PageSize = 1;
-                            request.RequestedPage = 1;
+                            request.RequestedPage = 0;
                             RepositoryContainer container = client.GetContainer(request);
                             if (container.OperationSuccessful)
                             {
@@ -2630,7 +2627,7 @@ namespace BrateNia
                         {
                             client = UnadillaController.GetRepositoryService(mEndpoint);
                             request.PageSize = 1;
-                            request.RequestedPage = 1;
+                            request.RequestedPage = 0;
                             RepositoryContainer container = client.GetContainer(request);
                             if (container.OperationSuccessful)
                             {

@@ -176,11 +176,10 @@ namespace KnowledgeLake.Unadilla
                 container.ParentContainerHostDescription.Uri = request.HostUri;
                 List<RepositoryElementDescription> items = new List<RepositoryElementDescription>();
                 List(request.ProviderDefinition, folder, container.Uri, container.SubContainerDescriptions, items);
-                // Items come in pages of PageSize; pages count from 1 and page 0 is the first page.
+                // Items come in pages of PageSize; pages count from 0.
                 int size = request.PageSize > 0 ? request.PageSize : Math.Max(items.Count, 1);
-                int page = Math.Max(request.RequestedPage, 1);
                 container.TotalItems = items.Count;
-                container.ItemDescriptions = items.Skip((page - 1) * size).Take(size).ToList();
+                container.ItemDescriptions = items.Skip(request.RequestedPage * size).Take(size).ToList();
             });
         }
 
@@ -558,7 +557,7 @@ namespace KnowledgeLake.Unadilla
         /// <summary>
         /// Finds files under the server whose name matches the query: the first quoted literal in it (SQL LIKE
         /// wildcards % and _), or else the whole query as part of the name. Rows: Name, Path (escaped,
-        /// server-relative), Size, Modified and a last Rank column.
+        /// server-relative), Size and Modified.
         /// </summary>
         internal static SearchResult Search(SearchQueryRequest request)
         {
@@ -590,13 +589,12 @@ namespace KnowledgeLake.Unadilla
                 table.Columns.Add("Path", typeof(string));
                 table.Columns.Add("Size", typeof(long));
                 table.Columns.Add("Modified", typeof(DateTime));
-                table.Columns.Add("Rank", typeof(int));
                 int page = Math.Max(request.Page, 1);
                 foreach (string file in found.Skip((page - 1) * SearchPageSize).Take(SearchPageSize))
                 {
                     string path = file.Substring(root.Length).Trim('/');
                     table.Rows.Add(Path.GetFileName(file), Uri.EscapeUriString(path), new FileInfo(file).Length,
-                        File.GetLastWriteTime(file), table.Rows.Count + 1);
+                        File.GetLastWriteTime(file));
                 }
                 result.Data = table;
                 result.TotalItems = found.Count;

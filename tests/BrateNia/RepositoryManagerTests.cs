@@ -187,7 +187,8 @@ namespace Tests.BrateNia
             string[,] rows = manager.Search(server, "SELECT Name FROM Scope() WHERE FileName LIKE 'report%'", 1, ref total, ref nRet);
             Assert.Equal(0, nRet);
             Assert.Equal(2, total);
-            Assert.Equal(new[] { "report-1.txt", "docs/report-1.txt", "20" }, new[] { rows[0, 0], rows[0, 1], rows[0, 2] });
+            Assert.Equal(new[] { "report-1.txt", "docs/report-1.txt", "20", File.GetLastWriteTime(Repo("docs/report-1.txt")).ToString("yyyyMMddHHmmss") },
+                new[] { rows[0, 0], rows[0, 1], rows[0, 2], rows[0, 3] });
             manager.Search(server, "", 1, ref total, ref nRet);
             Assert.Equal(219, nRet);
             manager.Search(0, "x", 1, ref total, ref nRet);
