@@ -207,10 +207,14 @@ namespace NorbeBex
         public const int MAXLENGTH = 256;
 
         /// <summary>
-        /// 暗号化のシフト値。001's NetworkManager decodes with the same 11, and strChannel also
-        /// takes it as the highest channel of the scanner's own access point (1 to 11).
+        /// 暗号化のシフト値。001's NetworkManager decodes with the same 11.
         /// </summary>
         public const int PASSWORD_SHIFT = 11;
+
+        /// <summary>
+        /// The highest channel of the scanner's own access point (1 to 11; 0 is automatic).
+        /// </summary>
+        public const int CHANNEL_MAX = 11;
 
         /// <summary>
         /// 暗号化キー。It must equal 001's key (NetworkManager.AppFslFilekey), which decodes what

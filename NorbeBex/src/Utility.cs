@@ -1221,7 +1221,7 @@ namespace NorbeBex
                     tmp = int.Parse(channel);
                     // 0 is accepted and stands for automatic channel selection. Negative numbers
                     // and non-numeric text show "-".
-                    if (tmp >= 0 && tmp <= PASSWORD_SHIFT)	// 0はAutoを示す。
+                    if (tmp >= 0 && tmp <= CHANNEL_MAX)	// 0はAutoを示す。
                     {
                         return channel;
                     }
