@@ -823,6 +823,10 @@ namespace NorbeBex
                     Common.Password = vals[16];					// ST情報	暗号化パスワード情報
                     Common.PwDisp = vals[17];                   // ST情報  ディスプレイパスワード
                     Common.IniPort = vals[18];                  // iniファイルポート番号
+                    if (Common.IniPort == "")
+                    {
+                        Common.IniPort = DEFPORTNO;
+                    }
 
                     // A good read of this data means the scanner is acting as an access point, so
                     // the local wifi mode is set to 1 whatever was stored before.
