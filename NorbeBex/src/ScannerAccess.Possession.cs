@@ -879,8 +879,13 @@ return ret;
                         PwdAry = PwdAry1;
                     }
                 }else{
-                    // If the Wi-Fi mode cannot be read, its code is returned as it is; the claim
-                    // is kept and LinkType stays LAN.
+                    // If the Wi-Fi mode cannot be read, its code is returned as it is, after the
+                    // same release as a failed configuration read.
+                    if( ErrFlg == 1 ){
+                        Net_Possession_Cancel( out scErrorDetailCode );
+                        Utility.writeTraceLog("Lan_Possession_ConfigFile_Ex", "(Net_Possession_Cancel)ErrorCode=" + scErrorDetailCode );
+                    }
+                    Common.LinkType            = (int)Common.LinkMode.Else;
                     return ret;
                 }
 
